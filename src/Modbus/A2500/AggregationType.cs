@@ -1,0 +1,17 @@
+namespace LanvoNix.Modbus.A2500
+{
+    /// <summary>
+    /// 255 selects the display value instead of a numbered aggregation.
+    /// </summary>
+    public enum AggregationType : ushort
+    {
+        BaseAggregation      = 0,
+        Aggregation1         = 1,
+        Aggregation2         = 2,
+        Aggregation3         = 3,
+        Aggregation4         = 4,
+        Aggregation5         = 5,
+        Aggregation6         = 6,
+        Display              = 255,
+    }
+}

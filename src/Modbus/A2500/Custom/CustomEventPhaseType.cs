@@ -1,0 +1,10 @@
+namespace LanvoNix.Modbus.A2500.Custom
+{
+    public enum CustomEventPhaseType
+    {
+        A,
+        B,
+        C,
+        All,
+    }
+}

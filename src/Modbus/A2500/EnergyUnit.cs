@@ -1,0 +1,8 @@
+namespace LanvoNix.Modbus.A2500
+{
+    public enum EnergyUnit : ushort
+    {
+        kWh         = 0,
+        Wh          = 1,
+    }
+}

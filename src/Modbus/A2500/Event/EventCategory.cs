@@ -1,0 +1,8 @@
+namespace LanvoNix.Modbus.A2500.Event
+{
+    public enum EventCategory : ushort
+    {
+        PowerQuality = 0,
+        Measurement = 1,
+    }
+}

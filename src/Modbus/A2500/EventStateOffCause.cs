@@ -1,0 +1,11 @@
+namespace LanvoNix.Modbus.A2500
+{
+    public enum EventStateOffCause
+    {
+        Invalid,
+        SetupChanged,
+        SetupOutOfRange,
+        ModuleDisconn,
+        ModuleTypeNotMatch,
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanvoNix.Modbus.A2500
+{
+    public interface IStuff
+    {
+        ushort ModuleID { get; set; }
+    }
+}

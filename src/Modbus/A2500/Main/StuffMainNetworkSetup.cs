@@ -1,0 +1,112 @@
+namespace LanvoNix.Modbus.A2500.Main
+{
+    public static class StuffMainNetworkSetupEx
+    {
+        public static string ToDisplayString(this CidrType it)
+        {
+            switch (it)
+            {
+                // Each entry is the dotted form of the prefix length, e.g. Bit20 sets the first 20
+                // bits: 255.255.240.0. Prefixes shorter than 16 or longer than 30 are not listed
+                // and use the quoted fallback.
+                case CidrType.Bit16: return "255.255.0.0";
+                case CidrType.Bit17: return "255.255.128.0";
+                case CidrType.Bit18: return "255.255.192.0";
+                case CidrType.Bit19: return "255.255.224.0";
+                case CidrType.Bit20: return "255.255.240.0";
+                case CidrType.Bit21: return "255.255.248.0";
+                case CidrType.Bit22: return "255.255.252.0";
+                case CidrType.Bit23: return "255.255.254.0";
+                case CidrType.Bit24: return "255.255.255.0";
+                case CidrType.Bit25: return "255.255.255.128";
+                case CidrType.Bit26: return "255.255.255.192";
+                case CidrType.Bit27: return "255.255.255.224";
+                case CidrType.Bit28: return "255.255.255.240";
+                case CidrType.Bit29: return "255.255.255.248";
+                case CidrType.Bit30: return "255.255.255.252";
+                // Values outside the table are shown quoted by enum name or number rather than
+                // raising an error, so an unexpected device value still shows.
+                default: return string.Format("'{0}'", it);
+            }
+        }
+
+        public static string ToDisplayString(this BaudRate it)
+        {
+            switch (it)
+            {
+                case BaudRate._1200: return "1,200 bps";
+                case BaudRate._2400: return "2,400 bps";
+                case BaudRate._4800: return "4,800 bps";
+                case BaudRate._9600: return "9,600 bps";
+                case BaudRate._19200: return "19,200 bps";
+                case BaudRate._38400: return "38,400 bps";
+                case BaudRate._57600: return "57,600 bps";
+                case BaudRate._115200: return "115,200 bps";
+                default: return string.Format("'{0}'", it);
+            }
+        }
+
+        public static string ToDisplayString(this StopBits it)
+        {
+            switch (it)
+            {
+                case StopBits.One: return "1 Bit";
+                case StopBits.Two: return "2 Bits";
+                default: return string.Format("'{0}'", it);
+            }
+        }
+
+        public static string ToDisplayString(this MapModbusType it)
+        {
+            switch (it)
+            {
+                case MapModbusType.A2500: return "Accura 2500";
+                case MapModbusType.A2300: return "Accura 2300";
+                default: return string.Format("'{0}'", it);
+            }
+        }
+    }
+
+    public sealed class StuffMainNetworkSetup
+    {
+        /// <summary>
+        /// The MAC address has no section attribute, so no section-based write ever covers it.
+        /// </summary>
+        public byte[]   MacAddress                  { get; set; }
+
+        /// <summary>
+        /// Properties that share a section are written together, so changing any one Ethernet field
+        /// sends the address, mask and gateway as one unit.
+        /// </summary>
+        [Section(SectionType.Main_Ethernet)]
+        public byte[]   IPAddress                   { get; set; }
+        [Section(SectionType.Main_Ethernet)]
+        public CidrType SubnetMask                  { get; set; }
+        [Section(SectionType.Main_Ethernet)]
+        public byte[]   Gateway                     { get; set; }
+
+        [Section(SectionType.Main_Modbus)]
+        public ushort ModbusTimeout                 { get; set; }
+
+        [Section(SectionType.Main_Rstp)]
+        public EnableState RstpMode                 { get; set; }
+        [Section(SectionType.Main_Fec)]
+        public EnableState StormBlockMode           { get; set; }
+
+        [Section(SectionType.Main_Serial)]
+        public ushort DeviceAddr                    { get; set; }
+        [Section(SectionType.Main_Serial)]
+        public BaudRate BaudRate                    { get; set; }
+        [Section(SectionType.Main_Serial)]
+        public Parity Parity                        { get; set; }
+        [Section(SectionType.Main_Serial)]
+        public StopBits StopBits                    { get; set; }
+
+        [Section(SectionType.Main_MapEthMain)]
+        public MapModbusType MapEthMain             { get; set; }
+        [Section(SectionType.Main_MapEthSub)]
+        public MapModbusType MapEthSub              { get; set; }
+        [Section(SectionType.Main_MapSerial)]
+        public MapModbusType MapSerial              { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace LanvoNix.Modbus.A2500
+{
+    public enum ModuleOperState
+    {
+        Unidentified,
+        Bootloader,
+        Identified,
+        Operation,
+    }
+}

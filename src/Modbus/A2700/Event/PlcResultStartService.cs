@@ -1,0 +1,12 @@
+namespace LanvoNix.Modbus.A2700.Event
+{
+    /// <summary>
+    /// Only SUCCESS is 0.
+    /// </summary>
+    public enum PlcResultStartService : ushort
+    {
+        SUCCESS = 0,
+        SERVICE_NOT_INIT = 1,
+        ALREADY_STARTED = 2,
+    }
+}

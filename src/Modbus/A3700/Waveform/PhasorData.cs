@@ -1,0 +1,30 @@
+namespace LanvoNix.Modbus.A3700.Waveform
+{
+    /// <summary>
+    /// X/Y pairs of one phasor per phase for voltage and current. A zero vector is the default.
+    /// </summary>
+    public class PhasorData
+    {
+        public float Voltage_PhaseA_X { get; set; }
+        public float Voltage_PhaseA_Y { get; set; }
+
+        public float Voltage_PhaseB_X { get; set; }
+        public float Voltage_PhaseB_Y { get; set; }
+
+        public float Voltage_PhaseC_X { get; set; }
+        public float Voltage_PhaseC_Y { get; set; }
+
+        public float Current_PhaseA_X { get; set; }
+        public float Current_PhaseA_Y { get; set; }
+
+        public float Current_PhaseB_X { get; set; }
+        public float Current_PhaseB_Y { get; set; }
+
+        public float Current_PhaseC_X { get; set; }
+        public float Current_PhaseC_Y { get; set; }
+
+        public PhasorData()
+        {
+        }
+    }
+}

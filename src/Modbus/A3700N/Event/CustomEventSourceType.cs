@@ -1,0 +1,14 @@
+namespace LanvoNix.Modbus.A3700N.Event
+{
+    /// <summary> 집합유형과 Enum을 공유하지 않음 </summary>
+    public enum CustomEventSourceType
+    {
+        /// <summary>
+        /// Values 1000 to 1100 equal the same-named EventSource members.
+        /// </summary>
+        Voltage = 1000,
+        Current = 1001,
+        Power = 1002,
+        Etc = 1100
+    }
+}

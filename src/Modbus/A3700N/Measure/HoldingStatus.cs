@@ -1,0 +1,11 @@
+namespace LanvoNix.Modbus.A3700N.Measure
+{
+    public enum HoldingStatus
+    {
+        /// <summary>
+        /// Normal is 0, so a default value means not holding.
+        /// </summary>
+        Normal = 0,
+        Holding
+    }
+}

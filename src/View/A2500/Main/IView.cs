@@ -1,0 +1,10 @@
+namespace LanvoNix.View.A2500.Main
+{
+    /// <summary>
+    /// Exposes the watched data wrapper.
+    /// </summary>
+    public interface IView<T, TWatch> where TWatch : Watchable<T>
+    {
+        TWatch Watch { get; }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using System.Windows.Forms;
+using LanvoNix.Presentation;
+namespace LanvoNix.View.A2500.Main {
+	/// <summary>
+	/// Shared binding tables; each lists control-to-parameter pairs, so every control of one kind
+	/// on the main screen binds the same way. The lists are mutable, so changes affect every screen
+	/// using them.
+	/// </summary>
+	public static class _ConstantsMain {
+		public static readonly List<ExpressionPair<UserTextBox>> ExprUtb = new List<ExpressionPair<UserTextBox>> {
+			new ExpressionPair<UserTextBox>(
+				c => c.Text,
+				i => i.Parameter,
+				isTranslator: true,
+				isDataProp: true
+			),
+			new ExpressionPair<UserTextBox>(
+				c => c.BackColor,
+				i => i.BackColor,
+				isTranslator: false,
+				isDataProp: false
+			)
+		};
+		public static readonly List<ExpressionPair<ComboBox>> ExprCbo = new List<ExpressionPair<ComboBox>> {
+			new ExpressionPair<ComboBox>(
+				c => c.SelectedValue,
+				i => i.Parameter,
+				isTranslator: true,
+				isDataProp: true
+			),
+			new ExpressionPair<ComboBox>(
+				c => c.BackColor,
+				i => i.BackColor,
+				isTranslator: false,
+				isDataProp: false
+			)
+		};
+		/// <summary>
+		/// General controls show the parameter only through ForeColor, translated but not treated
+		/// as data.
+		/// </summary>
+		public static readonly List<ExpressionPair<Control>> ExprCtrl = new List<ExpressionPair<Control>> {
+			new ExpressionPair<Control>(
+				c => c.ForeColor,
+				i => i.Parameter,
+				isTranslator: true,
+				isDataProp: false
+			)
+		};
+	}
+}

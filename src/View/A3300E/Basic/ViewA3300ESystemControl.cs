@@ -1,0 +1,341 @@
+using LanvoNix.Modbus;
+using LanvoNix.Modbus.A3300E;
+using LanvoNix.Presentation;
+using LanvoNix.View.Controls;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace LanvoNix.View.A3300E.Basic
+{
+    public class ViewA3300ESystemControl : UserControl
+        , IPollableRtu
+    {
+        #region Constructors
+
+        public ViewA3300ESystemControl()
+        {
+            InitializeComponent();
+
+            var cmds = new SystemCommand[] {
+                SystemCommand.None
+                , SystemCommand.Reboot
+            }.Select(f => new { Display = f.ToDisplayString(), Value = f }).ToList();
+
+            comboBox1.InitializeNormal();
+            // Display and value members are set before DataSource, so the binding uses them
+            // straight away.
+            comboBox1.DisplayMember = "Display";
+            comboBox1.ValueMember = "Value";
+            comboBox1.DataSource = cmds;
+            // Matches the initial _selectedCommand, so the combo box and the field start in
+            // agreement.
+            comboBox1.SelectedValue = SystemCommand.Reboot;
+        }
+
+        #endregion
+
+        #region IPollable
+        /// <summary>
+        /// The polling members do nothing, because this panel only sends a command.
+        /// </summary>
+        public bool AssignMany(string deviceAddress, List<string> deviceAddresses)
+        {
+            return false;
+        }
+
+        public void AssignMany(List<string> deviceAddresses)
+        {
+        }
+
+        public void RefreshMany()
+        {
+        }
+        #endregion
+
+        #region Properties
+        public bool IsUserDisposable
+        {
+            get
+            {
+                return _isUserDisposable;
+            }
+            set
+            {
+                _isUserDisposable = value;
+                // The close button is shown only while the user may remove the panel.
+                ubClose.Visible = value;
+            }
+        }
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// This is for broadcasting.
+        /// </summary>
+        public void ApplyMany(List<string> ipAddrApply = null)
+        {
+            var task = new Task(() =>
+            {
+                usApply.Enabled = false;
+            });
+            var after = new Action<TimeSpan, XBatchResult>((TimeSpan ts, XBatchResult result) =>
+            {
+                // _count rises once per completed apply. An elapsed time of 120.4 ms shows as "120
+                // ms" because f0 rounds to whole milliseconds.
+                usBottom.Text = string.Format("Apply | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, ts.TotalMilliseconds);
+                usApply.Enabled = true;
+            });
+
+            // Shares _syncObject with ubClose_Click, so closing waits until the broadcast call has
+            // returned.
+            lock (_syncObject)
+            {
+                // Runs the disable on the calling thread before the broadcast starts, so Apply
+                // stays greyed out until the callback re-enables it.
+                task.RunSynchronously();
+                WatchableExA3300E.ApplyBroadcast(SetLambda, after);
+            }
+        }
+
+        private void SetLambda(ModbusRtuClient d)
+        {
+            // Every client in the broadcast must be an A3300EDevice, or this cast throws
+            // InvalidCastException.
+            var device = (A3300EDevice)d;
+
+            // Only Reboot writes to the meter. None leaves every device untouched.
+            if (_selectedCommand == SystemCommand.Reboot) device.SetSystemCommandReboot();
+        }
+        #endregion
+
+        #region Event Handlers
+        private void usApply_Click(object sender, EventArgs e)
+        {
+            ApplyMany();
+        }
+
+        private void comboBox1_SelectedValueChanged(object sender, EventArgs e)
+        {
+            // SelectedValue is null when nothing is selected. Unboxing null to the enum would
+            // throw.
+            if (comboBox1.SelectedIndex == -1) return;
+
+            _selectedCommand = (SystemCommand)comboBox1.SelectedValue;
+        }
+
+        /// <summary>
+        /// Delete this control
+        /// </summary>
+        private void ubClose_Click(object sender, EventArgs e)
+        {
+            lock (_syncObject)
+            {
+                var parent = this.Parent as Panel;
+                // If the parent is not a Panel, the control is neither removed nor disposed.
+                if (parent == null) return;
+
+                parent.Controls.Remove(this);
+                this.Dispose();
+            }
+        }
+        #endregion
+
+        #region Fields
+        private int _count = 0;
+        private object _syncObject = new Object();
+        private SystemCommand _selectedCommand = SystemCommand.Reboot;
+        private bool _isUserDisposable = false;
+        #endregion
+
+        #region Autogenerated Codes - Not Editable
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.userShape1 = new LanvoNix.Presentation.UserLabelUnderline();
+            this.ubClose = new LanvoNix.Presentation.UserButtonExit();
+            this.usRight = new LanvoNix.Presentation.UserSideDock();
+            this.usLeft = new LanvoNix.Presentation.UserSideDock();
+            this.usTop = new LanvoNix.Presentation.UserMenuTitle();
+            this.pBottom = new LanvoNix.Presentation.UserPanelTrail();
+            this.usApply = new LanvoNix.Presentation.UserButtonTrail();
+            this.usBottom = new LanvoNix.Presentation.UserLabelUnderline();
+            this.pBottom.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // comboBox1
+            // 
+            this.comboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.comboBox1.FormattingEnabled = true;
+            this.comboBox1.ItemHeight = 17;
+            this.comboBox1.Location = new System.Drawing.Point(137, 30);
+            this.comboBox1.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new System.Drawing.Size(120, 23);
+            this.comboBox1.TabIndex = 5;
+            this.comboBox1.SelectedValueChanged += new System.EventHandler(this.comboBox1_SelectedValueChanged);
+            // 
+            // userShape1
+            // 
+            this.userShape1.Alignment = System.Drawing.StringAlignment.Near;
+            this.userShape1.AllowNarrowSetWidth = true;
+            this.userShape1.BackColorAlternative = System.Drawing.SystemColors.Window;
+            this.userShape1.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.userShape1.Location = new System.Drawing.Point(13, 30);
+            this.userShape1.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.userShape1.Name = "userShape1";
+            this.userShape1.Offset = new System.Drawing.Point(1, 0);
+            this.userShape1.Size = new System.Drawing.Size(118, 23);
+            this.userShape1.TabIndex = 4;
+            this.userShape1.Text = "System Command";
+            // 
+            // ubClose
+            // 
+            this.ubClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ubClose.BackColor = System.Drawing.Color.White;
+            this.ubClose.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.ubClose.IsContents = true;
+            this.ubClose.Location = new System.Drawing.Point(251, 5);
+            this.ubClose.Margin = new System.Windows.Forms.Padding(3, 1, 1, 1);
+            this.ubClose.Name = "ubClose";
+            this.ubClose.Size = new System.Drawing.Size(16, 16);
+            this.ubClose.TabIndex = 1;
+            this.ubClose.TabStop = false;
+            this.ubClose.Click += new System.EventHandler(this.ubClose_Click);
+            // 
+            // usRight
+            // 
+            this.usRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.usRight.Font = new System.Drawing.Font("Segoe UI", 15F, System.Drawing.FontStyle.Bold);
+            this.usRight.Location = new System.Drawing.Point(260, 24);
+            this.usRight.Margin = new System.Windows.Forms.Padding(0);
+            this.usRight.Name = "usRight";
+            this.usRight.Size = new System.Drawing.Size(10, 36);
+            this.usRight.TabIndex = 3;
+            // 
+            // usLeft
+            // 
+            this.usLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.usLeft.Font = new System.Drawing.Font("Segoe UI", 15F, System.Drawing.FontStyle.Bold);
+            this.usLeft.Location = new System.Drawing.Point(0, 24);
+            this.usLeft.Margin = new System.Windows.Forms.Padding(0);
+            this.usLeft.Name = "usLeft";
+            this.usLeft.Size = new System.Drawing.Size(10, 36);
+            this.usLeft.TabIndex = 2;
+            // 
+            // usTop
+            // 
+            this.usTop.Alignment = System.Drawing.StringAlignment.Near;
+            this.usTop.BackColor = System.Drawing.Color.White;
+            this.usTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTop.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold);
+            this.usTop.Location = new System.Drawing.Point(0, 0);
+            this.usTop.Margin = new System.Windows.Forms.Padding(0, 0, 0, 7);
+            this.usTop.MaximumRatio = 0.95F;
+            this.usTop.Name = "usTop";
+            this.usTop.Offset = new System.Drawing.Point(8, 0);
+            this.usTop.Size = new System.Drawing.Size(270, 24);
+            this.usTop.TabIndex = 0;
+            this.usTop.Text = "System Control";
+            // 
+            // pBottom
+            // 
+            this.pBottom.Controls.Add(this.usApply);
+            this.pBottom.Controls.Add(this.usBottom);
+            this.pBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pBottom.Location = new System.Drawing.Point(0, 60);
+            this.pBottom.Margin = new System.Windows.Forms.Padding(3, 7, 3, 3);
+            this.pBottom.Name = "pBottom";
+            this.pBottom.Padding = new System.Windows.Forms.Padding(12, 1, 12, 1);
+            this.pBottom.Size = new System.Drawing.Size(270, 48);
+            this.pBottom.TabIndex = 6;
+            // 
+            // usApply
+            // 
+            this.usApply.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.usApply.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usApply.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.usApply.Image = null;
+            this.usApply.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.usApply.Location = new System.Drawing.Point(192, 7);
+            this.usApply.Name = "usApply";
+            this.usApply.Size = new System.Drawing.Size(65, 22);
+            this.usApply.TabIndex = 0;
+            this.usApply.Text = "Apply";
+            this.usApply.Click += new System.EventHandler(this.usApply_Click);
+            // 
+            // usBottom
+            // 
+            this.usBottom.Alignment = System.Drawing.StringAlignment.Far;
+            this.usBottom.AllowNarrowSetWidth = true;
+            this.usBottom.BackColorAlternative = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(115)))), ((int)(((byte)(144)))));
+            this.usBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.usBottom.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.usBottom.ForeColor = System.Drawing.Color.White;
+            this.usBottom.Location = new System.Drawing.Point(12, 32);
+            this.usBottom.Margin = new System.Windows.Forms.Padding(0);
+            this.usBottom.Name = "usBottom";
+            this.usBottom.Offset = new System.Drawing.Point(-1, 1);
+            this.usBottom.Size = new System.Drawing.Size(246, 15);
+            this.usBottom.TabIndex = 1;
+            // 
+            // ViewA3300ESystemControl
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.Window;
+            this.Controls.Add(this.comboBox1);
+            this.Controls.Add(this.userShape1);
+            this.Controls.Add(this.ubClose);
+            this.Controls.Add(this.usRight);
+            this.Controls.Add(this.usLeft);
+            this.Controls.Add(this.usTop);
+            this.Controls.Add(this.pBottom);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.Name = "ViewA3300ESystemControl";
+            this.Size = new System.Drawing.Size(270, 108);
+            this.pBottom.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private UserSideDock usRight;
+        private UserSideDock usLeft;
+        private UserMenuTitle usTop;
+        private UserButtonExit ubClose;
+        private UserLabelUnderline userShape1;
+        private ComboBox comboBox1;
+        private UserPanelTrail pBottom;
+        private UserButtonTrail usApply;
+        private UserLabelUnderline usBottom;
+    }
+}

@@ -1,0 +1,116 @@
+namespace LanvoNix.View.A3500E.Popups
+{
+    [System.ComponentModel.ToolboxItem(false)]
+    partial class PopupHoldModeDO3500E
+    {
+        /// <summary> 
+        /// 設計工具所需的變數。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清除任何使用中的資源。
+        /// </summary>
+        /// <param name="disposing">如果應該處置 Managed 資源則為 true，否則為 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 元件設計工具產生的程式碼
+
+        /// <summary> 
+        /// 此為設計工具支援所必須的方法 - 請勿使用程式碼編輯器修改
+        /// 這個方法的內容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.usDefiniteTime = new LanvoNix.Presentation.UserButton();
+            this.usContinuous = new LanvoNix.Presentation.UserButton();
+            this.usTitle = new LanvoNix.Presentation.UserShape();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.SystemColors.Window;
+            this.panel1.Controls.Add(this.usDefiniteTime);
+            this.panel1.Controls.Add(this.usContinuous);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(1, 16);
+            this.panel1.Name = "panel1";
+            this.panel1.Padding = new System.Windows.Forms.Padding(4);
+            this.panel1.Size = new System.Drawing.Size(136, 64);
+            this.panel1.TabIndex = 1;
+            // 
+            // usDefiniteTime
+            // 
+            this.usDefiniteTime.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.usDefiniteTime.BorderColor = System.Drawing.SystemColors.ButtonFace;
+            this.usDefiniteTime.Location = new System.Drawing.Point(6, 33);
+            this.usDefiniteTime.Margin = new System.Windows.Forms.Padding(2);
+            this.usDefiniteTime.Name = "usDefiniteTime";
+            this.usDefiniteTime.Size = new System.Drawing.Size(124, 23);
+            this.usDefiniteTime.TabIndex = 2;
+            this.usDefiniteTime.Text = "Definite Time";
+            this.usDefiniteTime.UseFocusCues = true;
+            this.usDefiniteTime.UseMnemonic = false;
+            this.usDefiniteTime.Click += new System.EventHandler(this.ubDefault_Click);
+            // 
+            // usContinuous
+            // 
+            this.usContinuous.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.usContinuous.BorderColor = System.Drawing.SystemColors.ButtonFace;
+            this.usContinuous.Location = new System.Drawing.Point(6, 6);
+            this.usContinuous.Margin = new System.Windows.Forms.Padding(2);
+            this.usContinuous.Name = "usContinuous";
+            this.usContinuous.Size = new System.Drawing.Size(124, 23);
+            this.usContinuous.TabIndex = 0;
+            this.usContinuous.Text = "Continuous";
+            this.usContinuous.UseFocusCues = true;
+            this.usContinuous.UseMnemonic = false;
+            this.usContinuous.Click += new System.EventHandler(this.ubDefault_Click);
+            // 
+            // usTitle
+            // 
+            this.usTitle.AllowNarrowSetWidth = true;
+            this.usTitle.BorderCorner = 0;
+            this.usTitle.CustomObject = null;
+            this.usTitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTitle.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usTitle.ForeColor = System.Drawing.SystemColors.Window;
+            this.usTitle.Location = new System.Drawing.Point(1, 1);
+            this.usTitle.Name = "usTitle";
+            this.usTitle.Shape = LanvoNix.Presentation.UserShape.ShapeType.Label;
+            this.usTitle.Size = new System.Drawing.Size(136, 15);
+            this.usTitle.TabIndex = 0;
+            this.usTitle.Text = "DO Hold Mode";
+            this.usTitle.UseGraphicPath = true;
+            // 
+            // PopupHoldModeDO3500E
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.usTitle);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.Name = "PopupHoldModeDO3500";
+            this.Padding = new System.Windows.Forms.Padding(1);
+            this.Size = new System.Drawing.Size(138, 81);
+            this.panel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private System.Windows.Forms.Panel panel1;
+        private Presentation.UserShape usTitle;
+        private Presentation.UserButton usDefiniteTime;
+        private Presentation.UserButton usContinuous;
+    }
+}
