@@ -82,9 +82,9 @@ namespace LanvoNix.Menu
             get { return true; }
         }
 
-        public override AccuraType MapType
+        public override DaldadexType MapType
         {
-            get { return AccuraType.A3300E; }
+            get { return DaldadexType.A3300E; }
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace LanvoNix.Menu
 
         public override bool UseAuthorityColor { get { return true; } }
 
-        public override AccuraType MapType { get { return AccuraType.A2700; } }
+        public override DaldadexType MapType { get { return DaldadexType.A2700; } }
         /// <summary>
         /// The A2700 initializer takes its list from GetA2700Menu_Hull rather than from a method
         /// named after the model.
@@ -37,7 +37,7 @@ namespace LanvoNix.Menu
 
         public override bool UseAuthorityColor { get { return true; } }
 
-        public override AccuraType MapType { get { return AccuraType.A3300EN; } }
+        public override DaldadexType MapType { get { return DaldadexType.A3300EN; } }
 
         public override List<MenuConfigA3300EN> GetListMenu() => MenuConfigA3300EN.GetA3300ENMenu().ToList();
         public override bool IsMenuTitle(MenuTypeA3300EN type)
@@ -54,7 +54,7 @@ namespace LanvoNix.Menu
 
         public override bool UseAuthorityColor { get { return true; } }
 
-        public override AccuraType MapType { get { return AccuraType.A3500E; } }
+        public override DaldadexType MapType { get { return DaldadexType.A3500E; } }
 
         public override List<MenuConfigA3500E> GetListMenu() => MenuConfigA3500E.GetA3500Menu().ToList();
 
@@ -74,7 +74,7 @@ namespace LanvoNix.Menu
 
         public override bool UseAuthorityColor { get { return true; } }
 
-        public override AccuraType MapType { get { return AccuraType.A3700N; } }
+        public override DaldadexType MapType { get { return DaldadexType.A3700N; } }
 
         public override List<MenuConfigA3700N> GetListMenu() => MenuConfigA3700N.GetA3700NMenu().ToList();
 

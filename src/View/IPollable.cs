@@ -27,6 +27,6 @@ namespace LanvoNix.View
     /// </summary>
     public interface IPollableAlias : IPollable
     {
-        Modbus.AccuraType Alias { get; set; }
+        Modbus.DaldadexType Alias { get; set; }
     }
 }

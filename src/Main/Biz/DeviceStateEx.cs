@@ -8,7 +8,7 @@ namespace LanvoNix.Main.Biz
         /// The order of checks matters. An unknown connection is reported before anything else, and
         /// compatibility is judged only once the device is known to be connected.
         /// </summary>
-        public static CheckerConnState GetConnState(this DeviceState it, AccuraType alias)
+        public static CheckerConnState GetConnState(this DeviceState it, DaldadexType alias)
         {
             if (it.IsConnected == null)
                 return CheckerConnState.Undetermined;
@@ -23,7 +23,7 @@ namespace LanvoNix.Main.Biz
         /// <summary>
         /// Uses the same rules and order as the DeviceState overload, so keep the two in step.
         /// </summary>
-        public static CheckerConnState GetConnState(this DeviceStateWithPort it, AccuraType alias)
+        public static CheckerConnState GetConnState(this DeviceStateWithPort it, DaldadexType alias)
         {
             if (it.IsConnected == null)
                 return CheckerConnState.Undetermined;

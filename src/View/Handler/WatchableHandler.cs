@@ -44,7 +44,7 @@ namespace LanvoNix.View.Handler
         public OnUsingSemaphore WaitSemaphore;
         public OnUsingSemaphore ReleaseSemaphore;
 
-        public AccuraType MapType { get; private set; }
+        public DaldadexType MapType { get; private set; }
         public UInt16 MapPage { get; private set; }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace LanvoNix.View.Handler
         /// </summary>
         private WatchableHandler() { }
 
-        private WatchableHandler(AccuraType mapType, UInt16 mapPage)
+        private WatchableHandler(DaldadexType mapType, UInt16 mapPage)
         {
             MapType = mapType;
             MapPage = mapPage;
@@ -783,7 +783,7 @@ namespace LanvoNix.View.Handler
         /// otherwise the string is cast to AddressPair, so those callers must pass strings that
         /// carry the port too.
         /// </summary>
-        public static WatchableHandler From(AccuraType mapType, UInt16 mapPage = 0)
+        public static WatchableHandler From(DaldadexType mapType, UInt16 mapPage = 0)
         {
             WatchableHandler handler = new WatchableHandler(mapType, mapPage);
             handler.GetProviders = HandlerGetProviders;

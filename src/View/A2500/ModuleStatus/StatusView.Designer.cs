@@ -23,7 +23,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
 
         private Modbus.A2500.ModuleStatus.StuffModuleStatusMerged _stuffStatus;
 
-        public Modbus.AccuraType Alias { get; set; }
+        public Modbus.DaldadexType Alias { get; set; }
 
         public bool IsUserDisposable
         {

@@ -53,7 +53,7 @@ namespace LanvoNix.View.A3500E.Main
             }
         }
 
-        public AccuraType Alias { get; set; }
+        public DaldadexType Alias { get; set; }
 
         private void InitializeBinding()
         {
@@ -365,7 +365,7 @@ namespace LanvoNix.View.A3500E.Main
         /// Reacts only to temperature-unit changes that include this view's first address and have
         /// A3500E shared data, then re-reads so the labels follow the new unit.
         /// </summary>
-        public void RenewControl(AccuraType mapType,
+        public void RenewControl(DaldadexType mapType,
             List<string> ipAddresses, SharedCategory cate)
         {
             if (cate != SharedCategory.MainTemperatureUnit)

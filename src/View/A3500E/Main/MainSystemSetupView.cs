@@ -188,7 +188,7 @@ namespace LanvoNix.View.A3500E.Main
             _watch.NtpSyncMaxDrift       .AddBindings(fieldTextBox, utbNtpSyncMaxDrift      , uslNtpSyncMaxDrift      , usSubNtp.Text, new ProviderUshort( 0x001,  0x3E8, 0x001 /*  1*/));
         }
 
-        public AccuraType Alias { get; set; }
+        public DaldadexType Alias { get; set; }
         
         /// <summary>
         /// Returns false when the list is equal in content and order, so the caller can skip work.

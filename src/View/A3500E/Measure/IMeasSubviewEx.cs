@@ -13,7 +13,7 @@ namespace LanvoNix.View.A3500E.Measure
         /// Builds the panel that matches data.ModuleType and fills it with data. Types not listed
         /// here return null.
         /// </summary>
-        internal static Control CreateControl(StuffMeas data, AccuraType alias)
+        internal static Control CreateControl(StuffMeas data, DaldadexType alias)
         {
             switch (data.ModuleType)
             {
@@ -67,7 +67,7 @@ namespace LanvoNix.View.A3500E.Measure
                 // this changes how the TEMP panel is filled for every device type.
                 case ModuleType.TEMP:
                     var temp = new MeasModuleTEMPSubview();
-                    temp.Apply(data as StuffMeasTEMP, AccuraType.A3700N);
+                    temp.Apply(data as StuffMeasTEMP, DaldadexType.A3700N);
                     return temp;
                 // Callers must handle null, since unknown module types get no panel.
                 default:

@@ -103,7 +103,7 @@ namespace LanvoNix.View.A3500E.Measure
             #endregion
         }
 
-        public void Apply(Modbus.A3700N.Measure.StuffMeas data, Modbus.AccuraType alias = Modbus.AccuraType.A3700N)
+        public void Apply(Modbus.A3700N.Measure.StuffMeas data, Modbus.DaldadexType alias = Modbus.DaldadexType.A3700N)
         {
             var stuff = data as Modbus.A3700N.Measure.StuffMeasDC;
             // Data that is not DC-specific sets ModuleID to UInt16.MaxValue, and null is passed on

@@ -102,7 +102,7 @@ namespace LanvoNix.View.A3500E.Measure
             BizBinding.AddBindings(_watch.DualityError12, f => f.Text4, ulDualityError3);
         }
 
-        public void Apply(StuffMeas data, AccuraType alias = AccuraType.A3700N)
+        public void Apply(StuffMeas data, DaldadexType alias = DaldadexType.A3700N)
         {
             var d = data as StuffMeasDI;
             // Data that is not StuffMeasDI gives ModuleID ushort.MaxValue, and d, which is then

@@ -55,7 +55,7 @@ namespace LanvoNix.View.A3500E.Measure
         private bool _isRunning;
         private AggregationType _lastAggr = AggregationType.Aggregation1;
         private uint? _lastIndex;
-        public AccuraType Alias { get; set; }
+        public DaldadexType Alias { get; set; }
 
         public bool IsUserDisposable
         {
@@ -271,7 +271,7 @@ namespace LanvoNix.View.A3500E.Measure
             if (InvokeRequired) Invoke(new Action(RefreshMany));
             else RefreshMany();
         }
-        public void RenewControl(AccuraType alias, List<string> ipAddresses, SharedCategory cate)
+        public void RenewControl(DaldadexType alias, List<string> ipAddresses, SharedCategory cate)
         {
         }
 

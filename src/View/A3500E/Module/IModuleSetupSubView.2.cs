@@ -20,7 +20,7 @@ namespace LanvoNix.View.A3500E.Module
         /// <summary>
         /// The alias selects the device variant.
         /// </summary>
-        void Apply(StuffModuleSetup src, AccuraType alias);
+        void Apply(StuffModuleSetup src, DaldadexType alias);
         void ShowCloseButton(bool isVisible);
         List<XChangesCore> GetChangesLambda(StuffModuleSetup data, List<IParseProvider> provider);
     }

@@ -65,7 +65,7 @@ namespace LanvoNix.View.A3500E.Module
         /// </summary>
         /// <param name="data">模組設定 registers</param>
         /// <param name="alias">加速鑰匙</param>
-        internal static Control CreateControl(StuffModuleSetup data, AccuraType alias)
+        internal static Control CreateControl(StuffModuleSetup data, DaldadexType alias)
         {
             // Each module type gets its own sub-view. Apply runs before returning, so the caller
             // receives a control already loaded with the registers and alias.

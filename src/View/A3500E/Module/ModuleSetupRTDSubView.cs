@@ -74,7 +74,7 @@ namespace LanvoNix.View.A3500E.Module {
     /// Applies a new setup instance to the view.
     /// </summary>
     /// <param name="src">The new setup instance to apply.</param>
-    public void Apply ( StuffModuleSetup src,AccuraType alias ) {
+    public void Apply ( StuffModuleSetup src,DaldadexType alias ) {
       StuffModuleSetupRTD data = src as StuffModuleSetupRTD;
       // ushort.MaxValue marks that no RTD setup is applied. Changes built afterwards carry this
       // value as their ModuleID.

@@ -14,7 +14,7 @@ namespace LanvoNix.View.A3500E.Module
         /// <summary>
         /// Builds the module caption. It returns null for a null setup.
         /// </summary>
-        public static string GetTitle(StuffModuleSetup setup, AccuraType Alias)
+        public static string GetTitle(StuffModuleSetup setup, DaldadexType Alias)
         {
             if (setup == null)
                 return null;
@@ -25,8 +25,8 @@ namespace LanvoNix.View.A3500E.Module
 
             switch (Alias)
             {
-                case AccuraType.A3500E: alias = "A3500"; break;
-                case AccuraType.A3700N: alias = "A3700"; break;
+                case DaldadexType.A3500E: alias = "A3500"; break;
+                case DaldadexType.A3700N: alias = "A3700"; break;
             }
 
             // ModuleID is zero-padded to two digits. ModuleID 3 on an A3500E DI module gives "[03]

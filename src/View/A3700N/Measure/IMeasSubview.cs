@@ -19,7 +19,7 @@ namespace LanvoNix.View.A3700N.Measure
         bool Shrinking { get; set; }
         event EventHandler ShrinkingChanged;
 
-        void Apply(StuffMeas data, AccuraType alias);
+        void Apply(StuffMeas data, DaldadexType alias);
         /// <summary>
         /// Binds the view to an IP.
         /// </summary>

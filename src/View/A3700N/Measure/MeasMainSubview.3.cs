@@ -10,7 +10,7 @@ namespace LanvoNix.View.A3700N.Measure
 {
     public partial class MeasMainSubview : UserControl, IMeasSubview, IMeasStuff
     {
-        public void Apply(StuffMeas data, AccuraType alias = AccuraType.A3700N)
+        public void Apply(StuffMeas data, DaldadexType alias = DaldadexType.A3700N)
         {
             StuffMeasMain sMeasMain = data as StuffMeasMain;
             // Data that isn't StuffMeasMain leaves ModuleID at ushort.MaxValue rather than keeping

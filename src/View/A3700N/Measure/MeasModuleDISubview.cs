@@ -176,7 +176,7 @@ namespace LanvoNix.View.A3700N.Measure
             #endregion
         }
 
-        public void Apply(StuffMeas data, AccuraType alias = AccuraType.A3700N)
+        public void Apply(StuffMeas data, DaldadexType alias = DaldadexType.A3700N)
         {
             var comp = data as StuffMeasDI;
 

@@ -29,7 +29,7 @@ namespace LanvoNix.View.A3700N.Module
         BindingList<CacheTsenInfo> _configsTsen = new BindingList<CacheTsenInfo>();
         readonly ComparerIPAddress _comparer = new ComparerIPAddress();
 
-        public AccuraType Alias { get; set; }
+        public DaldadexType Alias { get; set; }
 
         bool _isUserDisposable = false;
 

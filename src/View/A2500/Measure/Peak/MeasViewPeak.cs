@@ -1303,7 +1303,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
         private readonly MeasInfoWatch _watch = new MeasInfoWatch();
         private static readonly ComparerMeasPeak _comparer = new ComparerMeasPeak();
 
-        public AccuraType Alias { get; set; }
+        public DaldadexType Alias { get; set; }
 
         public bool IsUserDisposable
         {

@@ -17,7 +17,7 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 		UserControl,
 		IMeasSubviewPeak	// #21364
 	{
-		public void Apply(StuffMeasPeak data, AccuraType alias = AccuraType.A3700N)
+		public void Apply(StuffMeasPeak data, DaldadexType alias = DaldadexType.A3700N)
 		{
 			// #21378
 			var dr = data as StuffMeasPeakMain;

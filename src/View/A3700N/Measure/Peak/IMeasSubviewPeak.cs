@@ -10,7 +10,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
         bool Shrinking { get; set; }
         event EventHandler ShrinkingChanged;
 
-        void Apply(StuffMeasPeak data, AccuraType alias);
+        void Apply(StuffMeasPeak data, DaldadexType alias);
         void Assign(string ipAddr);
     }
 

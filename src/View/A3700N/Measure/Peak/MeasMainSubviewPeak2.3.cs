@@ -15,7 +15,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
 
         #region IMeasSubviewPeak
 
-        public void Apply( StuffMeasPeak data, AccuraType alias = AccuraType.A3700N )
+        public void Apply( StuffMeasPeak data, DaldadexType alias = DaldadexType.A3700N )
         {
             var stuff = data as StuffMeasPeakMain;
 

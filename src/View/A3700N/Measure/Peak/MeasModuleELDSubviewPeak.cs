@@ -114,7 +114,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
             #endregion
         }
        
-        public void Apply(StuffMeasPeak data, AccuraType alias = AccuraType.A3700N)
+        public void Apply(StuffMeasPeak data, DaldadexType alias = DaldadexType.A3700N)
         {
             // Data of any other type leaves d null, and ModuleID then reads ushort.MaxValue.
             var d = data as StuffMeasPeakELD;
