@@ -90,9 +90,16 @@ namespace LanvoNix.Stubs
                 if (line.Length == 0 || line.StartsWith("#"))
                     continue;
                 string[] parts = line.Split('=');
-                if (parts.Length != 2)
-                    throw new FormatException(file + ":" + number + ": not register=value");
-                _seed[ParseNumber(parts[0])] = (ushort)ParseNumber(parts[1]);
+                try
+                {
+                    if (parts.Length != 2)
+                        throw new FormatException();
+                    _seed[ParseNumber(parts[0])] = (ushort)ParseNumber(parts[1]);
+                }
+                catch (Exception)
+                {
+                    throw new FormatException(file + ":" + number + ": not register=value (0..65535 each)");
+                }
             }
         }
 
@@ -103,7 +110,7 @@ namespace LanvoNix.Stubs
                 ? int.Parse(text.Substring(2), NumberStyles.AllowHexSpecifier)
                 : int.Parse(text);
             if (value < 0 || value > 65535)
-                throw new FormatException(text + " is not 0..65535");
+                throw new FormatException();
             return value;
         }
 
