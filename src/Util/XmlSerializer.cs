@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Text;
+
+namespace LanvoNix.Util
+{
+    /// <summary>
+    /// Reads and writes T as XML through System.Xml.Serialization. The Try methods return false
+    /// instead of throwing.
+    /// </summary>
+    public static class XmlSerializer<T>
+    {
+        private static readonly System.Xml.Serialization.XmlSerializer _serializer =
+            new System.Xml.Serialization.XmlSerializer(typeof(T));
+
+        public static bool TryLoadData(string path, out T data)
+        {
+            data = default(T);
+            try
+            {
+                using (var stream = File.OpenRead(path))
+                {
+                    data = (T)_serializer.Deserialize(stream);
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                data = default(T);
+                return false;
+            }
+        }
+
+        public static bool TrySaveData(string path, T data)
+        {
+            try
+            {
+                using (var stream = File.Create(path))
+                {
+                    _serializer.Serialize(stream, data);
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Serializes to text. On failure text is null and error holds the reason (the innermost
+        /// exception's message).
+        /// </summary>
+        public static bool TrySaveDataToText(T data, out string text, out string error)
+        {
+            text = null;
+            error = null;
+            try
+            {
+                var sb = new StringBuilder();
+                using (var writer = new StringWriter(sb))
+                {
+                    _serializer.Serialize(writer, data);
+                }
+                text = sb.ToString();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                error = ex.GetBaseException().Message;
+                return false;
+            }
+        }
+    }
+}
