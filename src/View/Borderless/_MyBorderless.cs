@@ -77,11 +77,15 @@ namespace LanvoNix.View.Borderless
                 _roles.Remove(control);
                 _roles.Add(control, ROLE_CTRLBOX);
             }
-            maximize.Click += (ss, ee) => ToggleMaximized(form);
+            Action showState = () => maximize.Text = form.WindowState == FormWindowState.Maximized ? MAXIMIZED : NORMAL;
+            maximize.Click += (ss, ee) =>
+            {
+                ToggleMaximized(form);
+                showState();
+            };
             minimize.Click += (ss, ee) => form.WindowState = FormWindowState.Minimized;
             close.Click += (ss, ee) => form.Close();
-            form.Resize += (ss, ee) =>
-                maximize.Text = form.WindowState == FormWindowState.Maximized ? MAXIMIZED : NORMAL;
+            form.Resize += (ss, ee) => showState();
         }
 
         /// <summary>

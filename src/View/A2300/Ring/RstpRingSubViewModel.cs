@@ -247,7 +247,7 @@ namespace LanvoNix.View.A2300.Ring
                         // passes compare against in Except and in the ips list.
                         ringState.IPAddress = ip;
                         return ringState;
-                    }, handleExceptionResult : false);
+                    }, false);
                     if (r.IsValid)
                     {
                         ips.Add(GetIPAddressString(r.Data.IPAddress));
@@ -294,7 +294,7 @@ namespace LanvoNix.View.A2300.Ring
                         var ringState = ringDevice.GetRstpState();
                         ringState.IPAddress = ip;
                         return ringState;
-                    }, handleExceptionResult: false);
+                    }, false);
                     if (r.IsValid)
                     {
                         // An address already reached on the left means the two directions have met

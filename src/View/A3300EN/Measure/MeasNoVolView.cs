@@ -221,7 +221,7 @@ namespace LanvoNix.View.A3300EN.Measure
             // any control.
             if (IsDisposed) return;
             /* หน่วงเวลาเล็กน้อย */
-            AResult.Try(System.Windows.Forms.Application.DoEvents, isMute: false);
+            AResult.Try(System.Windows.Forms.Application.DoEvents);
 
             // กดแล้ว Refresh ด้วย..
             usBottom.Text = String.Format("Refresh | #{0} | {1:HH:mm:ss} | {2:f0} ms"

@@ -133,7 +133,7 @@ namespace LanvoNix.View.A3700N.Module
                     // across both actions.
                     usBottom.Text = string.Format("Refresh | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, ts.TotalMilliseconds);
 
-                    AResult.Try(Application.DoEvents, handleException: false);
+                    AResult.Try(Application.DoEvents, false);
                     AResult.Try(() => this.FillSpread(data));
 
                     // The button and spinner are restored only in this completion callback.
