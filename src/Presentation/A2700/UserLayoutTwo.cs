@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
+using LanvoNix.Native;
 using LanvoNix.Properties;
 using LanvoNix.View.Parsers;
 

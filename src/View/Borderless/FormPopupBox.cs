@@ -6,9 +6,10 @@ namespace LanvoNix.View.Borderless
 {
     /// <summary>
     /// A borderless popup that hosts one panel (an IPopupSupport UserControl) under its own
-    /// caption. The panel closes it by setting ParentForm.DialogResult.
+    /// caption. The panel closes it by setting ParentForm.DialogResult; a panel that finds its
+    /// ParentForm is an IPopupView resizes the popup instead of itself.
     /// </summary>
-    public class FormPopupBox : Form, IUserBorderless
+    public class FormPopupBox : Form, IUserBorderless, IPopupView
     {
         #region Fields
 
@@ -131,6 +132,15 @@ namespace LanvoNix.View.Borderless
         }
 
         #endregion
+
+        /// <summary>
+        /// Runs the action on the hosted panel when it is a T.
+        /// </summary>
+        public void RunIf<T>(Action<T> action) where T : class
+        {
+            var ctrl = _ctrl as T;
+            if (ctrl != null) action(ctrl);
+        }
 
         /// <summary>
         /// Overrides the panel's Resizable.
