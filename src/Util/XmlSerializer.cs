@@ -6,13 +6,10 @@ namespace LanvoNix.Util
 {
     /// <summary>
     /// Reads and writes T as XML through System.Xml.Serialization. The Try methods return false
-    /// instead of throwing.
+    /// instead of throwing, also when T cannot be serialized at all.
     /// </summary>
     public static class XmlSerializer<T>
     {
-        private static readonly System.Xml.Serialization.XmlSerializer _serializer =
-            new System.Xml.Serialization.XmlSerializer(typeof(T));
-
         public static bool TryLoadData(string path, out T data)
         {
             data = default(T);
@@ -20,7 +17,7 @@ namespace LanvoNix.Util
             {
                 using (var stream = File.OpenRead(path))
                 {
-                    data = (T)_serializer.Deserialize(stream);
+                    data = (T)CreateSerializer().Deserialize(stream);
                 }
                 return true;
             }
@@ -37,7 +34,7 @@ namespace LanvoNix.Util
             {
                 using (var stream = File.Create(path))
                 {
-                    _serializer.Serialize(stream, data);
+                    CreateSerializer().Serialize(stream, data);
                 }
                 return true;
             }
@@ -60,7 +57,7 @@ namespace LanvoNix.Util
                 var sb = new StringBuilder();
                 using (var writer = new StringWriter(sb))
                 {
-                    _serializer.Serialize(writer, data);
+                    CreateSerializer().Serialize(writer, data);
                 }
                 text = sb.ToString();
                 return true;
@@ -70,6 +67,11 @@ namespace LanvoNix.Util
                 error = ex.GetBaseException().Message;
                 return false;
             }
+        }
+
+        private static System.Xml.Serialization.XmlSerializer CreateSerializer()
+        {
+            return new System.Xml.Serialization.XmlSerializer(typeof(T));
         }
     }
 }

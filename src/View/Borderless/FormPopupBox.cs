@@ -104,7 +104,7 @@ namespace LanvoNix.View.Borderless
 
         protected override void OnTextChanged(EventArgs e)
         {
-            _title.Text = this.Text;
+            if (_title != null) _title.Text = this.Text;
             base.OnTextChanged(e);
         }
 

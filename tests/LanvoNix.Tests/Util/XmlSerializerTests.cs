@@ -48,5 +48,14 @@ namespace LanvoNix.Tests.Util
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void UnserializableDataGivesFalseWithAReason()
+        {
+            var ok = XmlSerializer<Dictionary<int, int>>.TrySaveDataToText(new Dictionary<int, int>(), out var text, out var error);
+            Assert.False(ok);
+            Assert.Null(text);
+            Assert.False(string.IsNullOrEmpty(error));
+        }
     }
 }
