@@ -9,7 +9,6 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Util;
-using LanvoNix.Util.Extensions;
 using LanvoNix.View.A2300.Basic;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;

@@ -4,7 +4,6 @@ using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Presentation;
 using LanvoNix.Presentation.Value;
 using LanvoNix.Util;
-using LanvoNix.Util.Debugging;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;
