@@ -1,5 +1,3 @@
-using LanvoNix.Control;
-
 namespace LanvoNix.View.Parsers
 {
     /// <see cref="XInputBox.Annotation"/>

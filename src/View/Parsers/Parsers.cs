@@ -659,7 +659,7 @@ namespace LanvoNix.View.Parsers
 
   public static class IParseProviderRangeEx
   {
-    public static string GetTextRange(this IParseProviderFull range)
+    public static string GetTextRange(this IParseProviderRange range)
     {
       if (range == null)
         return null;
