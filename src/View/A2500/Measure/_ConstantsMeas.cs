@@ -299,16 +299,16 @@ namespace LanvoNix.View.A2500.Measure
         /// These header providers take kWh as their default unit; the formatter reads the active,
         /// reactive or apparent unit name from the same EnergyUnit.
         /// </summary>
-        public static readonly ProviderViaFormatT<EnergyUnit, string> ConvPERec = ProviderViaFormatT.FromFormatter(EnergyUnit.kWh, f => "Received [" + f.GetUnitActive() + "]");
-        public static readonly ProviderViaFormatT<EnergyUnit, string> ConvPEDel = ProviderViaFormatT.FromFormatter(EnergyUnit.kWh, f => "Delivered [" + f.GetUnitActive() + "]");
-        public static readonly ProviderViaFormatT<EnergyUnit, string> ConvPESum = ProviderViaFormatT.FromFormatter(EnergyUnit.kWh, f => "Sum [" + f.GetUnitActive() + "]");
-        public static readonly ProviderViaFormatT<EnergyUnit, string> ConvPENet = ProviderViaFormatT.FromFormatter(EnergyUnit.kWh, f => "Net [" + f.GetUnitActive() + "]");
-        public static readonly ProviderViaFormatT<EnergyUnit, string> ConvQEQ1 = ProviderViaFormatT.FromFormatter(EnergyUnit.kWh, f => "Quad1 [" + f.GetUnitReactive() + "]");
-        public static readonly ProviderViaFormatT<EnergyUnit, string> ConvQEQ2 = ProviderViaFormatT.FromFormatter(EnergyUnit.kWh, f => "Quad2 [" + f.GetUnitReactive() + "]");
-        public static readonly ProviderViaFormatT<EnergyUnit, string> ConvQEQ3 = ProviderViaFormatT.FromFormatter(EnergyUnit.kWh, f => "Quad3 [" + f.GetUnitReactive() + "]");
-        public static readonly ProviderViaFormatT<EnergyUnit, string> ConvQEQ4 = ProviderViaFormatT.FromFormatter(EnergyUnit.kWh, f => "Quad4 [" + f.GetUnitReactive() + "]");
-        public static readonly ProviderViaFormatT<EnergyUnit, string> ConvSE = ProviderViaFormatT.FromFormatter(EnergyUnit.kWh, f => "Energy [" + f.GetUnitApparent() + "]");
-        public static readonly ProviderViaFormatT<TempUnit, string> ConvTemp = ProviderViaFormatT.FromFormatter(TempUnit.Celsius, f => "Temperature [" + f.GetUnit() + "]");
+        public static readonly ProviderViaFormatter<EnergyUnit, string> ConvPERec = ProviderViaFormatter.FromFormatter(EnergyUnit.kWh, f => "Received [" + f.GetUnitActive() + "]");
+        public static readonly ProviderViaFormatter<EnergyUnit, string> ConvPEDel = ProviderViaFormatter.FromFormatter(EnergyUnit.kWh, f => "Delivered [" + f.GetUnitActive() + "]");
+        public static readonly ProviderViaFormatter<EnergyUnit, string> ConvPESum = ProviderViaFormatter.FromFormatter(EnergyUnit.kWh, f => "Sum [" + f.GetUnitActive() + "]");
+        public static readonly ProviderViaFormatter<EnergyUnit, string> ConvPENet = ProviderViaFormatter.FromFormatter(EnergyUnit.kWh, f => "Net [" + f.GetUnitActive() + "]");
+        public static readonly ProviderViaFormatter<EnergyUnit, string> ConvQEQ1 = ProviderViaFormatter.FromFormatter(EnergyUnit.kWh, f => "Quad1 [" + f.GetUnitReactive() + "]");
+        public static readonly ProviderViaFormatter<EnergyUnit, string> ConvQEQ2 = ProviderViaFormatter.FromFormatter(EnergyUnit.kWh, f => "Quad2 [" + f.GetUnitReactive() + "]");
+        public static readonly ProviderViaFormatter<EnergyUnit, string> ConvQEQ3 = ProviderViaFormatter.FromFormatter(EnergyUnit.kWh, f => "Quad3 [" + f.GetUnitReactive() + "]");
+        public static readonly ProviderViaFormatter<EnergyUnit, string> ConvQEQ4 = ProviderViaFormatter.FromFormatter(EnergyUnit.kWh, f => "Quad4 [" + f.GetUnitReactive() + "]");
+        public static readonly ProviderViaFormatter<EnergyUnit, string> ConvSE = ProviderViaFormatter.FromFormatter(EnergyUnit.kWh, f => "Energy [" + f.GetUnitApparent() + "]");
+        public static readonly ProviderViaFormatter<TempUnit, string> ConvTemp = ProviderViaFormatter.FromFormatter(TempUnit.Celsius, f => "Temperature [" + f.GetUnit() + "]");
         public static readonly ProviderUint2TimespanAlter ConvTimespanForPeak = new ProviderUint2TimespanAlter { DisplayPeak = false, FormatPeak = "MM-dd HH:mm:ss" };
         public static readonly ProviderSingleInvalid ConvCapacitance = new ProviderSingleInvalid(1, "Invalid");
         public static readonly ProviderSinglePf ConvPfValue = new ProviderSinglePf { IsDevelop = false };

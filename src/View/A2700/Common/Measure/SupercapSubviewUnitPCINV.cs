@@ -71,11 +71,11 @@ namespace LanvoNix.View.A2700.Common.Measure
 			var bindingstop = new List<ExpressionPair<UserGroupLabel>>();
 			bindingstop.Add(new ExpressionPair<UserGroupLabel>(c => c.Text, i => i.Parameter, true, true));
 
-			BizBinding.AddBindings(usTitleSupercapPC, _viewSource.ModuleTypeP, bindingstop, ProviderViaFormatT.FromFormatter<ModuleTypeP, string>((ModuleTypeP)StuffInfo.MODEL_2750PC,
+			BizBinding.AddBindings(usTitleSupercapPC, _viewSource.ModuleTypeP, bindingstop, ProviderViaFormatter.FromFormatter<ModuleTypeP, string>((ModuleTypeP)StuffInfo.MODEL_2750PC,
 				f => string.Format("A2750{0} Super Capacitor", StuffUnitInfoPEx.ToDisplayString(f))
 				));
 
-			BizBinding.AddBindings(usTitleSupercapINV, _viewSource.ModuleTypeINV, bindingstop, ProviderViaFormatT.FromFormatter<ModuleTypeINV, string>((ModuleTypeINV)StuffInfo.MODEL_2750INV,
+			BizBinding.AddBindings(usTitleSupercapINV, _viewSource.ModuleTypeINV, bindingstop, ProviderViaFormatter.FromFormatter<ModuleTypeINV, string>((ModuleTypeINV)StuffInfo.MODEL_2750INV,
 				f => string.Format("A2750{0} Super Capacitor", StuffUnitInfoINVEx.ToDisplayString(f))
 				));
 			// Bindings are set up before base.OnLoad raises Load, so Load handlers see bound
