@@ -635,7 +635,7 @@ namespace LanvoNix.View
             this XObject dataSource,
             List<ExpressionPair<T>> list,
             T ctrl, Control ctrlRef,
-            string alias, IParseProvider paramConverter, int[] indice = null) where T : Control
+            string alias, IParseProvider paramConverter = null, int[] indice = null) where T : Control
         {
             if (ctrl == null)
                 return;

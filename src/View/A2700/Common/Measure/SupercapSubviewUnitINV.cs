@@ -66,7 +66,7 @@ namespace LanvoNix.View.A2700.Common.Measure
                 Func<ModuleTypeINV, string> formatter = f => string.Format("A2750{0} Super Capacitor", f.ToDisplayString());
 
                 BizBinding.AddBindings(usTitleSupercapINV, _viewSource.ModuleTypeINV, bind,
-                    ProviderViaFormatT.FromFormatter(default(ModuleTypeINV), formatter));
+                    ProviderViaFormatter.FromFormatter(default(ModuleTypeINV), formatter));
             }
 
             // Bindings are in place before the Load event is raised.

@@ -56,7 +56,7 @@ namespace LanvoNix.View.A2700.Common.Measure
             };
 
             BizBinding.AddBindings(usTitleSupercapPC, _viewSource.ModuleTypeP, unitGroupLabelTextPair, 
-                ProviderViaFormatT.FromFormatter<ModuleTypeP, string>(ModuleTypeP.PC, 
+                ProviderViaFormatter.FromFormatter<ModuleTypeP, string>(ModuleTypeP.PC, 
                     f => string.Format("A2750{0} Super Capacitor", f.ToDisplayString())), false, null, -1);
 
             // The Load event is raised only after all bindings exist, so handlers see bound
