@@ -5,9 +5,11 @@ using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using LanvoNix.View.A2700;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.Handler;
 
-namespace LanvoNix.View.A2500
+namespace LanvoNix.View
 {
     [System.ComponentModel.ToolboxItem(false)]
     public class PanelComparisonAlter : UserControl, IPopupSupport
@@ -241,13 +243,13 @@ namespace LanvoNix.View.A2500
         private static Regex _rName = new Regex(@"(\S+)\[", RegexOptions.Compiled);
         private static ComparerIPAddress _comparer = new ComparerIPAddress();
 
-        public List<XNameValueForA2500> NameValuePairs { get; set; }
+        public List<XNameValueCore> NameValuePairs { get; set; }
 
         public PanelComparisonAlter()
         {
             InitializeComponent();
 
-            _ExtensionsView.InitializeSpread(this.dvComparison);
+            _ExtensionsView.InitializeSpreadPopup(this.dvComparison);
         }
 
         private string _title = "Device Comparison";

@@ -4,10 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.A2700;
+using LanvoNix.View.A2700;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.Handler;
 
-namespace LanvoNix.View.A2700
+namespace LanvoNix.View
 {
     /// <summary>
     /// Popup body listing pending edits. The choice reaches the caller only through the host form's
@@ -18,7 +19,7 @@ namespace LanvoNix.View.A2700
     {
         private const int MIN_HEIGHT = 35;
 
-        private PanelTrail panel1;
+        private UserPanelTrail panel1;
         private UserButtonTrail btnYes;
         private UserButtonTrail btnNo;
         private UserButtonTrail btnCancel;
@@ -31,7 +32,7 @@ namespace LanvoNix.View.A2700
         private DataGridViewTextBoxColumn Column3;
         private DataGridViewTextBoxColumn Column4;
 
-        public List<XChangesForA2700> Changes
+        public List<XChangesCore> Changes
         {
             get; set;
         }
@@ -55,7 +56,7 @@ namespace LanvoNix.View.A2700
             DataGridView dv = dvChanges;
             for (int i = 0; i < Changes.Count; i++)
             {
-                XChangesForA2700 cc = Changes[i];
+                XChangesCore cc = Changes[i];
                 // Order must match the grid columns: #, IP Address, Item Name, Previous value,
                 // Modified value. Numbering is one-based, so the first change shows 1.
                 object[] values = new object[] {
@@ -167,7 +168,7 @@ namespace LanvoNix.View.A2700
             this.panel2 = new Panel();
             this.dvChanges = new DataGridView();
             this.lMessage = new Label();
-            this.panel1 = new PanelTrail();
+            this.panel1 = new UserPanelTrail();
             this.btnYes = new UserButtonTrail();
             this.btnNo = new UserButtonTrail();
             this.btnCancel = new UserButtonTrail();

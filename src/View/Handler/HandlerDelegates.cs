@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using LanvoNix.Control;
 using LanvoNix.Modbus;
 using LanvoNix.View.Parsers;
 

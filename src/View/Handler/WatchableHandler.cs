@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.Data;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.Extensions;
 using LanvoNix.View.Borderless;

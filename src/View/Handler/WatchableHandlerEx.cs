@@ -10,7 +10,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
-using LanvoNix.Model;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.Handler

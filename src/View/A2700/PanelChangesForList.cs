@@ -4,21 +4,22 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.A2700;
+using LanvoNix.View.A2700;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.Handler;
 
-namespace LanvoNix.View.A2700
+namespace LanvoNix.View
 {
     /// <summary>
     /// Same popup with an extra Unit ID column. The choice reaches the caller only through the host
     /// form's DialogResult: Yes applies, No skips, Cancel aborts.
     /// </summary>
     [ToolboxItem(false)]
-    public class PanelChangesWithList : UserControl, IPopupSupport
+    public class PanelChangesForList : UserControl, IPopupSupport
     {
         private const int MIN_HEIGHT = 35;
 
-        private PanelTrail panel1;
+        private UserPanelTrail panel1;
         private UserButtonTrail btnYes;
         private UserButtonTrail btnNo;
         private UserButtonTrail btnCancel;
@@ -32,14 +33,14 @@ namespace LanvoNix.View.A2700
         private DataGridViewTextBoxColumn Column3;
         private DataGridViewTextBoxColumn Column4;
 
-        public List<XChangesForA2700> Changes
+        public List<XChangesCore> Changes
         {
             get; set;
         }
 
         private IContainer components = null;
 
-        public PanelChangesWithList()
+        public PanelChangesForList()
         {
             InitializeComponent();
         }
@@ -56,13 +57,13 @@ namespace LanvoNix.View.A2700
             DataGridView dv = dvChanges;
             for (int i = 0; i < Changes.Count; i++)
             {
-                XChangesForA2700 cc = Changes[i];
+                XChangesCore cc = Changes[i];
                 // Order must match the grid columns: #, IP Address, Unit ID, Item Name, Previous
                 // value, Modified value. Numbering is one-based, so the first change shows 1.
                 object[] values = new object[] {
                     i + 1,
                     cc.Address,
-                    cc.SubunitID,
+                    cc.ModuleID,
                     cc.Name,
                     cc.Prev,
                     cc.Curr
@@ -169,7 +170,7 @@ namespace LanvoNix.View.A2700
             this.panel2 = new Panel();
             this.dvChanges = new DataGridView();
             this.lMessage = new Label();
-            this.panel1 = new PanelTrail();
+            this.panel1 = new UserPanelTrail();
             this.btnYes = new UserButtonTrail();
             this.btnNo = new UserButtonTrail();
             this.btnCancel = new UserButtonTrail();
@@ -363,7 +364,7 @@ namespace LanvoNix.View.A2700
             this.Column4.SortMode = DataGridViewColumnSortMode.NotSortable;
             this.Column4.Width = 115;
             // 
-            // PanelChangesWithList
+            // PanelChangesForList
             // 
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(235, 240, 247);
@@ -371,7 +372,7 @@ namespace LanvoNix.View.A2700
             this.Controls.Add(this.panel1);
             this.Font = new Font("Segoe UI", 9F);
             this.ForeColor = Color.FromArgb(34, 41, 59);
-            this.Name = "PanelChangesWithList";
+            this.Name = "PanelChangesForList";
             this.Size = new Size(700, 600);
             this.panel2.ResumeLayout(false);
             ((ISupportInitialize)(this.dvChanges)).EndInit();

@@ -1,0 +1,29 @@
+namespace LanvoNix.Main.Meas
+{
+    public enum Trait
+    {
+        NONE,
+        AVG,
+        DEL,
+        Fund,
+        LL,
+        LN,
+        NEG,
+        NET,
+        POS,
+        Pred,
+        Q1,
+        Q2,
+        Q3,
+        Q4,
+        REC,
+        Res,
+        SUM,
+        Status,
+        U0,
+        U2,
+        X,
+        Y,
+        ZERO,
+    }
+}

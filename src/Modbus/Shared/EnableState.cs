@@ -1,0 +1,8 @@
+namespace LanvoNix.Modbus
+{
+    public enum EnableState
+    {
+        Disable = 0,
+        Enable = 1,
+    }
+}

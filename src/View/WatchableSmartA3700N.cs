@@ -1,0 +1,8 @@
+using LanvoNix.Modbus.A3700N;
+
+namespace LanvoNix.View.A3700N
+{
+    public class WatchableSmart<T> : WatchableSmart<T, SectionType>
+    {
+    }
+}
