@@ -172,7 +172,7 @@ namespace LanvoNix.View.A2500.Event
             BizBinding.AddEventCellParsing_XObject(dvMain);
             dvMain.AutoGenerateColumns = false;
             dvMain.DataSource = _configs;
-            dvMain.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+            dvMain.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
             dvMain.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCellsExceptHeaders;
             dvMain.RowTemplate.MinimumHeight = 23;
 
@@ -218,7 +218,7 @@ namespace LanvoNix.View.A2500.Event
                 }
                 else
                 {
-                    column.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                    column.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
                     if (columsEditable.Contains(column))
                     {
                         column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -637,15 +637,15 @@ namespace LanvoNix.View.A2500.Event
             if (xo == null) return;
             if (xo.Converter == null)
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
             }
             else if (CustomEventSetupWatch.IsFixedProvider(xo.Converter))
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefaultAlter);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleReadOnly);
             }
             else
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
                 // Only override when the value carries a back colour different from the editable
                 // style, so unchanged cells keep the plain editable look.
                 if (e.CellStyle.BackColor != xo.BackColor)
@@ -697,7 +697,7 @@ namespace LanvoNix.View.A2500.Event
                 || propName == "DataType"
                 || propName == "ValueOff"
                 || propName == "Description")
-                ViewMethods.DrawGuideBorder(e.Graphics, e.CellBounds);
+                ViewConstant.DrawHeader(e.Graphics, e.CellBounds);
 
             if (e.RowIndex < 0) return;
             var cell = dv[e.ColumnIndex, e.RowIndex];
@@ -705,7 +705,7 @@ namespace LanvoNix.View.A2500.Event
             if (xo == null) return;
             if (xo.Converter is Parsers.IParseEnum
                 || CustomEventSetupWatch.IsPopupProvider(xo.Converter))
-                ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+                ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
 
             // Two special LED timeout values get a text remark drawn over the number; any other
             // value draws nothing extra.
@@ -723,7 +723,7 @@ namespace LanvoNix.View.A2500.Event
                 if (sample == null) return;
                 Rectangle rect = e.CellBounds;
                 rect.Inflate(-3, 0);
-                using (var sb = new SolidBrush(ViewMethods.CellRemarkColor))
+                using (var sb = new SolidBrush(ViewConstant.CellRemarkColor))
                 using (var sf = new StringFormat() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
                 using (var font = new Font(dv.Font.FontFamily, 8f))
                     e.Graphics.DrawString(sample.Remark, font, sb, rect, sf);

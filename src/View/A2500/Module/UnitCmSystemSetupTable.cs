@@ -161,7 +161,7 @@ namespace LanvoNix.View.A2500.Module
 
             this.dvMain.AutoGenerateColumns = false;
             this.dvMain.DataSource = this._configs;
-            this.dvMain.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+            this.dvMain.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
             this.dvMain.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCellsExceptHeaders;
             this.dvMain.RowTemplate.MinimumHeight = 23;
 
@@ -187,7 +187,7 @@ namespace LanvoNix.View.A2500.Module
                     continue;
                 }
 
-                column.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                column.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
                 if (rightAlign.Contains(column))
                 {
                     column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -518,7 +518,7 @@ namespace LanvoNix.View.A2500.Module
             var prop = dv.Columns[e.ColumnIndex].DataPropertyName;
             if (prop == BizBinding.GetPropertyName<UnitCmSystemSetupWatch>(t => t.ModuleType)
              || prop == BizBinding.GetPropertyName<UnitCmSystemSetupWatch>(t => t.Description))
-                ViewMethods.DrawGuideBorder(e.Graphics, e.CellBounds);
+                ViewConstant.DrawHeader(e.Graphics, e.CellBounds);
 
             // Header cells (row -1) get only the guide border.
             if (e.RowIndex < 0) return;
@@ -528,7 +528,7 @@ namespace LanvoNix.View.A2500.Module
             if (value == null) return;
 
             if (value.Converter is IParseEnum)
-                ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+                ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace LanvoNix.View.A2500.Module
             if (dv == null || e.ColumnIndex < 0 || e.ColumnIndex >= dv.ColumnCount - 1) return;
             e.Paint(e.ClipBounds, e.PaintParts);
             e.Handled = true;
-            ViewMethods.DrawGuideBorder(e.Graphics, e.CellBounds);
+            ViewConstant.DrawHeader(e.Graphics, e.CellBounds);
         }
 
         private IContainer components = null;

@@ -231,7 +231,7 @@ namespace LanvoNix.View.A2500.Module
             BizBinding.AddEventCellParsing_XObject(dvMain);
             dvMain.AutoGenerateColumns = false;
             dvMain.DataSource = _configs;
-            dvMain.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+            dvMain.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
 
             colIPAddr.DataPropertyName      = "IPAddress";
             colModuleID.DataPropertyName    = "ModuleID";
@@ -263,7 +263,7 @@ namespace LanvoNix.View.A2500.Module
                 }
                 else
                 {
-                    _cm.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                    _cm.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
                     if (cols_digt.Contains(_cm))
                     {
@@ -445,7 +445,7 @@ namespace LanvoNix.View.A2500.Module
             if (_cell.IsInEditMode) return;
 
             // Check the style tag of this cell if allowed dropdown
-            if (Object.Equals(_cell.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag)) return;
+            if (Object.Equals(_cell.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag)) return;
 
             var _xo = _cell.Value as XObject;
             if (_xo == null) return;
@@ -682,11 +682,11 @@ namespace LanvoNix.View.A2500.Module
 
             if (_xo.Converter == null)
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
             }
             else
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
                 if (e.CellStyle.BackColor != _xo.BackColor)
                 {
@@ -738,7 +738,7 @@ namespace LanvoNix.View.A2500.Module
             {
                 case "ModuleID":
                 case "DIPolarity":
-                    ViewMethods.DrawGuideBorder(e.Graphics, e.CellBounds);
+                    ViewConstant.DrawHeader(e.Graphics, e.CellBounds);
 
                     break;
                 default:
@@ -751,7 +751,7 @@ namespace LanvoNix.View.A2500.Module
             var _cell = _dv[e.ColumnIndex, e.RowIndex];
             var _xo = _cell.Value as XObject;
             if (_xo == null) return;
-            if (_xo.Converter is IParseEnum) ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, _cell.Selected);
+            if (_xo.Converter is IParseEnum) ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, _cell.Selected);
         }
 
         private void DvMain_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
@@ -773,7 +773,7 @@ namespace LanvoNix.View.A2500.Module
             e.Paint(e.ClipBounds, e.PaintParts);
             e.Handled = true;
 
-            ViewMethods.DrawGuideBorder(e.Graphics, e.CellBounds);
+            ViewConstant.DrawHeader(e.Graphics, e.CellBounds);
         }
 
         #endregion

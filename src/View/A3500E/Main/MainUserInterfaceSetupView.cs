@@ -343,7 +343,7 @@ namespace LanvoNix.View.A3500E.Main
             var rect = UserTextBox.GetRectText(utb);
             // The brush, format and font are created on every paint and disposed right after
             // drawing.
-            using (var bf = new SolidBrush(ViewMethods.CellRemarkColor))
+            using (var bf = new SolidBrush(ViewConstant.CellRemarkColor))
             using (var sft = new StringFormat() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
             using (var font = new Font(utb.Font.FontFamily, 8))
             {

@@ -186,7 +186,7 @@ namespace LanvoNix.View.A3500E.Module
 			dvDO.AddEventCellParsing_XObject();
 			dvDO.AutoGenerateColumns = false;
 			dvDO.DataSource          = _configsDO;
-			dvDO.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+			dvDO.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
 
 			colChannelDO.DataPropertyName      = BizBinding.GetPropertyName<StuffChannelDOWatch>(f => f.ChannelID);
 			colPolarity.DataPropertyName       = BizBinding.GetPropertyName<StuffChannelDOWatch>(f => f.Polarity);
@@ -219,7 +219,7 @@ namespace LanvoNix.View.A3500E.Module
 					continue;
 				}
 
-				vcol.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+				vcol.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
 				if(vlstFont2.Contains(vcol))
 				{
@@ -238,7 +238,7 @@ namespace LanvoNix.View.A3500E.Module
 			dvAO.AddEventCellParsing_XObject();
 			dvAO.AutoGenerateColumns = false;
 			dvAO.DataSource          = _configsAO;
-			dvAO.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+			dvAO.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
 
 			colChannelAO.DataPropertyName        = BizBinding.GetPropertyName<StuffChannelAOWatch>(f => f.ChannelID);
 			colTypeAO.DataPropertyName           = BizBinding.GetPropertyName<StuffChannelAOWatch>(f => f.Type);
@@ -266,7 +266,7 @@ namespace LanvoNix.View.A3500E.Module
 					continue;
 				}
 
-				vcol.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+				vcol.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
 				if(vlstFont2.Contains(vcol))
 				{
@@ -495,15 +495,15 @@ namespace LanvoNix.View.A3500E.Module
 			// Anything else is editable and takes the XObject's own back colour.
 			if(vobj.Converter == null)
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
 			}
 			else if(StuffChannelDOWatch.IsFixedProvider(vobj.Converter))
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleDefaultDisabled);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleReadOnly);
 			}
 			else
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
 				if(e.CellStyle.BackColor != vobj.BackColor)
 				{
@@ -574,7 +574,7 @@ namespace LanvoNix.View.A3500E.Module
 
 			// Enum cells get a combo marker to show they open a list popup.
 			if(vDstObj.Converter is IParseEnum)
-				ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, vcell.Selected);
+				ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, vcell.Selected);
 
 			var vProperty = dgv.Columns[e.ColumnIndex].DataPropertyName;
 			if(vProperty == BizBinding.GetPropertyName<StuffChannelDOWatch>(f => f.HoldTime))
@@ -595,7 +595,7 @@ namespace LanvoNix.View.A3500E.Module
 				var vTextBound = e.CellBounds;
 				vTextBound.Inflate(-3, 0);
 
-				using(var vbrush = new SolidBrush(ViewMethods.CellRemarkColor))
+				using(var vbrush = new SolidBrush(ViewConstant.CellRemarkColor))
 				using(var vstrfmt = new StringFormat() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
 				using(var vfnt = new Font(dgv.Font.FontFamily, 8.0F))
 				{
@@ -674,15 +674,15 @@ namespace LanvoNix.View.A3500E.Module
 
 			if(vobj.Converter == null)
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
 			}
 			else if(StuffChannelAOWatch.IsFixedProvider(vobj.Converter))
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleDefaultDisabled);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleReadOnly);
 			}
 			else
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
 				if(e.CellStyle.BackColor != vobj.BackColor)
 				{
@@ -748,7 +748,7 @@ namespace LanvoNix.View.A3500E.Module
 				return;
 
 			if(vDstObj.Converter is IParseEnum)
-				ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, vcell.Selected);
+				ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, vcell.Selected);
 
 			var vProperty = dgv.Columns[e.ColumnIndex].DataPropertyName;
 			if(vProperty == BizBinding.GetPropertyName<StuffChannelAOWatch>(f => f.LowValue) ||
@@ -762,7 +762,7 @@ namespace LanvoNix.View.A3500E.Module
 					return;
 
 				if((AnalogOutputParam)vMeasuredParamObj.Parameter == AnalogOutputParam.PF)
-					ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, vcell.Selected);
+					ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, vcell.Selected);
 			}
 		}
 		#endregion
@@ -895,7 +895,7 @@ namespace LanvoNix.View.A3500E.Module
 			if(vCell.IsInEditMode)
 				return;
 			// Cells drawn with the default style, such as the channel ID column, open no popup.
-			if(Equals(vCell.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag))
+			if(Equals(vCell.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag))
 				return;
 
 			// Value 체크
@@ -1022,7 +1022,7 @@ namespace LanvoNix.View.A3500E.Module
 			var vCell = dv[e.ColumnIndex, e.RowIndex];
 			if(vCell.IsInEditMode)
 				return;
-			if(Equals(vCell.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag))
+			if(Equals(vCell.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag))
 				return;
 
 			// Value 체크

@@ -199,7 +199,7 @@ namespace LanvoNix.View.A3500E.Module
 			dvDO.AutoGenerateColumns = false;
 			dvDO.DataSource = _configsDO;
 
-			dvDO.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+			dvDO.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
 
 			colChannelDO.DataPropertyName = nameof(StuffChannelDOWatch.ChannelID);
 			colPolarity.DataPropertyName = nameof(StuffChannelDOWatch.Polarity);
@@ -230,7 +230,7 @@ namespace LanvoNix.View.A3500E.Module
 				}
 				else
 				{
-					f.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+					f.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
 					if (cols2.Contains(f))
 					{
@@ -254,7 +254,7 @@ namespace LanvoNix.View.A3500E.Module
 			dvAO.AutoGenerateColumns = false;
 			dvAO.DataSource = _configsAO;
 
-			dvAO.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+			dvAO.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
 
 			colChannelAO.DataPropertyName = nameof(StuffChannelAOWatch.ChannelID);
 			colMeasuredParameter.DataPropertyName = nameof(StuffChannelAOWatch.MeasuredParam);
@@ -280,7 +280,7 @@ namespace LanvoNix.View.A3500E.Module
 				}
 				else
 				{
-					f.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+					f.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
 					if (cols2.Contains(f))
 					{
@@ -440,7 +440,7 @@ namespace LanvoNix.View.A3500E.Module
 
 			// Cells still on the grid's default style, such as the channel column, never open a
 			// popup.
-			if (Equals(cell.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag)) return;
+			if (Equals(cell.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag)) return;
 
 			var value = cell.Value as XObject;
 			if (value == null) return;
@@ -550,7 +550,7 @@ namespace LanvoNix.View.A3500E.Module
 			var cell = dv[e.ColumnIndex, e.RowIndex];
 			if (cell.IsInEditMode) return;
 
-			if (Equals(cell.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag)) return;
+			if (Equals(cell.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag)) return;
 
 			var value = cell.Value as XObject;
 			if (value == null) return;
@@ -833,15 +833,15 @@ namespace LanvoNix.View.A3500E.Module
 			// so it stays visible when selected.
 			if (cf.Converter == null)
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
 			}
 			else if (StuffChannelDOWatch.IsFixedProvider(cf.Converter))
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleDefaultDisabled);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleReadOnly);
 			}
 			else
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
 				if (e.CellStyle.BackColor != cf.BackColor)
 				{
@@ -896,7 +896,7 @@ namespace LanvoNix.View.A3500E.Module
 
 			if (value == null) return;
 
-			if (value.Converter is IParseEnum) ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+			if (value.Converter is IParseEnum) ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
 
 			var p = dv.Columns[e.ColumnIndex].DataPropertyName;
 			if (p == BizBinding.GetPropertyName<StuffChannelDOWatch>(f => f.HoldTime))
@@ -913,7 +913,7 @@ namespace LanvoNix.View.A3500E.Module
 				var prc = e.CellBounds;
 				prc.Inflate(-3, 0);
 
-				using (var sb = new SolidBrush(ViewMethods.CellRemarkColor))
+				using (var sb = new SolidBrush(ViewConstant.CellRemarkColor))
 				using (var sf = new StringFormat { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
 				using (var ft = new Font(dv.Font.FontFamily, 8))
 				{
@@ -976,15 +976,15 @@ namespace LanvoNix.View.A3500E.Module
 
 			if (cf.Converter == null)
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
 			}
 			else if (StuffChannelAOWatch.IsFixedProvider(cf.Converter))
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleDefaultDisabled);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleReadOnly);
 			}
 			else
 			{
-				e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+				e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
 				if (e.CellStyle.BackColor != cf.BackColor)
 				{
@@ -1036,7 +1036,7 @@ namespace LanvoNix.View.A3500E.Module
 
 			if (value == null) return;
 
-			if (value.Converter is IParseEnum) ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+			if (value.Converter is IParseEnum) ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
 
 			var p = dv.Columns[e.ColumnIndex].DataPropertyName;
 			// In a PF row, Low and High get a list marker because they then open the PF popup.
@@ -1048,7 +1048,7 @@ namespace LanvoNix.View.A3500E.Module
 				if (param == null || !(param.Parameter is AnalogOutputParam)) return;
 				if (((AnalogOutputParam)param.Parameter) != AnalogOutputParam.PF) return;
 
-				ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+				ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
 			}
 
 		}

@@ -158,7 +158,7 @@ namespace LanvoNix.View.A3500E.Module {
       // Initialize the grid
       this.dvRTD.AutoGenerateColumns = false;
       this.dvRTD.DataSource = this._configsRTD;
-      this.dvRTD.DefaultCellStyle.ApplyStyle( ViewMethods.StyleDefault );
+      this.dvRTD.DefaultCellStyle.ApplyStyle( ViewConstant.StyleDefault );
       // Link the columns
       this.colChannel.DataPropertyName = "ChannelID";
       this.colWireType.DataPropertyName = "WireType";
@@ -173,7 +173,7 @@ namespace LanvoNix.View.A3500E.Module {
         if ( boldCol.Contains( item ) )
           item.DefaultCellStyle.Font = bold;
         else
-          item.DefaultCellStyle.ApplyStyle( ViewMethods.StyleEditable );
+          item.DefaultCellStyle.ApplyStyle( ViewConstant.StyleEditable );
       }
       List<ExpressionPair<ComboBox>> exprs = new List<ExpressionPair<ComboBox>>();
       // Binds the combo box selection to the sense type's Parameter, and its back colour to the
@@ -255,7 +255,7 @@ namespace LanvoNix.View.A3500E.Module {
       if ( cell.IsInEditMode )
         return;
       // do not popup if it is not hypertext
-      if ( object.Equals( cell.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag ) )
+      if ( object.Equals( cell.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag ) )
         return;
       // parameter
       XObject xo = cell.Value as XObject;
@@ -424,13 +424,13 @@ namespace LanvoNix.View.A3500E.Module {
       // Three states: no converter uses the default style, a fixed provider uses the disabled
       // style, and anything else uses the editable style with the XObject's own back colour.
       if ( xo.Converter == null ) {
-        e.CellStyle.ApplyStyle( ViewMethods.StyleDefault );
+        e.CellStyle.ApplyStyle( ViewConstant.StyleDefault );
       }
       else if ( StuffChannelRTDWatch.IsFixedProvider( xo.Converter ) ) {
-        e.CellStyle.ApplyStyle( ViewMethods.StyleDefaultDisabled );
+        e.CellStyle.ApplyStyle( ViewConstant.StyleReadOnly );
       }
       else {
-        e.CellStyle.ApplyStyle( ViewMethods.StyleEditable );
+        e.CellStyle.ApplyStyle( ViewConstant.StyleEditable );
         if ( e.CellStyle.BackColor != xo.BackColor ) {
           e.CellStyle.BackColor = xo.BackColor;
           // Blends the selection colour 50 with the value colour so a selected cell still shows
@@ -487,7 +487,7 @@ namespace LanvoNix.View.A3500E.Module {
         return;
       // Enum-backed cells get a combo marker so they can be told apart from plain text.
       if ( xo.Converter is IParseEnum )
-        ViewMethods.DrawComboMarker( e.Graphics, e.CellBounds, cell.Selected );
+        ViewConstant.DrawComboMarker( e.Graphics, e.CellBounds, cell.Selected );
     }
 
     #endregion

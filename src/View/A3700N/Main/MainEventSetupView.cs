@@ -634,7 +634,7 @@ namespace LanvoNix.View.A3700N.Main
 
 
             Rectangle rect = UserTextBox.GetRectText(utb);
-            using (var brush = new SolidBrush(ViewMethods.CellRemarkColor))
+            using (var brush = new SolidBrush(ViewConstant.CellRemarkColor))
             using (var fmt = new StringFormat() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
             using (Font fnt = new Font(utb.Font.FontFamily, 8f))
             {

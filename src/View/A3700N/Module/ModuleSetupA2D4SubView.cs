@@ -202,7 +202,7 @@ namespace LanvoNix.View.A3700N.Module
             dvDO.DataSource = _configsDO;
 
             // 기본 Style을 설정 합니다.
-            dvDO.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+            dvDO.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
 
 
             colChannelDO.DataPropertyName = "ChannelID";
@@ -234,7 +234,7 @@ namespace LanvoNix.View.A3700N.Module
                 if (fixedCols.Contains(col)) col.DefaultCellStyle.Font = fnt;
                 else
                 {
-                    col.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                    col.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
                     if (numCols.Contains(col))
                     {
                         col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -256,7 +256,7 @@ namespace LanvoNix.View.A3700N.Module
             dvAO.DataSource = _configsAO;
 
             // 기본 Style을 설정 합니다.
-            dvAO.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+            dvAO.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
 
 
             colChannelAO.DataPropertyName = "ChannelID";
@@ -280,7 +280,7 @@ namespace LanvoNix.View.A3700N.Module
                 if (fixedCols.Contains(col)) col.DefaultCellStyle.Font = fnt;
                 else
                 {
-                    col.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                    col.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
                     if (numCols.Contains(col))
                     {
                         col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -474,7 +474,7 @@ namespace LanvoNix.View.A3700N.Module
             var cell = dv[e.ColumnIndex, e.RowIndex];
             if (cell.IsInEditMode) return;
 
-            if (Equals(cell.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag)) return; //편집금지 설정셀
+            if (Equals(cell.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag)) return; //편집금지 설정셀
 
             var xo = cell.Value as XObject;
             if (xo == null) return;
@@ -592,7 +592,7 @@ namespace LanvoNix.View.A3700N.Module
             var cell = dv[e.ColumnIndex, e.RowIndex];
             if (cell.IsInEditMode) return;
 
-            if (Equals(cell.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag)) return; //편집금지 설정셀
+            if (Equals(cell.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag)) return; //편집금지 설정셀
 
             var xo = cell.Value as XObject;
             if (xo == null) return;
@@ -884,15 +884,15 @@ namespace LanvoNix.View.A3700N.Module
 
             if (xo.Converter == null)
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
             }
             else if (StuffChannelDOWatch.IsFixedProvider(xo.Converter))
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefaultDisabled);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleReadOnly);
             }
             else
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
                 // Selected cells get a 50 blend of the cell's own color, so a colored cell keeps
                 // its tint while selected.
@@ -951,7 +951,7 @@ namespace LanvoNix.View.A3700N.Module
             if (xo == null) return;
 
             // A combo marker flags cells that are picked from a list rather than typed.
-            if (xo.Converter is IParseEnum) ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+            if (xo.Converter is IParseEnum) ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
 
             string key = dv.Columns[e.ColumnIndex].DataPropertyName;
             if (key == BizBinding.GetPropertyName<StuffChannelDOWatch>(f => f.HoldTime))
@@ -969,7 +969,7 @@ namespace LanvoNix.View.A3700N.Module
                 // The text is inset 3 pixels on each side so it does not touch the cell borders.
                 rect.Inflate(-3, 0);
 
-                using (var brush = new SolidBrush(ViewMethods.CellRemarkColor))
+                using (var brush = new SolidBrush(ViewConstant.CellRemarkColor))
                 using (var strf = new StringFormat { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
                     using (var fnt = new Font(dv.Font.FontFamily, 8))
                         e.Graphics.DrawString(cui.Remark, fnt, brush, rect, strf);
@@ -1037,15 +1037,15 @@ namespace LanvoNix.View.A3700N.Module
 
             if (xo.Converter == null)
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
             }
             else if (StuffChannelAOWatch.IsFixedProvider(xo.Converter))
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefaultDisabled);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleReadOnly);
             }
             else
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
                 if (e.CellStyle.BackColor != xo.BackColor)
                 {
@@ -1099,7 +1099,7 @@ namespace LanvoNix.View.A3700N.Module
             var xo = cell.Value as XObject;
             if (xo == null) return;
 
-            if (xo.Converter is IParseEnum) ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+            if (xo.Converter is IParseEnum) ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
 
 
             string key = dv.Columns[e.ColumnIndex].DataPropertyName;
@@ -1111,7 +1111,7 @@ namespace LanvoNix.View.A3700N.Module
                 if (owner == null || !(owner.Parameter is AnalogOutputParam)) return;
                 if (((AnalogOutputParam)owner.Parameter) != AnalogOutputParam.PF) return;
 
-                ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+                ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
             }
         }
 

@@ -168,7 +168,7 @@ namespace LanvoNix.View.A3700N.Module
             // FillDataDO later swaps in a new list and rebinds, so this binding only covers the
             // empty state.
             dvDO.DataSource = _configsDO;
-            dvDO.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+            dvDO.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
             colChannelDO.DataPropertyName = nameof(StuffChannelDOWatch.ChannelID);
             colPolarity.DataPropertyName = nameof(StuffChannelDOWatch.Polarity);
             colTypeDO.DataPropertyName = nameof(StuffChannelDOWatch.Type);
@@ -197,7 +197,7 @@ namespace LanvoNix.View.A3700N.Module
                 }
                 else
                 {
-                    dc.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                    dc.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
                     if (cEditable.Contains(dc))
                     {
                         dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -218,7 +218,7 @@ namespace LanvoNix.View.A3700N.Module
             // FillDataAO later swaps in a new list and rebinds, so this binding only covers the
             // empty state.
             dvAO.DataSource = _configsAO;
-            dvAO.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+            dvAO.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
             colChannelAO.DataPropertyName = nameof(StuffChannelAOWatch.ChannelID);
             colMeasuredParameter.DataPropertyName = nameof(StuffChannelAOWatch.MeasuredParam);
             colTypeAO.DataPropertyName = nameof(StuffChannelAOWatch.Type);
@@ -241,7 +241,7 @@ namespace LanvoNix.View.A3700N.Module
                 }
                 else
                 {
-                    dc.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                    dc.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
                     if (cEditable.Contains(dc))
                     {
                         dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -400,7 +400,7 @@ namespace LanvoNix.View.A3700N.Module
             var vSrc = dv[e.ColumnIndex, e.RowIndex];
             if (vSrc.IsInEditMode)
                 return;
-            if (Equals(vSrc.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag))
+            if (Equals(vSrc.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag))
                 return;
             var vVal = vSrc.Value as XObject;
             if (vVal == null)
@@ -501,7 +501,7 @@ namespace LanvoNix.View.A3700N.Module
             var vSrc = dv[e.ColumnIndex, e.RowIndex];
             if (vSrc.IsInEditMode)
                 return;
-            if (Equals(vSrc.InheritedStyle.Tag, ViewMethods.StyleDefault.Tag))
+            if (Equals(vSrc.InheritedStyle.Tag, ViewConstant.StyleDefault.Tag))
                 return;
             var vVal = vSrc.Value as XObject;
             if (vVal == null)
@@ -811,16 +811,16 @@ namespace LanvoNix.View.A3700N.Module
                 return;
             if (xx.Converter == null)
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
                 return;
             }
             if (StuffChannelDOWatch.IsFixedProvider(xx.Converter))
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefaultDisabled);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleReadOnly);
             }
             else
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
                 if (e.CellStyle.BackColor != xx.BackColor)
                 {
                     e.CellStyle.BackColor = xx.BackColor;
@@ -910,7 +910,7 @@ namespace LanvoNix.View.A3700N.Module
                 // This narrows the text area by 3 pixels on each side, so it is 6 pixels less in
                 // total.
                 vRectDraw.Inflate(-3, 0);
-                using (var brushRemark = new SolidBrush(ViewMethods.CellRemarkColor))
+                using (var brushRemark = new SolidBrush(ViewConstant.CellRemarkColor))
                 using (var sform = new StringFormat()
                 {
                     Alignment = StringAlignment.Near,
@@ -982,16 +982,16 @@ namespace LanvoNix.View.A3700N.Module
                 return;
             if (xx.Converter == null)
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefault);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleDefault);
                 return;
             }
             if (StuffChannelAOWatch.IsFixedProvider(xx.Converter))
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleDefaultDisabled);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleReadOnly);
             }
             else
             {
-                e.CellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                e.CellStyle.ApplyStyle(ViewConstant.StyleEditable);
                 if (e.CellStyle.BackColor != xx.BackColor)
                 {
                     e.CellStyle.BackColor = xx.BackColor;

@@ -244,7 +244,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
             //---
             dvMain.AutoGenerateColumns = false;
             dvMain.DataSource = _configs;
-            dvMain.DefaultCellStyle.ApplyStyle(ViewMethods.StyleDefault);
+            dvMain.DefaultCellStyle.ApplyStyle(ViewConstant.StyleDefault);
             dvMain.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCellsExceptHeaders;
             dvMain.RowTemplate.MinimumHeight = 23;
 
@@ -290,7 +290,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
                 }
 
                 //---
-                cur.DefaultCellStyle.ApplyStyle(ViewMethods.StyleEditable);
+                cur.DefaultCellStyle.ApplyStyle(ViewConstant.StyleEditable);
 
                 if (fieldNum.Contains(cur))
                 {
@@ -1002,22 +1002,22 @@ namespace LanvoNix.View.A3700N.Event.Custom
             switch (header)
             {
                 case nameof(CustomEventSetupWatch.Index):
-                    FormatCell(ViewMethods.StyleDefault, true);
+                    FormatCell(ViewConstant.StyleDefault, true);
                     break;
                 case nameof(CustomEventSetupWatch.ModuleSelection):
                 case nameof(CustomEventSetupWatch.NotificationSelection):
-                    FormatCell(ViewMethods.StyleEditable, true);
+                    FormatCell(ViewConstant.StyleEditable, true);
                     break;
                 default:
                     if (obj.Converter == null)
                     {
-                        FormatCell(ViewMethods.StyleDefault);
+                        FormatCell(ViewConstant.StyleDefault);
                         break;
                     }
                     if (CustomEventSetupWatch.IsFixedProvider(obj.Converter))
-                        FormatCell(ViewMethods.StyleDefaultDisabled);
+                        FormatCell(ViewConstant.StyleReadOnly);
                     else
-                        FormatCell(ViewMethods.StyleEditable, true);
+                        FormatCell(ViewConstant.StyleEditable, true);
                     break;
             }
             void FormatCell(DataGridViewCellStyle style, bool useColor = false)
@@ -1086,7 +1086,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
                 case nameof(CustomEventSetupWatch.DataType):
                 case nameof(CustomEventSetupWatch.LowLimit):
                 case nameof(CustomEventSetupWatch.Description):
-                    ViewMethods.DrawGuideBorder(e.Graphics, e.CellBounds);
+                    ViewConstant.DrawHeader(e.Graphics, e.CellBounds);
                     break;
             }
 
@@ -1104,17 +1104,17 @@ namespace LanvoNix.View.A3700N.Event.Custom
                 case nameof(CustomEventSetupWatch.ModuleSelection):
                     // The combo marker is left off cells that carry an error.
                     if (string.IsNullOrWhiteSpace(cell.ErrorText))
-                        ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+                        ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
                     break;
                 case nameof(CustomEventSetupWatch.NotificationSelection):
                     if (string.IsNullOrWhiteSpace(cell.ErrorText))
-                        ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+                        ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
                     break;
                 default:
                     if (cv.Converter is IParseEnum ||
                         CustomEventSetupWatch.IsPopupProvider(cv.Converter)
                         || cv.Parameter is StuffCustomModule)
-                        ViewMethods.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
+                        ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, cell.Selected);
                     break;
             }
         }
