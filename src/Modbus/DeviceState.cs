@@ -1,0 +1,25 @@
+namespace LanvoNix.Modbus
+{
+    public enum CheckerConnState
+    {
+        Undetermined,
+        Disconnected,
+        Incompatible,
+        Connected,
+    }
+
+    /// <summary> IsConnected is null until the connection was tried. </summary>
+    public class DeviceState
+    {
+        public string IPAddress { get; set; }
+        public bool? IsConnected { get; set; }
+        public DaldadexType Compatibilty { get; set; }
+    }
+
+    public class DeviceStateWithPort
+    {
+        public AddressPair Address { get; set; }
+        public bool? IsConnected { get; set; }
+        public DaldadexType Compatibilty { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanvoNix.Modbus
+{
+    /// <summary> A model wrapper over a Modbus client. </summary>
+    public interface IDevice
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace LanvoNix.Modbus
+{
+    public enum PortType
+    {
+        Serial,
+        RtuOverTcp,
+    }
+}
