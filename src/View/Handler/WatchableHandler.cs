@@ -7,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.Extensions;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;
 
