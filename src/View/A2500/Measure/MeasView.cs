@@ -12,6 +12,7 @@ using DR = System.Drawing;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
+using LanvoNix.Modbus.Shared;
 using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
 using LanvoNix.Util;

@@ -3,6 +3,7 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Module;
+using LanvoNix.Modbus.Shared;
 using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;

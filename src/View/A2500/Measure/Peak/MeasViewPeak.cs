@@ -10,6 +10,7 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
+using LanvoNix.Modbus.Shared;
 using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
