@@ -11,6 +11,12 @@ namespace LanvoNix.Modbus
             return biz.MakeStuff();
         }
 
+        /// <summary> The same read, called on the Biz object. </summary>
+        public static T GetData<T>(this A3700N.IBizGetter<T> biz, IModbus client)
+        {
+            return client.GetData(biz);
+        }
+
         public static void SetData<T>(this IModbus it, A3700N.IBizSetter<T> biz, T data)
         {
             biz.FillData(data);

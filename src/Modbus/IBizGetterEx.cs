@@ -34,6 +34,12 @@ namespace LanvoNix.Modbus
             return bizs.Select(f => f.MakeStuff()).ToList();
         }
 
+        /// <summary> Every unit id, 0 to 40. </summary>
+        public static List<T> GetData<T>(this IModbus it, Func<ushort, A2500.IBizGetter<T>> factory)
+        {
+            return GetData(it, factory, 0, 40);
+        }
+
         public static List<T> GetData<TIn, T>(this IModbus it, Func<TIn, A2500.IBizGetter<T>> factory, IEnumerable<TIn> list)
         {
             var bizs = list.Select(factory).ToList();
