@@ -15,7 +15,7 @@ namespace LanvoNix.Tests.Glue
             [Section(SectionType.Main_Dip)] public ushort DipThreshold { get; set; }
             [Section(SectionType.Main_Dip)] public ushort DipHysteresis { get; set; }
             [Section(SectionType.Main_Swell)] public ushort SwellThreshold { get; set; }
-            [Section(Modbus.A2500.SectionType.Main_Itic)] public ushort IticMode { get; set; }
+            [Section(LanvoNix.Modbus.A2500.SectionType.Main_Itic)] public ushort IticMode { get; set; }
             public ushort Unmarked { get; set; }
         }
 
