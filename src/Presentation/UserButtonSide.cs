@@ -7,7 +7,8 @@ namespace LanvoNix.Presentation
     /// <summary>
     /// A small side button (close, maximise, expand ...): its Text, often a Marlett glyph, on a
     /// face that is a full rounded plate (ButtonExtra) or rounded only at the bottom
-    /// (ButtonBottomSide), outlined BorderWidth pixels wide in ForeColor.
+    /// (ButtonBottomSide), outlined BorderWidth pixels wide in ForeColor. Under the mouse the
+    /// face and outline take ThemeBackColor / ThemeBorderColor when set.
     /// </summary>
     public class UserButtonSide : UserButtonBase
     {
@@ -22,6 +23,8 @@ namespace LanvoNix.Presentation
         private int _borderWidth;
         private Point _offset;
         private bool _useGraphicPath;
+        private Color _themeBackColor = Color.Empty;
+        private Color _themeBorderColor = Color.Empty;
 
         #region Properties
 
@@ -39,7 +42,13 @@ namespace LanvoNix.Presentation
         [DefaultValue(false)]
         public bool UseGraphicPath { get => _useGraphicPath; set => Set(ref _useGraphicPath, value); }
 
+        public Color ThemeBackColor { get => _themeBackColor; set => Set(ref _themeBackColor, value); }
+
+        public Color ThemeBorderColor { get => _themeBorderColor; set => Set(ref _themeBorderColor, value); }
+
         #endregion
+
+        private bool Themed => Enabled && (IsHover || IsPressed) && !ThemeBackColor.IsEmpty;
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -49,10 +58,13 @@ namespace LanvoNix.Presentation
             var rect = new Rectangle(0, 0, Width - 1, Height - 1);
             var top = Shape == ShapeType.ButtonExtra;
             using (var path = rect.GetRoundRectPathPartial(BorderCorner, top, top, true, true))
-            using (var brush = new SolidBrush(StateColor(BackColor)))
+            using (var brush = new SolidBrush(Themed ? ThemeBackColor : StateColor(BackColor)))
             {
                 g.FillPath(brush, path);
-                if (BorderWidth > 0)
+                if (Themed && !ThemeBorderColor.IsEmpty)
+                    using (var pen = new Pen(ThemeBorderColor, System.Math.Max(1, BorderWidth)))
+                        g.DrawPath(pen, path);
+                else if (BorderWidth > 0)
                     using (var pen = new Pen(ForeColor, BorderWidth))
                         g.DrawPath(pen, path);
             }

@@ -14,6 +14,33 @@ namespace LanvoNix.Presentation
     {
         public const int MaxColCount = 5;
 
+        /// <summary>
+        /// What a value cell is painted from: its Graphics and bounds (ClipRectangle), text area,
+        /// text and colours.
+        /// </summary>
+        public class UserPaintEventArgs : PaintEventArgs
+        {
+            public UserPaintEventArgs(Graphics graphics, Rectangle cell, int index, RectangleF textArea, string text, Color backColor, Color foreColor)
+                : base(graphics, cell)
+            {
+                Index = index;
+                TextArea = textArea;
+                Text = text;
+                BackColor = backColor;
+                ForeColor = foreColor;
+            }
+
+            public int Index { get; }
+
+            public RectangleF TextArea { get; }
+
+            public string Text { get; }
+
+            public Color BackColor { get; }
+
+            public Color ForeColor { get; }
+        }
+
         private readonly string[] _texts = new string[MaxColCount];
         private readonly Color[] _backColors = new Color[MaxColCount];
         private readonly Color[] _foreColors = new Color[MaxColCount];
@@ -126,18 +153,19 @@ namespace LanvoNix.Presentation
             for (var i = 0; i < ColCount; i++)
             {
                 var rect = cells[i + 1];
-                FillCell(g, rect, _backColors[i]);
+                var back = _backColors[i].IsEmpty ? BackColor : _backColors[i];
+                FillCell(g, rect, back);
                 var fore = TextColor(_foreColors[i].IsEmpty ? ForeColor : _foreColors[i]);
-                PaintCell(g, i, Inset(rect, PaddingText), _texts[i], fore);
+                PaintCell(new UserPaintEventArgs(g, rect, i, Inset(rect, PaddingText), _texts[i], back, fore));
             }
         }
 
         /// <summary>
-        /// Paints the text of value cell index into rect.
+        /// Paints the text of a value cell.
         /// </summary>
-        protected virtual void PaintCell(Graphics g, int index, RectangleF rect, string text, Color fore)
+        protected virtual void PaintCell(UserPaintEventArgs e)
         {
-            PaintText(g, text, Font, fore, rect, Alignment, StringAlignment.Center, MaxRatioSub);
+            PaintText(e.Graphics, e.Text, Font, e.ForeColor, e.TextArea, Alignment, StringAlignment.Center, MaxRatioSub);
         }
 
         private static RectangleF Inset(Rectangle rect, Padding padding)

@@ -28,13 +28,14 @@ namespace LanvoNix.Presentation
 
         #endregion
 
-        protected override void PaintCell(Graphics g, int index, RectangleF rect, string text, Color fore)
+        protected override void PaintCell(UserPaintEventArgs e)
         {
+            var rect = e.TextArea;
             var half = (rect.Height - PortionDistance) / 2;
             var upper = new RectangleF(rect.X, rect.Y, rect.Width, half);
             var lower = new RectangleF(rect.X, rect.Bottom - half, rect.Width, half);
-            PaintText(g, text, Font, fore, upper, Alignment, StringAlignment.Far, MaxRatioSub);
-            PaintText(g, _textsUnder[index], FontSubUnder, fore, lower, Alignment, StringAlignment.Near, MaxRatioSub);
+            PaintText(e.Graphics, e.Text, Font, e.ForeColor, upper, Alignment, StringAlignment.Far, MaxRatioSub);
+            PaintText(e.Graphics, _textsUnder[e.Index], FontSubUnder, e.ForeColor, lower, Alignment, StringAlignment.Near, MaxRatioSub);
         }
     }
 }

@@ -80,6 +80,7 @@ namespace LanvoNix.Presentation
             using (var major = new Pen(BorderColor))
                 g.DrawEllipse(major, center.X - radius, center.Y - radius, radius * 2, radius * 2);
 
+            foreach (var value in Values) value?.Calculate();
             var maxima = Values.Where(f => f != null).GroupBy(f => f.Domain).ToDictionary(f => f.Key, f => f.Max(v => v.LineLength));
             using (var brush = new SolidBrush(ForeColor))
                 foreach (var value in Values)

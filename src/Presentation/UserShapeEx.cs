@@ -20,14 +20,10 @@ namespace LanvoNix.Presentation
             if (string.IsNullOrEmpty(text) || rect.Width <= 0 || rect.Height <= 0) return;
             var saved = g.Save();
             if (clip) g.IntersectClip(rect);
-            var scale = allowNarrowSetWidth ? GetNarrowScale(g, text, font, format, rect.Width, maximumRatio) : 1f;
-            if (scale < 1f)
+            if (allowNarrowSetWidth && DrawNarrowed(g, text, font, brush, rect, format, maximumRatio))
             {
-                // Draw in a space squeezed about the rect's left edge; the rect is widened by the
-                // same factor so Near/Center/Far still land on the original rect.
-                g.TranslateTransform(rect.X, 0);
-                g.ScaleTransform(scale, 1f);
-                rect = new RectangleF(0, rect.Y, rect.Width / scale, rect.Height);
+                g.Restore(saved);
+                return;
             }
             if (useGraphicPath)
             {
@@ -52,14 +48,41 @@ namespace LanvoNix.Presentation
         }
 
         /// <summary>
-        /// The horizontal scale (at most 1) that makes text fit in maximumRatio × width.
+        /// Draws text squeezed horizontally (as a glyph path, whose extent is exact) when it is
+        /// wider than maximumRatio × the rect width; returns false, drawing nothing, when it fits.
         /// </summary>
-        public static float GetNarrowScale(Graphics g, string text, Font font, StringFormat format, float width, float maximumRatio)
+        private static bool DrawNarrowed(Graphics g, string text, Font font, Brush brush, RectangleF rect, StringFormat format, float maximumRatio)
         {
-            var needed = g.MeasureString(text, font, PointF.Empty, format).Width;
-            return NarrowScale(needed, width, maximumRatio);
+            using (var path = new GraphicsPath())
+            using (var near = (StringFormat)format.Clone())
+            {
+                near.Alignment = StringAlignment.Near;
+                near.FormatFlags |= StringFormatFlags.NoWrap;
+                path.AddString(text, font.FontFamily, (int)font.Style, g.DpiY * font.SizeInPoints / 72f,
+                    new RectangleF(0, rect.Y, short.MaxValue, rect.Height), near);
+                var needed = path.GetBounds().Right;
+                var scale = NarrowScale(needed, rect.Width, maximumRatio);
+                if (scale >= 1f) return false;
+                var width = needed * scale;
+                var left = format.Alignment == StringAlignment.Near ? rect.Left
+                    : format.Alignment == StringAlignment.Far ? rect.Right - width
+                    : rect.Left + (rect.Width - width) / 2;
+                using (var matrix = new Matrix())
+                {
+                    matrix.Translate(left, 0);
+                    matrix.Scale(scale, 1f);
+                    path.Transform(matrix);
+                }
+                g.SmoothingMode = SmoothingMode.AntiAlias;
+                g.FillPath(brush, path);
+                return true;
+            }
         }
 
+        /// <summary>
+        /// The horizontal scale (at most 1) that makes text needed wide fit in maximumRatio ×
+        /// width (a ratio of 0 or less counts as 1).
+        /// </summary>
         internal static float NarrowScale(float needed, float width, float maximumRatio)
         {
             if (maximumRatio <= 0) maximumRatio = 1f;

@@ -38,20 +38,24 @@ namespace LanvoNix.Presentation
         public Color LineColor { get; set; } = Color.Black;
 
         /// <summary>
-        /// The magnitude, √(X² + Y²).
+        /// The magnitude, √(X² + Y²), as of the last Calculate.
         /// </summary>
-        public float LineLength => (float)Math.Sqrt(X * X + Y * Y);
+        public float LineLength { get; private set; }
 
         /// <summary>
-        /// The angle in degrees (0..360, counter-clockwise from the positive X axis).
+        /// The angle in degrees (0..360, counter-clockwise from the positive X axis), as of the
+        /// last Calculate.
         /// </summary>
-        public float Angle
+        public float Angle { get; private set; }
+
+        /// <summary>
+        /// Works out LineLength and Angle from X and Y.
+        /// </summary>
+        public void Calculate()
         {
-            get
-            {
-                var angle = Math.Atan2(Y, X) * 180 / Math.PI;
-                return (float)(angle < 0 ? angle + 360 : angle);
-            }
+            LineLength = (float)Math.Sqrt(X * X + Y * Y);
+            var angle = Math.Atan2(Y, X) * 180 / Math.PI;
+            Angle = (float)(angle < 0 ? angle + 360 : angle);
         }
     }
 }
