@@ -11,14 +11,12 @@ namespace LanvoNix.Modbus
     /// <summary> IsConnected is null until the connection was tried. </summary>
     public class DeviceState
     {
-        public string IPAddress { get; set; }
         public bool? IsConnected { get; set; }
         public DaldadexType Compatibilty { get; set; }
     }
 
     public class DeviceStateWithPort
     {
-        public AddressPair Address { get; set; }
         public bool? IsConnected { get; set; }
         public DaldadexType Compatibilty { get; set; }
     }
