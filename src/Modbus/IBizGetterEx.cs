@@ -40,7 +40,7 @@ namespace LanvoNix.Modbus
             return GetData(it, factory, 0, 40);
         }
 
-        public static List<T> GetData<TIn, T>(this IModbus it, Func<TIn, A2500.IBizGetter<T>> factory, IEnumerable<TIn> list)
+        public static List<T> GetData<T, TIn>(this IModbus it, Func<TIn, A2500.IBizGetter<T>> factory, IEnumerable<TIn> list)
         {
             var bizs = list.Select(factory).ToList();
             Transfer(it, bizs.SelectMany(f => f.GetBlocksRead()));

@@ -8,10 +8,10 @@ namespace LanvoNix.Modbus
         public ushort[] Buffer { get; set; }
         public bool IsWrite { get { return false; } }
 
-        public ModbusBlockRead(uint page, uint address, uint count)
+        public ModbusBlockRead(uint page, uint reg, uint count)
         {
             Page = page;
-            Address = address;
+            Address = reg;
             Count = count;
             Buffer = new ushort[count];
         }

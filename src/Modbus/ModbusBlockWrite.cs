@@ -8,30 +8,30 @@ namespace LanvoNix.Modbus
         public ushort[] Buffer { get; set; }
         public bool IsWrite { get { return true; } }
 
-        public ModbusBlockWrite(uint page, uint address, uint count)
+        public ModbusBlockWrite(uint page, uint reg, uint count)
         {
             Page = page;
-            Address = address;
+            Address = reg;
             Count = count;
             Buffer = new ushort[count];
         }
 
-        public ModbusBlockWrite(uint page, uint address, ushort[] buffer)
-            : this(page, address, (uint)buffer.Length, buffer)
+        public ModbusBlockWrite(uint page, uint reg, ushort[] value)
+            : this(page, reg, (uint)value.Length, value)
         {
         }
 
-        public ModbusBlockWrite(uint page, uint address, uint count, ushort[] buffer)
+        public ModbusBlockWrite(uint page, uint reg, uint count, ushort[] value)
         {
             Page = page;
-            Address = address;
+            Address = reg;
             Count = count;
-            Buffer = buffer;
+            Buffer = value;
         }
 
         /// <summary> A single register of the normal map (page 0). </summary>
-        public ModbusBlockWrite(uint address, ushort value)
-            : this(0, address, new ushort[] { value })
+        public ModbusBlockWrite(uint reg, ushort value)
+            : this(0, reg, new ushort[] { value })
         {
         }
 
