@@ -31,6 +31,22 @@ namespace LanvoNix
 
         public bool Resizable => true;
 
+        /// <summary>
+        /// The program version, shown in the title bar.
+        /// </summary>
+        public string TextVersion
+        {
+            get { return _textVersion; }
+            set
+            {
+                _textVersion = value;
+                usTitle.Text = $"LanvoNix {value}";
+                Text = usTitle.Text;
+            }
+        }
+
+        private string _textVersion;
+
         public FormLanvoNix()
         {
             this.InitializeComponent();
@@ -358,7 +374,7 @@ namespace LanvoNix
             this.usTitle.Alignment = System.Drawing.StringAlignment.Near;
             this.usTitle.AllowNarrowSetWidth = true;
             this.usTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(66)))), ((int)(((byte)(82)))));
-            this.usTitle.BorderCorner = LanvoNix.Presentation.UserShape.ShapeCorner.None;
+            this.usTitle.BorderCorner = LanvoNix.Presentation.UserShape.BorderCornerType.None;
             this.usTitle.CustomObject = null;
             this.usTitle.DefaultText = "";
             this.usTitle.Dock = System.Windows.Forms.DockStyle.Fill;

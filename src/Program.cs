@@ -140,7 +140,7 @@ namespace LanvoNix
                         continue;
                     case Tools:
                         if (form != null) break;
-                        form = new FormAccuraTool_Alter { Text = TitleTools };
+                        form = new FormDaldadexTools { Text = TitleTools };
                         continue;
                 }
 
@@ -153,16 +153,15 @@ namespace LanvoNix
                 if ((AddressPair)a != null) l.Add(a);
             }
 
-            // With no model switch, the general launcher opens; a debugger picks the V6 launcher
-            // instead of V5.
+            // With no model switch, the general launcher opens, with or without a debugger.
             if (form == null)
                 if (!Debugger.IsAttached)
                 {
-                    form = new FormLanvoNixV5 { TextVersion = VersionMain };
+                    form = new FormLanvoNix { TextVersion = VersionMain };
                 }
                 else
                 {
-                    form = new FormLanvoNixV6 { TextVersion = VersionMain };
+                    form = new FormLanvoNix { TextVersion = VersionMain };
                 }
 
             var sub = default(ISubstitutable);

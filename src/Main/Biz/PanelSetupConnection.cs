@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Presentation;
-using LanvoNix.SysX;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 
