@@ -7,6 +7,7 @@ using LanvoNix.Main;
 using LanvoNix.Native;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
+using LanvoNix.View.Borderless;
 
 namespace LanvoNix
 {

@@ -282,9 +282,9 @@ namespace LanvoNix.Main
         private static void RefreshView(Control view)
         {
             var pollable = view as IPollable;
-            if (pollable != null) AResult.Try(() => { pollable.RefreshMany(); return true; }, true);
+            if (pollable != null) AResult.Try(() => pollable.RefreshMany());
             var rtu = view as IPollableRtu;
-            if (rtu != null) AResult.Try(() => { rtu.RefreshMany(); return true; }, true);
+            if (rtu != null) AResult.Try(() => rtu.RefreshMany());
         }
 
         private void RefreshViews()
@@ -297,9 +297,9 @@ namespace LanvoNix.Main
             foreach (var view in Views)
             {
                 var pollable = view as IPollable;
-                if (pollable != null) AResult.Try(() => { pollable.ApplyMany(); return true; }, true);
+                if (pollable != null) AResult.Try(() => pollable.ApplyMany());
                 var rtu = view as IPollableRtu;
-                if (rtu != null) AResult.Try(() => { rtu.ApplyMany(); return true; }, true);
+                if (rtu != null) AResult.Try(() => rtu.ApplyMany());
             }
         }
 
@@ -357,7 +357,7 @@ namespace LanvoNix.Main
 
         protected virtual void OnPortsChanged(List<PortEntry> ports)
         {
-            ManagerSerialPort.UpdatePorts(ports.Where(f => f.PortType == PortType.Serial).Cast<IPortEntry>().ToList());
+            PortManager2.UpdatePorts(ports);
         }
 
         #endregion
@@ -500,7 +500,7 @@ namespace LanvoNix.Main
             _loading = true;
             try
             {
-                AResult.Try(() => { ReadSettings(); return true; }, true);
+                AResult.Try(() => ReadSettings());
                 if (_substitute != null) _addrList.Addresses = _substitute;
                 _cbAuthority.SelectedItem = UserAuthority.Level;
                 BuildMenu();
@@ -521,8 +521,14 @@ namespace LanvoNix.Main
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             _timer.Stop();
-            if (_cbSaveAlways.Checked) AResult.Try(() => { WriteSettings(); return true; }, true);
+            if (_cbSaveAlways.Checked) AResult.Try(() => WriteSettings());
             base.OnFormClosing(e);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            if (_isRtu) PortManager2.Close();
         }
     }
 }

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using LanvoNix.Main;
+using LanvoNix.Menu;
+using LanvoNix.Modbus;
+using LanvoNix.Util;
+using LanvoNix.View;
+using Xunit;
+
+namespace LanvoNix.Tests.Windows
+{
+    public class ModelWindowTests
+    {
+        #region A window whose menu is a short A3500E list
+
+        private sealed class Config : AMenuConfig<MenuTypeA3500E>
+        {
+            public Config(string title, Type type, MenuTypeA3500E menu, MenuOption options)
+            {
+                Title = title;
+                Control = type;
+                Menu = menu;
+                Options = options;
+            }
+        }
+
+        private sealed class Initializer : AMenuInitializer<MenuTypeA3500E, Config>
+        {
+            public override int MenuHeight => 22;
+            public override bool UseAuthorityColor => true;
+            public override DaldadexType MapType => DaldadexType.A3500E;
+
+            public override List<Config> GetListMenu() => new List<Config>
+            {
+                new Config("Setup", null, MenuTypeA3500E.TopSetup, MenuOption.None),
+                new Config("Plain", typeof(System.Windows.Forms.Panel), MenuTypeA3500E.MainSystemSetup, MenuOption.FixedHeight),
+                new Config("Telnet", typeof(System.Windows.Forms.Panel), MenuTypeA3500E.MainTelnetSetup, MenuOption.FixedHeight | MenuOption.Developer),
+                new Config("Backup", typeof(System.Windows.Forms.Panel), MenuTypeA3500E.MainEnergySetup, MenuOption.Administrator | MenuOption.Developer),
+            };
+
+            public override bool IsMenuTitle(MenuTypeA3500E type) => (type & MenuTypeA3500E.TopMask) == MenuTypeA3500E.TopMask;
+        }
+
+        private sealed class Window : FormA3500E
+        {
+            public Window()
+            {
+                SetMenu(new Initializer());
+            }
+        }
+
+        #endregion
+
+        [Theory]
+        [InlineData(AuthorityLevel.Zero, "Setup,Plain")]
+        [InlineData(AuthorityLevel.Administrator, "Setup,Plain,Backup")]
+        [InlineData(AuthorityLevel.Distributor, "Setup,Plain")]
+        [InlineData(AuthorityLevel.Developer, "Setup,Plain,Telnet,Backup")]
+        public void MenuListsTheEntriesOfTheAuthorityLevel(AuthorityLevel level, string expected)
+        {
+            try
+            {
+                UserAuthority.SetLevel(level);
+                using (var form = new Window())
+                {
+                    Assert.Equal(expected, string.Join(",", form.MenuEntries.Select(f => f.Title)));
+                }
+            }
+            finally
+            {
+                UserAuthority.SetLevel(AuthorityLevel.Zero);
+            }
+        }
+
+        [Fact]
+        public void CommandLineAddressesReplaceTheSavedOnes()
+        {
+            var ext = SettingsA3500E.SettingFileExtension;
+            SettingsA3500E.SettingFileExtension = $".{Guid.NewGuid():N}.xml";
+            try
+            {
+                SettingsA3500E.LoadSettings();
+                SettingsA3500E.Data.IPAddressList = new List<uint> { (uint)(AddressPair)"127.0.0.9" };
+                using (var form = new FormA3500E())
+                {
+                    ((ISubstitutable)form).SubstituteAddresses(new List<string> { "127.0.0.1", "127.0.0.1:1502" });
+                    form.Show();
+                    Assert.Equal(new[] { "127.0.0.1", "127.0.0.1:1502" }, form.Addresses);
+                }
+            }
+            finally
+            {
+                SettingsA3500E.SettingFileExtension = ext;
+                SettingsA3500E.LoadSettings();
+            }
+        }
+
+        [Fact]
+        public void WindowSettingsSurviveARoundTrip()
+        {
+            var ext = SettingsA3700.SettingFileExtension;
+            SettingsA3700.SettingFileExtension = $".{Guid.NewGuid():N}.xml";
+            try
+            {
+                SettingsA3700.LoadSettings();
+                SettingsA3700.Data.UseSaveAlways = true;
+                using (var form = new FormA3700())
+                {
+                    form.SubstituteAddresses(new List<string> { "127.0.0.1", "127.0.0.2" });
+                    form.Show();
+                    form.Close();
+                }
+
+                SettingsA3700.Data.IPAddressList.Clear();
+                SettingsA3700.LoadSettings();
+                using (var form = new FormA3700())
+                {
+                    form.Show();
+                    Assert.Equal(new[] { "127.0.0.1", "127.0.0.2" }, form.Addresses);
+                }
+            }
+            finally
+            {
+                SettingsA3700.RemoveSettings();
+                SettingsA3700.SettingFileExtension = ext;
+                SettingsA3700.LoadSettings();
+            }
+        }
+    }
+}
