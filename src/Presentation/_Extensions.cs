@@ -15,7 +15,7 @@ namespace LanvoNix.Presentation
 
         /// <summary>
         /// A rectangle path whose chosen corners are rounded with radius; radius 0 gives square
-        /// corners.
+        /// corners, an empty rectangle an empty path.
         /// </summary>
         public static GraphicsPath GetRoundRectPathPartial(this Rectangle rect, int radius = DefaultRadius,
             bool topLeft = true, bool topRight = true, bool bottomLeft = true, bool bottomRight = true)
@@ -27,6 +27,7 @@ namespace LanvoNix.Presentation
             bool topLeft = true, bool topRight = true, bool bottomLeft = true, bool bottomRight = true)
         {
             var path = new GraphicsPath();
+            if (rect.Width <= 0 || rect.Height <= 0) return path;
             var d = Math.Min(radius * 2f, Math.Min(rect.Width, rect.Height));
             if (d <= 0)
             {
