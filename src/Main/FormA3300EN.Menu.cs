@@ -10,6 +10,7 @@ namespace LanvoNix.Main
         partial void InitializeMenu()
         {
             SetMenu(new MenuInitializerA3300EN());
+            UseFavorites = true;
         }
 
         partial void ShowFavorites()

@@ -10,7 +10,6 @@ namespace LanvoNix.Main
         public FormA3300EN()
             : base(true)
         {
-            UseFavorites = true;
             InitializeMenu();
         }
 

@@ -164,19 +164,20 @@ namespace LanvoNix.Main
                 if (title) groupCollapsed = _collapsed.Contains(config.Menu);
                 else if (groupCollapsed) continue;
 
-                var row = new Button
+                var row = new Label
                 {
                     Text = title ? (groupCollapsed ? "+ " : "- ") + config.Title : config.Title,
                     Tag = config,
+                    AutoSize = false,
                     Width = _side.ClientSize.Width - 6,
                     Height = _menuHeight,
-                    Margin = new Padding(0),
-                    FlatStyle = FlatStyle.Flat,
+                    Margin = new Padding(0, 0, 0, 1),
+                    Padding = new Padding(title ? 2 : 14, 0, 0, 0),
+                    Cursor = Cursors.Hand,
                     TextAlign = ContentAlignment.MiddleLeft,
                     Font = title ? new Font(Font, FontStyle.Bold) : Font,
                     BackColor = title ? Color.FromArgb(210, 216, 226) : GetAuthorityColor(config.Options),
                 };
-                row.FlatAppearance.BorderSize = 0;
                 if (title) row.Click += (s, e) => ToggleGroup(config.Menu);
                 else row.Click += (s, e) => OpenView(config);
                 _menu.Controls.Add(row);
