@@ -3,7 +3,7 @@ using System.Linq;
 using LanvoNix.Modbus;
 using LanvoNix.View.A3300E.Basic;
 using LanvoNix.View.A3300E.DataBackup;
-using LanvoNix.View.A3300E.Graph;
+using LanvoNix.View.A3300EN.Measure;
 
 namespace LanvoNix.Menu
 {
@@ -40,34 +40,17 @@ namespace LanvoNix.Menu
         {
             // The short constructor makes a title row: no view type and MenuOption.None.
             yield return new MenuConfigA3300E("Measured Data", MenuTypeA3300E.TopMeasurementData);
-            yield return new MenuConfigA3300E("Measured Data [Base]", typeof(ViewA3300EMeasuredDataBase), MenuTypeA3300E.MeasuredDataBase, MenuOption.SingleIPAddr);
-            yield return new MenuConfigA3300E("Measured Data [Peak]", typeof(ViewA3300EMeasuredDataPeak), MenuTypeA3300E.MeasuredDataPeak, MenuOption.SingleIPAddr);
-            yield return new MenuConfigA3300E("Measured Data [Nonvol.]", typeof(ViewA3300EMeasuredDataPeakNonvolatile), MenuTypeA3300E.MeasuredDataNonvolatilePeak, MenuOption.SingleIPAddr);
-            yield return new MenuConfigA3300E("Measurement Event", typeof(ViewA3300EMeasurementEvent), MenuTypeA3300E.MeasurementEvent, MenuOption.FixedHeight | MenuOption.SingleIPAddr);
-            yield return new MenuConfigA3300E("Phasor Data", typeof(ViewA3300EPhasorV2), MenuTypeA3300E.Phasor, MenuOption.SingleIPAddr);
-            yield return new MenuConfigA3300E("Harmonics Data", typeof(ViewA3300EHarmonicsV2), MenuTypeA3300E.Harmonics, MenuOption.SingleIPAddr);
-            yield return new MenuConfigA3300E("Waveform Data", typeof(ViewA3300EWaveformV2), MenuTypeA3300E.Waveform, MenuOption.SingleIPAddr);
-            
+            yield return new MenuConfigA3300E("Measured Data [Base]", typeof(MeasBaseView), MenuTypeA3300E.MeasuredDataBase, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA3300E("Measured Data [Peak]", typeof(MeasPeakView), MenuTypeA3300E.MeasuredDataPeak, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA3300E("Measured Data [Nonvol.]", typeof(MeasNoVolView), MenuTypeA3300E.MeasuredDataNonvolatilePeak, MenuOption.SingleIPAddr);
+
             yield return new MenuConfigA3300E("Setup", MenuTypeA3300E.TopSetupGeneral);
-            yield return new MenuConfigA3300E("Measurement Setup", typeof(ViewA3300EMeasurementSetup), MenuTypeA3300E.MeasurementSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300E("Energy Level Setup", typeof(ViewA3300EEnergyLevelSetup), MenuTypeA3300E.EnergyLevelSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300E("Event Setup", typeof(ViewA3300EMeasurementEventSetup), MenuTypeA3300E.MeasurementEventSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300E("User Interface Setup", typeof(ViewA3300EUserInterfaceSetup), MenuTypeA3300E.UserInterfaceSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300E("Aggregation Setup", typeof(ViewA3300EAggregationSetup), MenuTypeA3300E.AggregationSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300E("RS-485 Setup", typeof(ViewA3300ESerialSetup), MenuTypeA3300E.SerialSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300E("Source Select Setup", typeof(ViewA3300ESourceSelectSetup), MenuTypeA3300E.SourceSelectSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300E("Extended Setup", typeof(ViewA3300EExtendedSetup), MenuTypeA3300E.ExtendedSetup, MenuOption.FixedHeight);
 
             // Options are bit flags, so one entry can carry several authority flags at once.
             yield return new MenuConfigA3300E("Setup Data Backup", typeof(ViewA3300EDataBackup), MenuTypeA3300E.DataBackup, MenuOption.FixedHeight | MenuOption.Administrator | MenuOption.Developer);
 
             yield return new MenuConfigA3300E("Control", MenuTypeA3300E.TopControl);
-            yield return new MenuConfigA3300E("Measurement Control", typeof(ViewA3300EMeasurementControl), MenuTypeA3300E.MeasurementControl, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300E("Display Page Control", typeof(ViewA3300EDisplayPage), MenuTypeA3300E.DisplayPage, MenuOption.FixedHeight | MenuOption.Developer);
             yield return new MenuConfigA3300E("System Control", typeof(ViewA3300ESystemControl), MenuTypeA3300E.SystemControl, MenuOption.FixedHeight | MenuOption.Administrator | MenuOption.Developer);
-
-            yield return new MenuConfigA3300E("Information", MenuTypeA3300E.TopInformation);
-            yield return new MenuConfigA3300E("System Information", typeof(ViewA3300ESystemInfo), MenuTypeA3300E.SystemInfo, MenuOption.FixedHeight);
         }
     }
     public sealed class MenuInitializerA3300E : AMenuInitializer<MenuTypeA3300E, MenuConfigA3300E>

@@ -49,21 +49,8 @@ namespace LanvoNix.Menu
             yield return new MenuConfigA3300EN("Measured Data [Base]", typeof(View.A3300EN.Measure.MeasBaseView), MenuTypeA3300EN.MeasuredDataBase, MenuOption.SingleIPAddr);
             yield return new MenuConfigA3300EN("Measured Data [Peak]", typeof(View.A3300EN.Measure.MeasPeakView), MenuTypeA3300EN.MeasuredDataPeak, MenuOption.SingleIPAddr);
             yield return new MenuConfigA3300EN("Measured Data [Nonvol.]", typeof(View.A3300EN.Measure.MeasNoVolView), MenuTypeA3300EN.MeasuredDataNonvolatilePeak, MenuOption.SingleIPAddr);
-            // FixedHeight and SingleIPAddr are bit flags and are combined with the | operator.
-            yield return new MenuConfigA3300EN("Measurement Event", typeof(View.A3300E.Basic.ViewA3300EMeasurementEvent), MenuTypeA3300EN.MeasurementEvent, MenuOption.FixedHeight | MenuOption.SingleIPAddr);
-            yield return new MenuConfigA3300EN("Phasor Data", typeof(View.A3300E.Graph.ViewA3300EPhasorV2), MenuTypeA3300EN.Phasor, MenuOption.SingleIPAddr);
-            yield return new MenuConfigA3300EN("Harmonics Data", typeof(View.A3300E.Graph.ViewA3300EHarmonicsV2), MenuTypeA3300EN.Harmonics, MenuOption.SingleIPAddr);
-            yield return new MenuConfigA3300EN("Waveform Data", typeof(View.A3300E.Graph.ViewA3300EWaveformV2), MenuTypeA3300EN.Waveform, MenuOption.SingleIPAddr);
 
             yield return new MenuConfigA3300EN("Setup", MenuTypeA3300EN.TopSetupGeneral);
-            yield return new MenuConfigA3300EN("Measurement Setup", typeof(View.A3300E.Basic.ViewA3300EMeasurementSetup), MenuTypeA3300EN.MeasurementSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300EN("Energy Level Setup", typeof(View.A3300E.Basic.ViewA3300EEnergyLevelSetup), MenuTypeA3300EN.EnergyLevelSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300EN("Event Setup", typeof(View.A3300E.Basic.ViewA3300EMeasurementEventSetup), MenuTypeA3300EN.MeasurementEventSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300EN("User Interface Setup", typeof(View.A3300E.Basic.ViewA3300EUserInterfaceSetup), MenuTypeA3300EN.UserInterfaceSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300EN("Aggregation Setup", typeof(View.A3300E.Basic.ViewA3300EAggregationSetup), MenuTypeA3300EN.AggregationSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300EN("RS-485 Setup", typeof(View.A3300E.Basic.ViewA3300ESerialSetup), MenuTypeA3300EN.SerialSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300EN("Source Select Setup", typeof(View.A3300E.Basic.ViewA3300ESourceSelectSetup), MenuTypeA3300EN.SourceSelectSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300EN("Extended Setup", typeof(View.A3300E.Basic.ViewA3300EExtendedSetup), MenuTypeA3300EN.ExtendedSetup, MenuOption.FixedHeight);
             // Backup and system control carry both Administrator and Developer, so each stays tied
             // to both access levels.
             yield return new MenuConfigA3300EN("Setup Data Backup", typeof(View.A3300E.DataBackup.ViewA3300EDataBackup), MenuTypeA3300EN.DataBackup, MenuOption.FixedHeight | MenuOption.Administrator | MenuOption.Developer);
@@ -74,12 +61,7 @@ namespace LanvoNix.Menu
             yield return new MenuConfigA3300EN("DSP Print Log", typeof(View.A3300EN.DSP.ViewDspPrintLog), MenuTypeA3300EN.DSPPrintLog, MenuOption.SingleIPAddr | MenuOption.Developer);
 
             yield return new MenuConfigA3300EN("Control", MenuTypeA3300EN.TopControl);
-            yield return new MenuConfigA3300EN("Measurement Control", typeof(View.A3300E.Basic.ViewA3300EMeasurementControl), MenuTypeA3300EN.MeasurementControl, MenuOption.FixedHeight);
-            yield return new MenuConfigA3300EN("Display Page Control", typeof(View.A3300E.Basic.ViewA3300EDisplayPage), MenuTypeA3300EN.DisplayPage, MenuOption.FixedHeight | MenuOption.Developer);
             yield return new MenuConfigA3300EN("System Control", typeof(View.A3300E.Basic.ViewA3300ESystemControl), MenuTypeA3300EN.SystemControl, MenuOption.FixedHeight | MenuOption.Administrator | MenuOption.Developer);
-
-            yield return new MenuConfigA3300EN("Information", MenuTypeA3300EN.TopInformation);
-            yield return new MenuConfigA3300EN("System Information", typeof(View.A3300E.Basic.ViewA3300ESystemInfo), MenuTypeA3300EN.SystemInfo, MenuOption.FixedHeight);
         }
     }
 }

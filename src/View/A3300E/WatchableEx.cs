@@ -1,6 +1,8 @@
 using LanvoNix.Modbus;
 using LanvoNix.Util;
+using LanvoNix.View.A2700;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using System;
 using System.Collections.Concurrent;
@@ -19,9 +21,9 @@ namespace LanvoNix.View.A3300E
     /// Runs reads, comparisons and writes on many devices at once, one thread per address, and
     /// delivers results back on the UI thread that called in.
     /// </summary>
-    public static class WatchableEx
+    public static class WatchableExA3300E
     {
-        static WatchableEx()
+        static WatchableExA3300E()
         {
             // Providers run in this order on every value, so enums become their string form before
             // the string, MAC, IP and date providers see them.
@@ -262,7 +264,7 @@ namespace LanvoNix.View.A3300E
                 ctrl.Changes = prev.Result
                     .OrderBy(f => f.Address)
                     .ThenBy(f => f.Offset)
-                    .ToList();
+                    .ToList<XChangesCore>();
 
                 FormPopupBox popup = new FormPopupBox();
                 popup.Ctrl = ctrl;
@@ -316,7 +318,7 @@ namespace LanvoNix.View.A3300E
                 ctrl.Changes = prev.Result
                     .OrderBy(f => f.Address)
                     .ThenBy(f => f.Offset)
-                    .ToList();
+                    .ToList<XChangesCore>();
 
                 FormPopupBox popup = new FormPopupBox();
                 popup.Ctrl = ctrl;
@@ -375,14 +377,14 @@ namespace LanvoNix.View.A3300E
                 if (initialValue != null && prevResult != null)
                     prevResult.AddRange(initialValue);
 
-                PanelChangesWithList ctrl = new PanelChangesWithList();
+                PanelChangesForList ctrl = new PanelChangesForList();
 
                 // Rows are grouped by device address; rows without a TabIndex sort last within
                 // their device because null maps to int.MaxValue.
                 ctrl.Changes = prevResult
                     .OrderBy(f => f.Address)
                     .ThenBy(f => f.TabIndex ?? int.MaxValue)
-                    .ToList();
+                    .ToList<XChangesCore>();
 
                 FormPopupBox popup = new FormPopupBox();
                 popup.Ctrl = ctrl;
@@ -614,7 +616,7 @@ namespace LanvoNix.View.A3300E
         /// One thread per address, all joined before returning; a device that is missing or fails
         /// to read adds nothing, so the list can be shorter than the input.
         /// </summary>
-        private static List<T> GetItems<T>(List<string> deviceAddresses, Func<ModbusRtuClient, T> getLambda)
+        internal static List<T> GetItems<T>(List<string> deviceAddresses, Func<ModbusRtuClient, T> getLambda)
         {
             List<Thread> threads = new List<Thread>();
             ConcurrentBag<T> results = new ConcurrentBag<T>();
@@ -979,7 +981,7 @@ namespace LanvoNix.View.A3300E
         /// Runs the same command on every listed device in parallel and splits the addresses into
         /// succeeded and failed.
         /// </summary>
-        private static XBatchResult Set(List<string> deviceAddresses, Action<ModbusRtuClient> setLambda)
+        internal static XBatchResult Set(List<string> deviceAddresses, Action<ModbusRtuClient> setLambda)
         {
             List<Thread> threads = new List<Thread>();
             ConcurrentBag<string> successful = new ConcurrentBag<string>();

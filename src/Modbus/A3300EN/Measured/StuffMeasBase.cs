@@ -1,5 +1,5 @@
 using LanvoNix.Modbus.A3300E;
-using LanvoNix.Modbus.A3700N.Measure;
+using LanvoNix.Modbus.A2500.Measure;
 using System;
 
 namespace LanvoNix.Modbus.A3300EN.Measured

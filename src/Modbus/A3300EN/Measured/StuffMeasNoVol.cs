@@ -4,7 +4,6 @@ namespace LanvoNix.Modbus.A3300EN.Measured
     using System.Windows.Forms;
     using A3300E;
     using A3300EN;
-    using AccuraUtil;
 
     /// <summary>
     /// Holds one snapshot of the meter's peak block. MakeStuff fills every property except

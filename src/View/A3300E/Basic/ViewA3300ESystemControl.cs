@@ -1,7 +1,7 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.Presentation;
-using LanvoNix.View.Controls;
+using LanvoNix.View.A2700;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

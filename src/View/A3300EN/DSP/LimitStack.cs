@@ -51,6 +51,17 @@ namespace LanvoNix.View.A3300EN.DSP
 
 
         /// <summary>
+        /// The newest entry goes first; the oldest drops out past the capacity. The selection is
+        /// cleared, so the next GetPrev returns this entry.
+        /// </summary>
+        public void Push(T item)
+        {
+            _data.Insert(0, item);
+            if (_data.Count > CAPACITY) _data.RemoveRange(CAPACITY, _data.Count - CAPACITY);
+            _curIndex = -1;
+        }
+
+        /// <summary>
         /// Throws when the history is empty.
         /// </summary>
         public T Peak() => _data[0];

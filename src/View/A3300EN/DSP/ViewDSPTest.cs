@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Windows.Input;
 
 namespace LanvoNix.View.A3300EN.DSP
 {
@@ -148,8 +147,8 @@ namespace LanvoNix.View.A3300EN.DSP
 
         private void utbInput_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            // Only the left Ctrl key counts, so right Ctrl+C does not abort a repeat.
-            var boolCtrl = (Keyboard.GetKeyStates(Key.LeftCtrl) & KeyStates.Down) > 0;
+            // WinForms does not tell the left Ctrl key from the right one, so either aborts a repeat.
+            var boolCtrl = e.Control;
             switch (e.KeyCode)
             {
                 case Keys.Enter:

@@ -10,6 +10,7 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300EN.DSP;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
+using LanvoNix.View.A2700;
 using LanvoNix.View.A3300E;
 using Timer = System.Timers.Timer;
 
@@ -63,7 +64,7 @@ namespace LanvoNix.View.A3300EN.DSP
             _timer.Enabled = cbAutoRefresh.Checked;
             pAuto.Enabled = !cbAutoRefresh.Checked;
 
-            var intervals = new[] { PollingTime.ms100, PollingTime.ms500, PollingTime.ms1000 }.Select(f => new be<string, PollingTime>(f.ToDisplayString(), f));
+            var intervals = new[] { PollingTime.ms100, PollingTime.ms500, PollingTime.ms1000 }.Select(f => new { Display = f.ToDisplayString(), Value = f });
             _ExtensionsView.InitializeNormal(cboPollingTime);
             cboPollingTime.DisplayMember = "Display";
             cboPollingTime.ValueMember = "Value";
@@ -72,7 +73,7 @@ namespace LanvoNix.View.A3300EN.DSP
             // the check box label.
             cboPollingTime.SelectedValue = PollingTime.ms1000;
 
-            var timeVisible = new[] { TimeVisible.True, TimeVisible.False }.Select(f => new be<string, TimeVisible>(f.ToString(), f));
+            var timeVisible = new[] { TimeVisible.True, TimeVisible.False }.Select(f => new { Display = f.ToString(), Value = f });
             _ExtensionsView.InitializeNormal(cboTimeVisible);
             cboTimeVisible.DisplayMember = "Display";
             cboTimeVisible.ValueMember = "Value";

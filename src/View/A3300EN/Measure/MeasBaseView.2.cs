@@ -1,13 +1,8 @@
 #region Using Directives
 
-using LanvoNix.Modbus.A3300EN.Complex.Measure;
-using LanvoNix.Modbus.A3300EN.ObjectModel;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using SX;
-using SX.WinControls;
-using SX.WinControls.Controller;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -18,7 +13,6 @@ using System.Windows.Forms;
 
 namespace LanvoNix.View.A3300EN.Measure
 {
-    [ToolboxItem(false)]
     public partial class MeasBaseView : UserControl, IPollableRtu, ITransformAuthority, IReportee<SharedTypeA3300>
     {
         #region Private Instance Methods

@@ -1,6 +1,4 @@
-using LanvoNix.Modbus.Abstractions;
 using LanvoNix.Modbus.Shared;
-using LanvoNix.Modbus.Transport;
 using System;
 using System.ComponentModel;
 using System.Drawing;

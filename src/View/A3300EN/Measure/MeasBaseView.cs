@@ -6,8 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300E;
-using LanvoNix.Modbus.A3300EN.CalPack;
-using LanvoNix.Modbus.A3300EN.Info;
 using LanvoNix.Modbus.A3300EN.Measured;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
@@ -39,7 +37,7 @@ namespace LanvoNix.View.A3300EN.Measure
         private bool _isUserDisposable = false;
         private bool _isRunning;
         private List<string> _lastDeviceAddress = new List<string>();
-        private WiringMode? _wiringMode = WiringMode.ThreePhaseFourWireWye;
+        private WiringMode? _wiringMode = WiringMode.Wiring_3P4W;
         private AggregationSource _lastAggr = AggregationSource.Aggregation1;
 
         private readonly ProviderSinglePf _convPowerFactor = new ProviderSinglePf { IsDevelop = false };

@@ -67,9 +67,6 @@ namespace LanvoNix.View.A3300EN.Measure
             BizBinding.AddBindings(_watch.Crest_Factor_A_Max, f => f.Text1, ulCrest_Max);
             BizBinding.AddBindings(_watch.Crest_Factor_B_Max, f => f.Text2, ulCrest_Max);
             BizBinding.AddBindings(_watch.Crest_Factor_C_Max, f => f.Text3, ulCrest_Max);
-            BizBinding.AddBindings(_watch.Crest_Factor_A_Max, f => f.Text1, ulCrest_Max);
-            BizBinding.AddBindings(_watch.Crest_Factor_B_Max, f => f.Text2, ulCrest_Max);
-            BizBinding.AddBindings(_watch.Crest_Factor_C_Max, f => f.Text3, ulCrest_Max);
             BizBinding.AddBindings(_watch.K_Factor_A_Max, f => f.Text1, ulK_Max);
             BizBinding.AddBindings(_watch.K_Factor_B_Max, f => f.Text2, ulK_Max);
             BizBinding.AddBindings(_watch.K_Factor_C_Max, f => f.Text3, ulK_Max);

@@ -2,16 +2,7 @@ using System;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300E;
-using LanvoNix.Modbus.A3300EN.CountMax;
-using LanvoNix.Modbus.A3300EN.FlowFix;
 using LanvoNix.Modbus.A3300EN.Measured;
-using LanvoNix.Modbus.A3300EN.Others;
-using LanvoNix.Modbus.A3300EN.Uom;
-using LanvoNix.Modbus.ModbusRtu;
-using LanvoNix.Modbus.ModbusRtu.File;
-using LanvoNix.View.A330E.Measure;
-using LanvoNix.View.A3300EN.CountMax;
-using LanvoNix.View.A3300EN.Pref;
 using System.Timers;
 
 namespace LanvoNix.View.A3300EN.Measure

@@ -7,7 +7,6 @@ using System.Timers;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A3300EN;
 using LanvoNix.Modbus.A3300EN.Measured;
-using LanvoNix.Modbus.ModerRtu;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A3300E;

@@ -1,10 +1,8 @@
-using LanvoNix.Localization;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.Modbus.A3300EN;
 using LanvoNix.Modbus.A3300EN.Measured;
 using LanvoNix.View.A3700N.Measure;
-using LanvoNix.View.Localization;
 using LanvoNix.View.Parsers;
 using System;
 

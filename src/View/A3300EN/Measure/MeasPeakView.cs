@@ -16,7 +16,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A3300E;
 using LanvoNix.View.A3700N.Measure;
-using SX;
 using LanvoNix.View.Parsers;
 using IContainer = System.ComponentModel.IContainer;
 using Timer = System.Timers.Timer;
