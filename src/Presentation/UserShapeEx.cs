@@ -14,7 +14,7 @@ namespace LanvoNix.Presentation
         /// width is squeezed horizontally to that width (alignment is kept). useGraphicPath draws
         /// the glyphs as a filled path; clip confines the drawing to rect.
         /// </summary>
-        public static void DrawString(Graphics g, string text, Font font, Brush brush, RectangleF rect, StringFormat format,
+        public static void DrawString(this Graphics g, string text, Font font, Brush brush, RectangleF rect, StringFormat format,
             bool allowNarrowSetWidth = false, float maximumRatio = 1f, bool useGraphicPath = false, bool clip = false)
         {
             if (string.IsNullOrEmpty(text) || rect.Width <= 0 || rect.Height <= 0) return;
@@ -41,10 +41,19 @@ namespace LanvoNix.Presentation
             g.Restore(saved);
         }
 
-        public static void DrawString(Graphics g, string text, Font font, Brush brush, RectangleF rect, StringFormat format,
+        public static void DrawString(this Graphics g, string text, Font font, Brush brush, RectangleF rect, StringFormat format,
             bool allowNarrowSetWidth, bool useGraphicPath, bool clip = false)
         {
             DrawString(g, text, font, brush, rect, format, allowNarrowSetWidth, 1f, useGraphicPath, clip);
+        }
+
+        /// <summary>
+        /// Draws text narrowed to maximumRatio × the rect width when it is wider.
+        /// </summary>
+        public static void DrawString(this Graphics g, string text, Font font, Brush brush, RectangleF rect, StringFormat format,
+            float maximumRatio, bool allowNarrowSetWidth = true, bool useGraphicPath = false)
+        {
+            DrawString(g, text, font, brush, rect, format, allowNarrowSetWidth, maximumRatio, useGraphicPath);
         }
 
         /// <summary>

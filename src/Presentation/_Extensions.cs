@@ -60,7 +60,7 @@ namespace LanvoNix.Presentation
         /// <summary>
         /// Calls the protected Control.SetStyle on control.
         /// </summary>
-        public static void SetStyle(Control control, ControlStyles styles, bool value)
+        public static void SetStyle(this Control control, ControlStyles styles, bool value)
         {
             typeof(Control)
                 .GetMethod("SetStyle", BindingFlags.Instance | BindingFlags.NonPublic)
