@@ -64,32 +64,25 @@ namespace LanvoNix.Presentation
         {
             var border = Enabled ? BorderColor : BorderColorDisabled;
             PaintBody(e.Graphics, ClientRectangle, StateColor(BackColor), border, BorderCorner);
-            PaintFaceText(e.Graphics, GetContentArea(Point.Empty), PaddingSubArea(), false);
+            PaintFaceText(e.Graphics, GetContentArea(Point.Empty));
             PaintFocus(e.Graphics);
         }
 
         /// <summary>
-        /// The area of TextSub; null = the lower half of the text area.
+        /// Text alone is centred in area; with TextSub, Text takes the upper half and TextSub the
+        /// lower.
         /// </summary>
-        protected virtual RectangleF? PaddingSubArea() => null;
-
-        protected void PaintFaceText(Graphics g, RectangleF area, RectangleF? subArea, bool useGraphicPath)
+        private void PaintFaceText(Graphics g, RectangleF area)
         {
             var fore = TextColor(ForeColor);
             if (string.IsNullOrEmpty(TextSub))
             {
-                PaintText(g, DisplayText, Font, fore, area, Alignment, StringAlignment.Center, 1f, useGraphicPath);
+                PaintText(g, DisplayText, Font, fore, area, Alignment, StringAlignment.Center, 1f);
                 return;
             }
-            if (subArea == null)
-            {
-                var half = area.Height / 2;
-                PaintText(g, DisplayText, Font, fore, new RectangleF(area.X, area.Y, area.Width, half), Alignment, StringAlignment.Far, 1f, useGraphicPath);
-                PaintText(g, TextSub, FontSub, fore, new RectangleF(area.X, area.Y + half, area.Width, half), Alignment, StringAlignment.Near, 1f, useGraphicPath);
-                return;
-            }
-            PaintText(g, DisplayText, Font, fore, area, Alignment, StringAlignment.Center, 1f, useGraphicPath);
-            PaintText(g, TextSub, FontSub, fore, subArea.Value, Alignment, StringAlignment.Far, 1f, useGraphicPath);
+            var half = area.Height / 2;
+            PaintText(g, DisplayText, Font, fore, new RectangleF(area.X, area.Y, area.Width, half), Alignment, StringAlignment.Far, 1f);
+            PaintText(g, TextSub, FontSub, fore, new RectangleF(area.X, area.Y + half, area.Width, half), Alignment, StringAlignment.Near, 1f);
         }
     }
 }

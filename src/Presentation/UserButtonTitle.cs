@@ -5,8 +5,9 @@ using System.Windows.Forms;
 namespace LanvoNix.Presentation
 {
     /// <summary>
-    /// A launcher tile: Text with TextSub at the bottom (within PaddingSub); under the mouse the
-    /// face and outline take the theme colours. The right corners are rounded only when asked.
+    /// A launcher tile: Text at the bottom (within Padding) and TextSub at the top (within
+    /// PaddingSub); under the mouse the face and outline take the theme colours. The right
+    /// corners are rounded only when asked.
     /// </summary>
     public class UserButtonTitle : UserButton
     {
@@ -36,10 +37,7 @@ namespace LanvoNix.Presentation
 
         #endregion
 
-        protected override RectangleF? PaddingSubArea()
-        {
-            return RectangleF.FromLTRB(PaddingSub.Left, PaddingSub.Top, Width - PaddingSub.Right, Height - PaddingSub.Bottom);
-        }
+        private RectangleF SubTextArea => RectangleF.FromLTRB(PaddingSub.Left, PaddingSub.Top, Width - PaddingSub.Right, Height - PaddingSub.Bottom);
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -60,7 +58,7 @@ namespace LanvoNix.Presentation
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.Default;
             var area = GetContentArea(Point.Empty);
             PaintText(g, DisplayText, Font, TextColor(ForeColor), area, Alignment, StringAlignment.Far, 1f, UseGraphicPath);
-            PaintText(g, TextSub, FontSub, TextColor(ForeColor), PaddingSubArea().Value, Alignment, StringAlignment.Near, 1f, UseGraphicPath);
+            PaintText(g, TextSub, FontSub, TextColor(ForeColor), SubTextArea, Alignment, StringAlignment.Near, 1f, UseGraphicPath);
             PaintFocus(g);
         }
     }
