@@ -38,17 +38,9 @@ namespace LanvoNix.View.Parsers
             if (!(value is float))
                 return String.Empty;
 
-            var result = (double)(float)value * Math.Pow(10, this.Factor);
-            var prefix = string.Empty;
-            var abs = Math.Abs(result);
-
-            if (abs == 0 || double.IsNaN(abs) || double.IsInfinity(abs)) { }
-            else if (abs >= 1e12) { result /= 1e12; prefix = "T"; }
-            else if (abs >= 1e9) { result /= 1e9; prefix = "G"; }
-            else if (abs >= 1e6) { result /= 1e6; prefix = "M"; }
-            else if (abs >= 1e3) { result /= 1e3; prefix = "k"; }
-            else if (this.UseNegative && abs < 1e-3) { result /= 1e-6; prefix = "u"; }
-            else if (this.UseNegative && abs < 1) { result /= 1e-3; prefix = "m"; }
+            var exchanged = ((float)value).Exchange(this.Factor, this.UseNegative);
+            var result = (double)exchanged.Item1;
+            var prefix = exchanged.Item2;
 
             // Drops one decimal per integer digit past the first, as the legacy provider does.
             var decimalPlaces = this.DecimalPlaces < 0 ? 0 : this.DecimalPlaces;
