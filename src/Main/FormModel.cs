@@ -5,6 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.Menu;
 using LanvoNix.Modbus;
+using LanvoNix.Modbus.Shared;
+using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Util;
 using LanvoNix.View;
 
@@ -237,12 +239,52 @@ namespace LanvoNix.Main
             var auth = view as ITransformAuthority;
             if (auth != null) auth.Transform(UserAuthority.Level != AuthorityLevel.Zero, UserAuthority.Level == AuthorityLevel.Developer);
 
+            BindReporter(view);
             _views.Controls.Add(view);
             LayoutViews();
             Assign(view);
             RefreshView(view);
             _views.ScrollControlIntoView(view);
             return view;
+        }
+
+        /// <summary>
+        /// A screen that reports a change of shared data (IReporter, IReporterAlias) has it passed
+        /// on to the other open screens that take it (IReportee, IReporteeAlias).
+        /// </summary>
+        private void BindReporter(Control view)
+        {
+            var alias = view as IReporterAlias;
+            if (alias != null) alias.OnReporting += RelayAlias;
+            var relay = typeof(FormModel<TType>).GetMethod(nameof(Relay), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (var it in view.GetType().GetInterfaces().Where(f => f.IsGenericType && f.GetGenericTypeDefinition() == typeof(IReporter<>)))
+            {
+                var t = it.GetGenericArguments()[0];
+                var handlerType = typeof(EventHandler<>).MakeGenericType(typeof(SharedChangedArgs<>).MakeGenericType(t));
+                it.GetEvent(nameof(IReporter<int>.OnReporting)).AddEventHandler(view, Delegate.CreateDelegate(handlerType, this, relay.MakeGenericMethod(t)));
+            }
+        }
+
+        private void Relay<T>(object sender, SharedChangedArgs<T> e)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke((Action)(() => Relay(sender, e)));
+                return;
+            }
+            foreach (var reportee in Views.Where(f => f != sender).OfType<IReportee<T>>())
+                reportee.RenewControl(e.IPAddresses, e.SharedDataType);
+        }
+
+        private void RelayAlias(object sender, SharedAliasEventArgs e)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke((Action)(() => RelayAlias(sender, e)));
+                return;
+            }
+            foreach (var reportee in Views.Where(f => f != sender).OfType<IReporteeAlias>())
+                reportee.RenewControl(e.MapType, e.IPAddresses, e.Category);
         }
 
         public List<Control> Views

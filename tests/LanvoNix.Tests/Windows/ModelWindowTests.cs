@@ -4,6 +4,7 @@ using System.Linq;
 using LanvoNix.Main;
 using LanvoNix.Menu;
 using LanvoNix.Modbus;
+using LanvoNix.Modbus.Shared;
 using LanvoNix.Util;
 using LanvoNix.View;
 using Xunit;
@@ -51,6 +52,47 @@ namespace LanvoNix.Tests.Windows
         }
 
         #endregion
+
+        #region Screens reporting shared changes to each other
+
+        private sealed class Screen : AMenuConfig<MenuTypeA3700>
+        {
+            public Screen(Type type)
+            {
+                Control = type;
+            }
+        }
+
+        private sealed class Reporter : System.Windows.Forms.UserControl, IReporter<SharedTypeA3700>
+        {
+            public event EventHandler<SharedChangedArgs<SharedTypeA3700>> OnReporting;
+
+            public void Report(List<string> ips) => OnReporting?.Invoke(this, new SharedChangedArgs<SharedTypeA3700>(SharedTypeA3700.ModuleSetup, ips));
+        }
+
+        private sealed class Reportee : System.Windows.Forms.UserControl, IReportee<SharedTypeA3700>
+        {
+            public List<string> Renewed;
+
+            public void RenewControl(List<string> ipAddresses, SharedTypeA3700 sharedDataType) => Renewed = ipAddresses;
+        }
+
+        #endregion
+
+        [Fact]
+        public void ReportedChangeReachesTheOtherOpenScreens()
+        {
+            using (var form = new FormA3700())
+            {
+                var reportee = (Reportee)form.OpenView(new Screen(typeof(Reportee)));
+                var reporter = (Reporter)form.OpenView(new Screen(typeof(Reporter)));
+                var ips = new List<string> { "127.0.0.1" };
+
+                reporter.Report(ips);
+
+                Assert.Same(ips, reportee.Renewed);
+            }
+        }
 
         [Theory]
         [InlineData(AuthorityLevel.Zero, "Setup,Plain")]
