@@ -19,6 +19,7 @@ namespace LanvoNix.Main
         private readonly Panel _body;
         private readonly TextBox _input;
         private readonly CheckedListBox _list;
+        private bool _updating;
 
         public event EventHandler AddressesChanged;
 
@@ -72,11 +73,19 @@ namespace LanvoNix.Main
             get { return _list.Items.OfType<string>().ToList(); }
             set
             {
-                _list.Items.Clear();
-                foreach (var a in value ?? new List<string>())
+                _updating = true;
+                try
                 {
-                    var text = Normalize(a);
-                    if (text != null && !_list.Items.Contains(text)) _list.Items.Add(text, true);
+                    _list.Items.Clear();
+                    foreach (var a in value ?? new List<string>())
+                    {
+                        var text = Normalize(a);
+                        if (text != null && !_list.Items.Contains(text)) _list.Items.Add(text, true);
+                    }
+                }
+                finally
+                {
+                    _updating = false;
                 }
                 OnAddressesChanged();
             }
@@ -115,7 +124,15 @@ namespace LanvoNix.Main
         {
             var a = Normalize(text);
             if (a == null || _list.Items.Contains(a)) return false;
-            _list.Items.Add(a, true);
+            _updating = true;
+            try
+            {
+                _list.Items.Add(a, true);
+            }
+            finally
+            {
+                _updating = false;
+            }
             _input.Clear();
             OnAddressesChanged();
             return true;
@@ -130,8 +147,9 @@ namespace LanvoNix.Main
 
         private void BeginInvokeChanged()
         {
-            // ItemCheck fires before the check state changes.
-            if (IsHandleCreated) BeginInvoke((Action)OnAddressesChanged);
+            // ItemCheck fires before the check state changes; it also fires for the items added
+            // here, which report their change themselves.
+            if (!_updating && IsHandleCreated) BeginInvoke((Action)OnAddressesChanged);
         }
 
         private void OnAddressesChanged()
