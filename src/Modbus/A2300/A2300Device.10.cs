@@ -16,7 +16,6 @@ namespace LanvoNix.Modbus.A2300
 {
     public partial class A2300Device : IDevice
     {
-        IModbus _client;
 
         /// <summary>
         /// Takes two calibration snapshots of one module, one at the 60 A range and one at the 50 A

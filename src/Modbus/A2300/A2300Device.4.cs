@@ -8,7 +8,6 @@ namespace LanvoNix.Modbus.A2300
 {
 public partial class A2300Device : IDevice
 {
-    private IModbus _client;
 
     /// <summary>
     /// Builds TEMPV2 live data from a register block. Floats take two registers each, so the

@@ -21,7 +21,7 @@ namespace LanvoNix.View.A2300
     /// back on the thread that started them. Every public entry point must be called from the UI
     /// thread, because each one captures that thread's synchronization context when it is called.
     /// </summary>
-    public static class WatchableEx
+    public static class WatchableExA2300
     {
         public delegate void OnCompleteDelegate(TimeSpan elapsed, XBatchResult batchResult, bool isChanged);
         public delegate object OnParseDelegate<in T>(T config, string propName, object src);
@@ -32,7 +32,7 @@ namespace LanvoNix.View.A2300
         private static ComparerIPAddressWithPort _comparer = new ComparerIPAddressWithPort();
         private static bool _useAResultLog = true;
 
-        static WatchableEx()
+        static WatchableExA2300()
         {
             // The order matters because every provider's output is the next one's input. Enums
             // become strings first, so the later string-based providers see text rather than enum

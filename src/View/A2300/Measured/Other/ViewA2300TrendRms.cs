@@ -339,7 +339,7 @@ namespace LanvoNix.View.A2300.Measured.Other
 
             // Shares _syncObject with the close handler.
             lock (_syncObject)
-                WatchableEx.RefreshManually(new List<string> { _ipAddress }, GetLambdaSubunitStates, lambda, true);
+                WatchableExA2300.RefreshManually(new List<string> { _ipAddress }, GetLambdaSubunitStates, lambda, true);
         }
 
         private void InitializeChart()

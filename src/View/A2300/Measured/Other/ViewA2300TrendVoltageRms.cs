@@ -169,7 +169,7 @@ namespace LanvoNix.View.A2300.Measured.Other {
                 // The Refresh button is disabled synchronously on the calling thread before
                 // polling starts. The finally block in the callback re-enables it.
                 new Task(disable).RunSynchronously();
-                WatchableEx.RefreshManually(singlAddr, GetLambda, enable, true);
+                WatchableExA2300.RefreshManually(singlAddr, GetLambda, enable, true);
             }
         }
 
