@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics;
 using System.Threading;
-using LanvoNix.Modbus.Serial;
 using LanvoNix.Modbus.A2300.Backup;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Modbus.A2300.Calib;
 using LanvoNix.Modbus.A2300.UserExpr;
 using System.Windows;
-using System.Windows.Documents;
 using System.ComponentModel.Design.Serialization;
 
 namespace LanvoNix.Modbus.A2300

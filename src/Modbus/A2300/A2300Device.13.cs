@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LanvoNix.Protocols.Data;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Modbus.A2300.UserExpr;
 

@@ -1,6 +1,4 @@
-using LanvoNix.Modbus.A2300.Login;
 using LanvoNix.Modbus.A2300.Measured;
-using LanvoNix.Modbus.A2300.RTC;
 using LanvoNix.Util;
 using System;
 using System.Collections.Generic;

@@ -1,14 +1,7 @@
-using LanvoNix.Modbus.A2300.Calibrate;
 using LanvoNix.Modbus.A2300.Config;
-using LanvoNix.Modbus.A2300.Config.Channel;
-using LanvoNix.Modbus.A2300.Content;
-using LanvoNix.Modbus.A2300.Control;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Modbus.A2300.Measured.Peak;
 using LanvoNix.Modbus.A2300.Measured.Rms;
-using LanvoNix.Modbus.A2300.Setting;
-using LanvoNix.Modbus.A2300.Status;
-using LanvoNix.Modbus.A2300.Supported;
 using LanvoNix.Modbus.A2300.Waveform;
 using System;
 using System.Linq;

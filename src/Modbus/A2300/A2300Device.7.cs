@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Daldadex.Ctrl.Library.DateTimeLibrary;
-using Daldadex.Ctrl.Library.ExceptionLibrary;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Modbus.A2300.Extensions;
 using System.Linq;
@@ -499,37 +497,6 @@ namespace LanvoNix.Modbus.A2300
 
         #endregion
 
-        public StuffA2300NetworkConfig GetNetworkConfig()
-        {
-            var x = _client.GetStuff<StuffA2300NetworkConfig>(new BizA2300NetworkConfig());
-            if (x != null)
-            {
-                // The MAC address is read separately from 0x12: three registers give six bytes.
-                var ea = new ushort[3];
-                _client.ReadHoldingRegisters(0x12, 3, ea);
-
-                var bb = new byte[6];
-                ea.ToByteArray(0, 3, bb);
-                x.EthernetMacAddress = bb;
-            }
-            return x;
-        }
-
-        public void SetNetworkConfig(StuffA2300NetworkConfig r)
-        {
-            _client.SetStuff(new BizA2300NetworkConfig(), r);
-        }
-
-        public StuffA2300SerialConfig GetSerialConfig()
-        {
-            return _client.GetStuff<StuffA2300SerialConfig>(new BizA2300SerialConfig());
-        }
-
-        public void SetSerialConfig(StuffA2300SerialConfig r)
-        {
-            _client.SetStuff(new BizA2300SerialConfig(), r);
-        }
-
         public StuffA2300TouchConfig GetTouchConfig()
         {
             // r1 starts at 0x0399 (921). r1[0] is the commit word, so the fields start at r1[1].
@@ -569,26 +536,6 @@ namespace LanvoNix.Modbus.A2300
             _client.WriteSingleRegister(921, 0x0001);
         }
 
-        public StuffA2300DIDOConfig GetDIDOConfig()
-        {
-            return _client.GetStuff<StuffA2300DIDOConfig>(new BizA2300DIDOConfig());
-        }
-
-        public void SetDIDOConfig(StuffA2300DIDOConfig r)
-        {
-            _client.SetStuff(new BizA2300DIDOConfig(), r);
-        }
-
-        public StuffA2300AggregationConfig GetAggregationConfig()
-        {
-            return _client.GetStuff<StuffA2300AggregationConfig>(new BizA2300AggregationConfig());
-        }
-
-        public void SetAggregationConfig(StuffA2300AggregationConfig r)
-        {
-            _client.SetStuff(new BizA2300AggregationConfig(), r);
-        }
-
         public StuffA2300DisplayModeControl GetDisplayModeControl()
         {
             var regs = new ushort[1];
@@ -603,16 +550,6 @@ namespace LanvoNix.Modbus.A2300
         public void SetDisplayModeControl(StuffA2300DisplayModeControl r)
         {
             _client.WriteSingleRegister(0x0655, (ushort)r.Mode);
-        }
-
-        public StuffA2300GeneralConfig GetGeneralConfig()
-        {
-            return _client.GetStuff<StuffA2300GeneralConfig>(new BizA2300GeneralConfig());
-        }
-
-        public void SetGeneralConfig(StuffA2300GeneralConfig r)
-        {
-            _client.SetStuff(new BizA2300GeneralConfig(), r);
         }
 
         public void SetGeneralConfigSeparately(byte[] userArea, DateTime? utc, short? timeOffset, EnableState? touchBeep)
@@ -666,16 +603,6 @@ namespace LanvoNix.Modbus.A2300
                 _client.WriteSingleRegister(0x039B, (ushort)touchBeep);
                 _client.WriteSingleRegister(0x0399, 0x0001);
             }
-        }
-
-        public StuffA2300EventConfig GetEventConfig()
-        {
-            return _client.GetStuff<StuffA2300EventConfig>(new BizA2300EventConfig());
-        }
-
-        public void SetEventConfig(StuffA2300EventConfig r)
-        {
-            _client.SetStuff(new BizA2300EventConfig(), r);
         }
 
         #region Reset

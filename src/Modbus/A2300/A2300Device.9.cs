@@ -134,19 +134,6 @@ namespace LanvoNix.Modbus.A2300
             _client.WriteSingleRegister(0x10CE, 0x0001);
         }
 
-        #region Summer Time
-        public StuffA2300SummerTimeConfig GetSummerTimeConfig()
-        {
-            return _client.GetStuff<StuffA2300SummerTimeConfig>(new BizA2300SummerTimeConfig());
-        }
-
-        public void SetSummerTimeConfig(StuffA2300SummerTimeConfig r)
-        {
-            _client.SetStuff<StuffA2300SummerTimeConfig>(new BizA2300SummerTimeConfig(), r);
-        }
-
-        #endregion
-
         #region Event
         public List<ItemA2300UserDefinedEvent> GetUserDefinedEventList()
         {

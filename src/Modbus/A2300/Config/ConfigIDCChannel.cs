@@ -1,0 +1,17 @@
+namespace LanvoNix.Modbus.A2300.Config
+{
+    public class ConfigIDCChannel
+    {
+        public float ConversionHigh { get; set; }
+        public float Threshold { get; set; }
+        public float Hysteresis { get; set; }
+        public float MinMeasuredRatio { get; set; }
+        public EventEdgeType EventEdge { get; set; }
+        public ushort ChannelID { get; set; }
+        public AbsoluteValueType UseAbsoluteValue { get; set; }
+        public CurrentRangeType CurrentRange { get; set; }
+        public ushort EvaluationInterval { get; set; }
+        public float ConversionLow { get; set; }
+        public ushort SubunitID { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace LanvoNix.Modbus.A2300.Config
+{
+    public class ConfigSM
+    {
+        public ushort SmokeDensityThreshold { get; set; }
+        public ushort AnalogInput1Threshold { get; set; }
+        public ushort AnalogInput2Threshold { get; set; }
+        public ushort AnalogInput3Threshold { get; set; }
+        public ushort AnalogInput4Threshold { get; set; }
+        public ushort AnalogInput5Threshold { get; set; }
+        public ushort SubunitID { get; set; }
+    }
+}

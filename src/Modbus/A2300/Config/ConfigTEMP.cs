@@ -1,0 +1,15 @@
+namespace LanvoNix.Modbus.A2300.Config
+{
+    public class ConfigTEMP
+    {
+        public TempUnit TempUnit { get; set; }
+        public EnableState InsideOverTempEvent { get; set; }
+        public EnableState OutsideOverTempEvent { get; set; }
+        public EnableState OverDiffTempEvent { get; set; }
+        public short TemperatureThreshold { get; set; }
+        public ushort TemperatureHysteresis { get; set; }
+        public short DiffTemperatureThreshold { get; set; }
+        public ushort DiffTemperatureHysteresis { get; set; }
+        public ushort SubunitID { get; set; }
+    }
+}

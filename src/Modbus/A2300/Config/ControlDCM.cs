@@ -1,0 +1,15 @@
+namespace LanvoNix.Modbus.A2300.Config
+{
+    public class ControlDCM
+    {
+        public ClearType ResetPulse { get; set; }
+        public DigitalOutputCommand Command { get; set; }
+        public ushort SubunitID { get; set; }
+        public ClearType MaxMinData { get; set; }
+        public ClearType MaxMinCounter { get; set; }
+        public bool FlagDOCommand { get; set; }
+        public bool FlagDOCounter { get; set; }
+        public bool FlagMaxMinData { get; set; }
+        public bool FlagMaxMinCounter { get; set; }
+    }
+}

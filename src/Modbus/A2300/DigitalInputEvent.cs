@@ -1,0 +1,7 @@
+namespace LanvoNix.Modbus.A2300
+{
+    public enum DigitalInputEvent : ushort
+    {
+        Off = 0,
+    }
+}

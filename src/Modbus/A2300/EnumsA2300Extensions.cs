@@ -1,0 +1,63 @@
+using System;
+using LanvoNix.Modbus.A2300.Event;
+
+namespace LanvoNix.Modbus.A2300
+{
+    public static class EnumsA2300Extensions
+    {
+        /// <summary>
+        /// The member name as shown in the grids: a leading underscore (names that start with a
+        /// digit, e.g. _9600) is dropped and the other underscores become spaces.
+        /// </summary>
+        public static string ToDisplayString(this Enum it)
+        {
+            if (it == null) return string.Empty;
+            return it.ToString().TrimStart('_').Replace('_', ' ');
+        }
+
+        /// <summary>
+        /// A DCM event names the source that raised it.
+        /// </summary>
+        public static string ToDisplayString(this EventType it, EventSourceType source)
+        {
+            return string.Format("{0} ({1})", ToDisplayString((Enum)it), ToDisplayString((Enum)source));
+        }
+
+        /// <summary>
+        /// The peak selection is the hottest sensor on side A and the coolest on side B.
+        /// </summary>
+        public static string ToDisplayString(this EventSelectionTemp it, bool isSideA)
+        {
+            if (it == EventSelectionTemp.TSEN_Peak) return isSideA ? "TSEN Max" : "TSEN Min";
+            return ToDisplayString((Enum)it);
+        }
+
+        /// <summary>
+        /// In the single-load line-to-line mode a phase stands for the line pair that starts with
+        /// it.
+        /// </summary>
+        public static string ToDisplayString(this PhaseCT3P it, ModeCT3P mode)
+        {
+            if (mode == ModeCT3P._1LoadLL)
+            {
+                switch (it)
+                {
+                    case PhaseCT3P.A: return "AB";
+                    case PhaseCT3P.B: return "BC";
+                    case PhaseCT3P.C: return "CA";
+                }
+            }
+            return ToDisplayString((Enum)it);
+        }
+
+        public static bool IsSupported(this VoltageReverseDCM it)
+        {
+            return it != VoltageReverseDCM.NotSupported;
+        }
+
+        public static bool IsSupported(this EventDetectModeDCM it)
+        {
+            return it != EventDetectModeDCM.NotSupported;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace LanvoNix.Modbus.A2300.Event
+{
+    public sealed class EventDataCurrentEnd : EventData
+    {
+        public ushort UnitID { get; set; }
+        public EventPhaseType Phase { get; set; }
+        public float MaxCurrent { get; set; }
+        public uint MaxDuration { get; set; }
+
+        public override IEnumerable<string> GetDetails()
+        {
+            yield return string.Format("Unit ID = {0}", this.UnitID);
+            yield return string.Format("Phase = {0}", this.Phase.ToDisplayString());
+            yield return string.Format("Max Current = {0}", this.MaxCurrent);
+            yield return string.Format("Max Duration = {0}", this.MaxDuration);
+        }
+    }
+}

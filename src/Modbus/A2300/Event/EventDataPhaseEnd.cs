@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace LanvoNix.Modbus.A2300.Event
+{
+    public sealed class EventDataPhaseEnd : EventData
+    {
+        public EventPhaseType Phase { get; set; }
+        public uint Duration { get; set; }
+
+        public override IEnumerable<string> GetDetails()
+        {
+            yield return string.Format("Phase = {0}", this.Phase.ToDisplayString());
+            yield return string.Format("Duration = {0}", this.Duration);
+        }
+    }
+}

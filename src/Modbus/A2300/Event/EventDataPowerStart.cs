@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace LanvoNix.Modbus.A2300.Event
+{
+    public sealed class EventDataPowerStart : EventData
+    {
+        public ushort UnitID { get; set; }
+        public EventChannelType Phase { get; set; }
+        public float StartPower { get; set; }
+        public ushort LoadNumber { get; set; }
+
+        public override IEnumerable<string> GetDetails()
+        {
+            yield return string.Format("Unit ID = {0}", this.UnitID);
+            yield return string.Format("Phase = {0}", this.Phase.ToDisplayString());
+            yield return string.Format("Start Power = {0}", this.StartPower);
+            yield return string.Format("Load Number = {0}", this.LoadNumber);
+        }
+    }
+}

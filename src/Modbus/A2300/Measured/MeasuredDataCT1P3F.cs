@@ -1,0 +1,7 @@
+namespace LanvoNix.Modbus.A2300.Measured
+{
+    public class MeasuredDataCT1P3F : MeasuredDataSubunit
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanvoNix.Modbus.A2300.Measured
+{
+    public class MeasuredDataVDC : MeasuredDataSubunit
+    {
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanvoNix.Modbus.A2300
+{
+    public enum OperatingStateTsen : ushort
+    {
+    }
+}
