@@ -59,5 +59,20 @@ namespace LanvoNix.Modbus.A2300
         {
             return it != EventDetectModeDCM.NotSupported;
         }
+
+        /// <summary>
+        /// The base model of a variant: the random-MAC and WA builds of the A2322C are an A2322C.
+        /// </summary>
+        public static ModelTypeA2300 ToSimple(this ModelTypeA2300 it)
+        {
+            switch (it)
+            {
+                case ModelTypeA2300.A2322CRandomMac:
+                case ModelTypeA2300.A2322C_WA:
+                    return ModelTypeA2300.A2322C;
+                default:
+                    return it;
+            }
+        }
     }
 }

@@ -1,3 +1,6 @@
+using LanvoNix.Modbus.A2300.Config;
+using System.Collections.Generic;
+
 namespace LanvoNix.Modbus.A2300
 {
     public class ItemA2300SubunitStateInfo
@@ -14,5 +17,9 @@ namespace LanvoNix.Modbus.A2300
         public RJ12PortType Port { get; set; }
         public bool? IsManaged { get; set; }
         public bool? IsConnected { get; set; }
+        /// <summary>
+        /// Per-type extras: the CT config, and the group phase of a grouped CT1P.
+        /// </summary>
+        public List<ISubunitOptional> Optional { get; } = new List<ISubunitOptional>();
     }
 }

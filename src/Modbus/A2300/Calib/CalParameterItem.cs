@@ -7,5 +7,7 @@ namespace LanvoNix.Modbus.A2300.Calib
         public int Index { get; set; }
         public int MagnitudeX { get; set; }
         public short MagnitudeY { get; set; }
+        public int RatedCurrent { get; set; }
+        public short PhaseY { get; set; }
     }
 }

@@ -29,5 +29,15 @@ namespace LanvoNix.Modbus.A2300.Event
         {
             return EventIndex.GetHashCode() ^ EventType.GetHashCode() ^ EventTimeUtc.GetHashCode();
         }
+
+        /// <summary>
+        /// A duration in seconds as days, hours, minutes and seconds, e.g. 3725 gives "01:02:05".
+        /// </summary>
+        protected static string GetDurationString(uint seconds)
+        {
+            var span = TimeSpan.FromSeconds(seconds);
+            if (span.Days > 0) return string.Format("{0}d {1:hh\\:mm\\:ss}", span.Days, span);
+            return span.ToString("hh\\:mm\\:ss");
+        }
     }
 }

@@ -8,5 +8,6 @@ namespace LanvoNix.Modbus.A2300.Waveform
         public short[] PhaseA_Waveform { get; } = new short[64];
         public short[] PhaseB_Waveform { get; } = new short[64];
         public short[] PhaseC_Waveform { get; } = new short[64];
+        public static readonly int SIZE = 64;
     }
 }

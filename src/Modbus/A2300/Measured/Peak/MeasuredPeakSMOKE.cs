@@ -2,12 +2,12 @@ namespace LanvoNix.Modbus.A2300.Measured.Peak
 {
     public class MeasuredPeakSMOKE : MeasuredPeakSubunit
     {
-        public float Smoke_Density_Max { get; set; }
-        public float Analog_Input_1_Max { get; set; }
-        public float Analog_Input_2_Max { get; set; }
-        public float Analog_Input_3_Max { get; set; }
-        public float Analog_Input_4_Max { get; set; }
-        public float Analog_Input_5_Max { get; set; }
+        public float? Smoke_Density_Max { get; set; }
+        public float? Analog_Input_1_Max { get; set; }
+        public float? Analog_Input_2_Max { get; set; }
+        public float? Analog_Input_3_Max { get; set; }
+        public float? Analog_Input_4_Max { get; set; }
+        public float? Analog_Input_5_Max { get; set; }
         public uint Smoke_Density_Max_Timestamp { get; set; }
         public uint Analog_Input_1_Max_Timestamp { get; set; }
         public uint Analog_Input_2_Max_Timestamp { get; set; }
