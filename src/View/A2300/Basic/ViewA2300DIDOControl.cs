@@ -6,14 +6,12 @@ namespace LanvoNix.View.A2300.Basic
     using System.Linq;
     using System.Threading.Tasks;
     using System.Windows.Forms;
-    using SX.WinControl;
     using LanvoNix.Presentation;
     using LanvoNix.Util;
     using LanvoNix.Modbus;
     using LanvoNix.Modbus.A2300;
     using System.Linq.Expressions;
     using LanvoNix.View.Borderless;
-    using LanvoNix.Plugin;
 
     [ToolboxItem(false)]
     public partial class ViewA2300DIDOControl : UserControl, IPollable

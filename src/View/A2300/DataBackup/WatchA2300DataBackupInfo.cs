@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using LanvoNix.Presentation;
 using LanvoNix.View.A2300;
-using LanvoNix.View.Application;
 
 namespace LanvoNix.View.A2300.DataBackup
 {

@@ -6,14 +6,8 @@ using System.Windows.Forms;
 
 using LanvoNix.Modbus;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Controls;
-using LanvoNix.View.Managers;
-using LanvoNix.Selsalor;
-using LanvoNix.Modbus.Models;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
-using LanvoNix.Modbus.A2300.Profile;
-using LanvoNix.Modbus.A2300.Profile.Config;
 
 namespace LanvoNix.View.A2300.Wide
 {

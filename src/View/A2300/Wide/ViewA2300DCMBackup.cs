@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Presentation;
-using LanvoNix.Resource.Language;
 using LanvoNix.Util;
 using LanvoNix.View.Parsers;
 using Config = LanvoNix.Modbus.A2300.Config.BackupDataDCM;

@@ -15,12 +15,6 @@ using WinFormDialogResult = System.Windows.Forms.DialogResult;
 using WinFormHAlign = System.Windows.Forms.DataGridViewContentAlignment;
 using WinFormVAlign = System.Drawing.ContentAlignment;
 
-using SX = Daldadex.Infrastructure.Sql;
-using FX = Daldadex.Infrastructure.Fluent;
-using MX = Daldadex.Infrastructure.MetadataBasic;
-using DX = Daldadex.AutoClosing.RepeatableThings;
-using Z = LanvoNix.Configuration;
-using ZX = LanvoNix.Configuration.RepeatableThings;
 
 using B = LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300.Config;

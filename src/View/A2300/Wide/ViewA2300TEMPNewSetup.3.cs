@@ -1,9 +1,7 @@
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Util;
-using LanvoNix.View.A2300.Interface;
 using LanvoNix.View.Parsers;
-using SX;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using LanvoNix.Common;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;

@@ -5,16 +5,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Common;
-using LanvoNix.Global;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.Enums;
-using LanvoNix.Presentation.Table;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Shared;
 
 #endregion
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using LanvoNix.Selsalor;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;

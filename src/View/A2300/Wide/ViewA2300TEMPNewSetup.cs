@@ -1,13 +1,10 @@
-using LanvoNix.Biz;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.Value;
 using LanvoNix.Util;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;
-using LanvoNix.XForSave;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

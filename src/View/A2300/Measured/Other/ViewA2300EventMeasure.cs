@@ -12,20 +12,12 @@ using LanvoNix.Util;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Event;
-using LanvoNix.Modbus.A2300.Scada;
-using LanvoNix.Modbus.A2300.Status;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Modbus.A2300.Measured.Rms;
-using LanvoNix.Modbus.A2300.PowerQuality;
-using LanvoNix.Modbus.A2300.Setup;
-using LanvoNix.Modbus.A2300.System;
 using LanvoNix.Presentation;
-using LanvoNix.Modbus.A2300.Configuration;
-using LanvoNix.Modbus.A2300.Calibration;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
-using LanvoNix.View.MainForm;
 
 namespace LanvoNix.View.A2300.Measured.Other
 {

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using SX;
 
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;

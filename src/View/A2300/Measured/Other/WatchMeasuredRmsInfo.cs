@@ -1,13 +1,8 @@
-using LanvoNix.Localization;
-using LanvoNix.Measured.A2300;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Util;
-using LanvoNix.View.Accura.Util;
-using LanvoNix.View.CustomControl;
-using LanvoNix.View.Dialog;
 using System.Windows.Forms;
 
 namespace LanvoNix.View.A2300.Measured.Other
