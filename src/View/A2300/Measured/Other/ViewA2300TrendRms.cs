@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using SX;
 
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
@@ -339,7 +338,7 @@ namespace LanvoNix.View.A2300.Measured.Other
 
             // Shares _syncObject with the close handler.
             lock (_syncObject)
-                WatchableEx.RefreshManually(new List<string> { _ipAddress }, GetLambdaSubunitStates, lambda, true);
+                WatchableExA2300.RefreshManually(new List<string> { _ipAddress }, GetLambdaSubunitStates, lambda, true);
         }
 
         private void InitializeChart()
