@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using LanvoNix.Modbus.A2500;
-using SX.WinControl;
 
 namespace LanvoNix.View.A2500
 {

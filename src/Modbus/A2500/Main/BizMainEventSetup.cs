@@ -1,4 +1,3 @@
-using Accura;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using LanvoNix.Modbus.A2500.Measure.Develop;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Modbus.A2500.Module;
-using SX;
 using System;
 using System.Collections.Generic;
 using System.Linq;

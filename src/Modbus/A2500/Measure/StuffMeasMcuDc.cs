@@ -3,7 +3,6 @@
 using LanvoNix.Main.Meas;
 using LanvoNix.Modbus.A2500.Main;
 using System.Collections.Generic;
-using Xt;
 
 namespace LanvoNix.Modbus.A2500.Measure
 {

@@ -2,7 +2,6 @@
 // 입력부 – 온습도 측정 정보
 using LanvoNix.Main.Meas;
 using System.Collections.Generic;
-using Xt;
 
 namespace LanvoNix.Modbus.A2500.Measure
 {

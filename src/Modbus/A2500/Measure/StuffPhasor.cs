@@ -1,6 +1,5 @@
 // [A2500] [3][5-1] 페이저 데이터
 using LanvoNix.Main.Meas;
-using Xt;
 
 namespace LanvoNix.Modbus.A2500.Measure
 {

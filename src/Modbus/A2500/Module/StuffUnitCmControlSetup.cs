@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Xml.Serialization;
 using LanvoNix.Util;
-using LanvoNix.View.Accura.Util;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2500.Module;
 

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Collections.Generic;
-using LanvoNix.Common;
 
 namespace LanvoNix.Modbus.A2500.Module
 {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Solarized.Firefly.Modbus;
 using System.ComponentModel;
 
 namespace LanvoNix.Modbus.A2500.Module

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using static LanvoNix.Modbus.Utility.Utility;
 
 namespace LanvoNix.View.A2500.Event {
     public class CustomEventSetupWatch : Watchable<StuffCustomEventSetup> {

@@ -1,4 +1,3 @@
-using SX.WPF.Controls;
 
 namespace LanvoNix.View.A2500.Main
 {

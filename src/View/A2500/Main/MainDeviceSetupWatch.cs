@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2500.Main;
-using System.Extensions;
 
 namespace LanvoNix.View.A2500.Main
 {

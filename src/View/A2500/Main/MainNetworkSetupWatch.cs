@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using LanvoNix.View.Widgets;
-using LanvoNix.WidgetsMisc;
 
 namespace LanvoNix.View.A2500.Main
 {

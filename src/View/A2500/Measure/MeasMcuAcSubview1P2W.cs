@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2500.Measure;
-using LanvoNix.Modbus.Common;
 using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A2500.Measure

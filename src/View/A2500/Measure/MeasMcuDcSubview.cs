@@ -3,7 +3,6 @@ using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.View;
 using LanvoNix.View.Parsers;
-using SX;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

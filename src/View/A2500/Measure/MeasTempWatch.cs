@@ -1,4 +1,3 @@
-using RsslLib;
 using LanvoNix.Modbus;
 using LanvoNix.View;
 using LanvoNix.Modbus.A2500.Measure;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using SX;
 
 using LanvoNix.View;
 using LanvoNix.View.Parsers;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using LanvoNix.Modbus.A2500.Module;
-using SX;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2500.Module

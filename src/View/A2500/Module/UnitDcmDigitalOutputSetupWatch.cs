@@ -1,6 +1,5 @@
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A2500.Module;
-using SX.WPF.Abstract.Watch;
 
 namespace LanvoNix.View.A2500.Module
 {

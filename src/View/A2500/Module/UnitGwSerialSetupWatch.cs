@@ -1,10 +1,5 @@
 using System.Windows.Forms;
 
-using SX.WinControls.Watch;
-using SX.WinControls.Utils.Watch;
-using SX.Utils;
-using SX.WinControls.Utils.Multiconverter;
-using SX.Pdf;
 
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus;

@@ -1,5 +1,6 @@
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.ModuleStatus;
+using LanvoNix.Modbus.A2500.Measure;
 
 namespace LanvoNix.View.A2500.ModuleStatus
 {

@@ -6,21 +6,13 @@ using System.ComponentModel.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.Resources;
-using SX.WinForms.Base;
-using SX.WinForms.Objects;
-using SX.WinForms.Util;
 
-using LanvoNix.Common;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using ModbusMeasCm3PAc3FeederPeak = LanvoNix.Modbus.A2500.Measure.Peak.StuffMeasCm3PAc3FeederPeak;
-using LanvoNix.UX;
 using LanvoNix.Presentation;
-using LanvoNix.Setup;
-using LanvoNix.View.Code;
-using LanvoNix.View.Code.Modbus;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2500.Measure.Peak

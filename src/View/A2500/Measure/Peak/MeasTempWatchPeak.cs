@@ -1,8 +1,4 @@
 using LanvoNix.Modbus.A2500.Measure.Peak;
-using LanvoNix.OpcUa;
-using LanvoNix.Table.A2500.Measure.Peak;
-using LanvoNix.Widget.EasyInputBox;
-using LanvoNix.Widget.EasyView;
 
 namespace LanvoNix.View.A2500.Measure.Peak
 {
