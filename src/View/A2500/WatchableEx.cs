@@ -547,7 +547,7 @@ namespace LanvoNix.View.A2500
 				}
 
 				var info = GetNameAndIndex(obj1, property, alias, separator);
-				var change = new XNameValueForA2500(string.Empty, info.Item1, val2) { Index = (UserTabIndex)info.Item2 };
+				var change = new XNameValueForA2500(string.Empty, info.Item1, val2) { Index = info.Item2 };
 
 				yield return change;
 			}
