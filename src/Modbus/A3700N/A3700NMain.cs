@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using SX.WinControl;
-using LanvoNix.Diagnostic;
 using LanvoNix.Modbus.A3700N.Main;
-using LanvoNix.Modbus.Driver;
 using LanvoNix.Util;
 
 namespace LanvoNix.Modbus.A3700N

@@ -1,4 +1,4 @@
-namespace LanvoNix.Modbus.A3700N
+namespace LanvoNix.Modbus
 {
     /// <summary>
     /// Off is 0, so a default value means off.

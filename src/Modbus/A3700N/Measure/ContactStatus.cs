@@ -1,4 +1,4 @@
-namespace LanvoNix.Modbus.A3700N.Measure
+namespace LanvoNix.Modbus
 {
     /// <summary> DI 접점 상태 </summary>
     public enum ContactStatus

@@ -1,4 +1,4 @@
-namespace LanvoNix.Modbus.A3700N.Measure
+namespace LanvoNix.Modbus
 {
     /// <summary> 이중화(Duality) 에러 상태 </summary>
     public enum DualityError

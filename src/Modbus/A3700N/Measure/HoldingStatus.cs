@@ -1,4 +1,4 @@
-namespace LanvoNix.Modbus.A3700N.Measure
+namespace LanvoNix.Modbus
 {
     public enum HoldingStatus
     {

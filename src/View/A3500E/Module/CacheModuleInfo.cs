@@ -22,7 +22,7 @@ namespace LanvoNix.View.A3500E.Module
             new Parsers.ProviderUshort();
 
         public static CacheModuleInfo From(
-            Modbus.A3500E.Module.StuffModuleInfo src)
+            Modbus.A3700N.Module.StuffModuleInfo src)
         {
             // A null source gives null rather than an empty entry, so callers must check the
             // result.

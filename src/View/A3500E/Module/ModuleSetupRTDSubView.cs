@@ -9,7 +9,6 @@ namespace LanvoNix.View.A3500E.Module {
   using System.Windows.Forms;
   using System.Windows.Forms.DataVisualization.Charting;
 
-  using Accura.Shared;
   using CX = LanvoNix.View.Handler.XChangesCore;
   using LanvoNix.Modbus;
   using LanvoNix.Modbus.A3700N;

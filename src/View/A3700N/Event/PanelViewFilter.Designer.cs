@@ -1,7 +1,6 @@
 using System.Drawing;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
-using LanvoNix.View.Design.Common.Table;
 
 namespace LanvoNix.View.A3700N.Event
 {

@@ -1,5 +1,3 @@
-using LanvoNix.Model.Properties;
-using LanvoNix.Model.SX.Design.EasyAF;
 using LanvoNix.Properties;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;

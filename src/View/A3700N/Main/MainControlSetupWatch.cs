@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using GPDLL600;
 using LanvoNix.Modbus.A3700N.Main;
 
 namespace LanvoNix.View.A3700N.Main

@@ -17,7 +17,6 @@ using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using Shared.Define;
 
 namespace LanvoNix.View.A3700N.Main
 {

@@ -1,4 +1,3 @@
-    using LanvoNix.Props;
     using LanvoNix.Modbus.A3700N.Measure;
         
 namespace LanvoNix.View.A3700N.Measure

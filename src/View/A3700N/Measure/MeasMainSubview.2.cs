@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
-using LanvoNix.View.BaseView;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A3700N.Measure {
-	[ToolboxItem(false)]
 	public partial class MeasMainSubview : UserControl, IMeasSubview, IMeasStuff {
 		/// <summary>
 		/// Binds every measured value on _watch to one slot of a display control. The only thing

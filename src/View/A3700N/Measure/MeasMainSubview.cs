@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using LanvoNix.Modbus.Device;
-using LanvoNix.Modbus.Main;
 using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A3700N.Measure

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using SX.WinControl;
 
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.View.Parsers;

@@ -2,20 +2,12 @@ using System;
 using System.Drawing;
 using System.Linq;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.A3500C.Measure;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
-using LanvoNix.View.FavorIcon;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Resource;
 
 using LanvoNix.Modbus.A3700N;
-using LanvoNix.Modbus.A3500C.Tabs;
-using LanvoNix.Modbus.A3500C.Settings;
-using LanvoNix.View.Pages;
 
-using LanvoNix.UI.Pages;
-using LanvoNix.View.Parsers.String;
 
 namespace LanvoNix.View.A3700N.Measure
 {

@@ -6,8 +6,8 @@ using LanvoNix.Modbus.A3700N.Measure.Peak;
 using LanvoNix.Presentation;
 using LanvoNix.View.A3700N.Measure;
 using LanvoNix.View.A3700N.Measure.Peak;
-using LanvoNix.Modbus.A3700N.StaticControl;
 using StuffMeasPeakMain = LanvoNix.Modbus.A3500E.Measure.Peak.StuffMeasPeakMain;
+using InnerSummaryType = LanvoNix.View.A3700N.Measure.Peak.InnerSummaryType;
 
 
 namespace LanvoNix.View.A3500E.Measure.Peak

@@ -1,6 +1,4 @@
-using AccuraUI;
 using System.Windows.Forms;
-using LanvoNix.CommonDefine;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Abbr;

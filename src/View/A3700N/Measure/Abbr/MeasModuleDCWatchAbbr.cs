@@ -3,12 +3,7 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
-using LanvoNix.Resources.Language;
-using LanvoNix.Resources.Util;
-using LanvoNix.View.Controls;
-using LanvoNix.View.Icons;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Utils;
 
 namespace LanvoNix.View.A3700N.Measure.Abbr
 {

@@ -3,6 +3,7 @@ namespace LanvoNix.View.A3700N.Measure.Abbr {
 	using System.ComponentModel;
 	using System.Drawing.Drawing2D;
 	using System.Windows.Forms;
+	using LanvoNix.Modbus;
 	using LanvoNix.Modbus.A3700N;
 	using LanvoNix.Modbus.A3700N.Measure;
 	using LanvoNix.Modbus.A3700N.Measure.Abbr;

@@ -1,13 +1,8 @@
 using LanvoNix.Main.Meas;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.A3500C.Measure;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
-using LanvoNix.Modbus.A3700N.Records.Event;
 using LanvoNix.View.A3700N.Measure;
-using LanvoNix.View.A3700N.Measure.Display;
-using LanvoNix.View.Maintenance.DataLog;
-using LanvoNix.View.Pages;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,0 +1,37 @@
+using LanvoNix.Modbus.A3700N;
+
+namespace LanvoNix.Modbus.A3500E.Module
+{
+    public class StuffChannelDC
+    {
+        public DCType ChannelType { get; set; }
+
+        public SignType2 Sign { get; set; }
+
+        public float ShuntRatedCurrent { get; set; }
+
+        public float ShuntOutputVoltage { get; set; }
+
+        public float MinMeasuredValue { get; set; }
+
+        public EventTriggerAI Trigger1 { get; set; }
+
+        public ushort TimeDelay1 { get; set; }
+
+        public float Threshold1 { get; set; }
+
+        public float Hysteresis1 { get; set; }
+
+        public float LowLimit1 { get; set; }
+
+        public EventTriggerAI Trigger2 { get; set; }
+
+        public ushort TimeDelay2 { get; set; }
+
+        public float Threshold2 { get; set; }
+
+        public float Hysteresis2 { get; set; }
+
+        public float LowLimit2 { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace LanvoNix.Presentation.A3700N
+{
+    public class UserButtonThree : Button
+    {
+    }
+}
