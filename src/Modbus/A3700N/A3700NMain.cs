@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using LanvoNix.Modbus.A3700N.Main;
+using BizMainTimeData = LanvoNix.Modbus.A2500.Main.BizMainTimeData;
+using StuffMainTimeData = LanvoNix.Modbus.A2500.Main.StuffMainTimeData;
 using LanvoNix.Util;
 
 namespace LanvoNix.Modbus.A3700N

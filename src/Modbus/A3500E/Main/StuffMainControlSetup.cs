@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using LanvoNix.Modbus.A3700N;
+using LanvoNix.Modbus.A3700N.Main;
 
 namespace LanvoNix.Modbus.A3500E.Main
 {

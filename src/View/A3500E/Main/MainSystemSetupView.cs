@@ -18,7 +18,7 @@ using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using Task = System.Threading.Tasks.Task;
 using StuffMainSystemSetup = LanvoNix.Modbus.A3500E.Main.StuffMainSystemSetup;
-using TamperedModbus = LanvoNix.Modbus.A3500E.TamperedModbus;
+using TamperedModbus = LanvoNix.Modbus.TamperedModbus;
 
 namespace LanvoNix.View.A3500E.Main
 {

@@ -283,13 +283,13 @@ namespace LanvoNix.View.A3500E.Main
         }
         StuffMainUserInterfaceSetup GetLambda(ModbusTcpClient d)
         {
-            var sms = new TamperedModbus(Alias, d) as A3500EMain;
+            var sms = (A3500EMain)new TamperedModbus(Alias, d);
             return sms.GetMainUserInterfaceSetup();
         }
         void SetLambda(ModbusTcpClient d, StuffMainUserInterfaceSetup r, List<SectionType> filter)
         {
             // The write is issued only after both unlock calls, in this order.
-            var sms = new TamperedModbus(Alias, d) as A3500EMain;
+            var sms = (A3500EMain)new TamperedModbus(Alias, d);
             sms.UnlockControl();
             sms.UnlockSetup();
             // filter limits which sections are written. Its contents come from ApplyChangesSmart.
