@@ -7,7 +7,7 @@ namespace LanvoNix.Menu
 {
     /// <summary>
     /// A2700 menu config: GetA2700Menu for the A2700 window, GetA2700Menu_Hull for the (H) window.
-    /// Lists the screens present so far; the A2700 work completes them.
+    /// The model work completes them.
     /// </summary>
     public class MenuConfigA2700 : AMenuConfig<MenuTypeA2700>
     {
@@ -38,16 +38,19 @@ namespace LanvoNix.Menu
         /// </summary>
         public static IEnumerable<MenuConfigA2700> GetA2700Menu()
         {
+            // Title rows only so far. The entries commented out below are the screens of the first commit that
+            // belong here; each comes in (uncommented) once its screen is in the build, since one missing screen
+            // type keeps the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA2700("Information", MenuTypeA2700.TopInfo);
-            yield return new MenuConfigA2700("Main Information", typeof(View.A2700.Main.Info.MainInfoViewLCG), MenuTypeA2700.MainInfo, MenuOption.FixedHeight);
-            yield return new MenuConfigA2700("Unit Information", typeof(View.A2700.Unit.Info.UnitInfoViewPDP2), MenuTypeA2700.UnitInfo, MenuOption.None);
+            // yield return new MenuConfigA2700("Main Information", typeof(View.A2700.Main.Info.MainInfoViewLCG), MenuTypeA2700.MainInfo, MenuOption.FixedHeight);
+            // yield return new MenuConfigA2700("Unit Information", typeof(View.A2700.Unit.Info.UnitInfoViewPDP2), MenuTypeA2700.UnitInfo, MenuOption.None);
 
             yield return new MenuConfigA2700("Setup", MenuTypeA2700.TopSetup);
-            yield return new MenuConfigA2700("Control Logic Setup", typeof(View.A2700.Main.Setup.MainControlLogicView), MenuTypeA2700.MainControlLogic, MenuOption.FixedHeight);
+            // yield return new MenuConfigA2700("Control Logic Setup", typeof(View.A2700.Main.Setup.MainControlLogicView), MenuTypeA2700.MainControlLogic, MenuOption.FixedHeight);
 
             yield return new MenuConfigA2700("Control", MenuTypeA2700.TopControl);
-            yield return new MenuConfigA2700("Data Clear", typeof(View.A2700.Main.Ctrl.MainDataClearView), MenuTypeA2700.MainDataClear, MenuOption.FixedHeight);
-            yield return new MenuConfigA2700("Motor Control", typeof(View.A2700.Unit.Setup.UnitMotorCtrlView), MenuTypeA2700.UnitMotorControl, MenuOption.None);
+            // yield return new MenuConfigA2700("Data Clear", typeof(View.A2700.Main.Ctrl.MainDataClearView), MenuTypeA2700.MainDataClear, MenuOption.FixedHeight);
+            // yield return new MenuConfigA2700("Motor Control", typeof(View.A2700.Unit.Setup.UnitMotorCtrlView), MenuTypeA2700.UnitMotorControl, MenuOption.None);
         }
 
         /// <summary>
@@ -55,12 +58,15 @@ namespace LanvoNix.Menu
         /// </summary>
         public static IEnumerable<MenuConfigA2700> GetA2700Menu_Hull()
         {
+            // Title rows only so far. The entries commented out below are the screens of the first commit that
+            // belong here; each comes in (uncommented) once its screen is in the build, since one missing screen
+            // type keeps the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA2700("Measurement", MenuTypeA2700.TopMeasure);
-            yield return new MenuConfigA2700("Event", typeof(View.A2700.Hull.Common.Measure.LEventView), MenuTypeA2700.HullEvent, MenuOption.None);
+            // yield return new MenuConfigA2700("Event", typeof(View.A2700.Hull.Common.Measure.LEventView), MenuTypeA2700.HullEvent, MenuOption.None);
 
             yield return new MenuConfigA2700("Setup", MenuTypeA2700.TopSetup);
-            yield return new MenuConfigA2700("System Setup", typeof(View.A2700.Hull.Setup.LMainSystemSetupView), MenuTypeA2700.HullMainSystemSetup, MenuOption.FixedHeight);
-            yield return new MenuConfigA2700("RS-485 Setup", typeof(View.A2700.Hull.Setup.LMainRS485SetupView), MenuTypeA2700.HullMainRS485Setup, MenuOption.FixedHeight);
+            // yield return new MenuConfigA2700("System Setup", typeof(View.A2700.Hull.Setup.LMainSystemSetupView), MenuTypeA2700.HullMainSystemSetup, MenuOption.FixedHeight);
+            // yield return new MenuConfigA2700("RS-485 Setup", typeof(View.A2700.Hull.Setup.LMainRS485SetupView), MenuTypeA2700.HullMainRS485Setup, MenuOption.FixedHeight);
         }
     }
 
