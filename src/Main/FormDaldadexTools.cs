@@ -82,6 +82,10 @@ namespace LanvoNix.Main
         /// </summary>
         private void FillRows()
         {
+            var keys = _portList.Ports.SelectMany(p => _addrList.CheckedAddresses.Select(a => p.PortName + "/" + a)).ToList();
+            var shown = _grid.Rows.OfType<DataGridViewRow>().Select(f => f.Cells[0].Value + "/" + f.Cells[1].Value).ToList();
+            // A change of the selection alone keeps the states shown.
+            if (keys.SequenceEqual(shown)) return;
             _grid.Rows.Clear();
             foreach (var port in _portList.Ports)
             {
@@ -99,6 +103,7 @@ namespace LanvoNix.Main
         /// </summary>
         private void CheckAll()
         {
+            _grid.Rows.Clear();
             FillRows();
             var rows = _grid.Rows.OfType<DataGridViewRow>()
                 .Select(f => new { Row = f, Port = (string)f.Cells[0].Value, Addr = byte.Parse((string)f.Cells[1].Value), State = (DeviceState)f.Tag })

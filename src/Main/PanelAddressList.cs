@@ -45,6 +45,8 @@ namespace LanvoNix.Main
 
             _list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
             _list.ItemCheck += (s, e) => BeginInvokeChanged();
+            // The selected address is the one a single-address screen shows.
+            _list.SelectedIndexChanged += (s, e) => { if (!_updating) OnAddressesChanged(); };
 
             _body = new Panel { Dock = DockStyle.Fill };
             _body.Controls.Add(_list);
