@@ -1,6 +1,7 @@
 using LanvoNix.Modbus;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using System;
 using System.Collections.Concurrent;
@@ -51,7 +52,7 @@ namespace LanvoNix.View.A2300
         /// results reset info, one result is applied as is, and several are merged through the
         /// shared providers.
         /// </summary>
-        public static void Refresh<T>(List<string> ipAddresses, Watchable<T> info, Func<ModbusTcpClient, T> getLambda, Action<TimeSpan> onComplete)
+        public static void Refresh<T>(List<string> ipAddresses, Watchable<T> info, Func<ModbusTcpClient, T> getLambda, Action<TimeSpan> onComplete = null)
         {
             var watch = new Stopwatch();
             // Captured here, on the calling thread, so the continuation below runs on the UI
@@ -99,7 +100,7 @@ namespace LanvoNix.View.A2300
         /// The shared semaphore is taken only when useBlocking is true, so by default this read can
         /// overlap another batch.
         /// </summary>
-        public static void RefreshManually<T>(List<string> ipAddresses, Func<ModbusTcpClient, T> getLambda, Action<TimeSpan, List<T>> onComplete, bool useBlocking = false)
+        public static void RefreshManually<T>(this List<string> ipAddresses, Func<ModbusTcpClient, T> getLambda, Action<TimeSpan, List<T>> onComplete, bool useBlocking = false)
         {
             var watch = new Stopwatch();
             var renderer = TaskScheduler.FromCurrentSynchronizationContext();
@@ -125,7 +126,7 @@ namespace LanvoNix.View.A2300
         /// Like RefreshManually, but each result is tagged with the address it came from, because
         /// the results arrive in no fixed order.
         /// </summary>
-        public static void RefreshManually<T>(List<string> ipAddresses, Func<ModbusTcpClient, T> getLambda, Action<List<Wrapper<T>>, TimeSpan> onComplete)
+        public static void RefreshManually<T>(this List<string> ipAddresses, Func<ModbusTcpClient, T> getLambda, Action<List<Wrapper<T>>, TimeSpan> onComplete)
         {
             var watch = new Stopwatch();
             var renderer = TaskScheduler.FromCurrentSynchronizationContext();
@@ -151,7 +152,7 @@ namespace LanvoNix.View.A2300
         /// Cancellable variant. The token is passed to every per-meter read, and if cancellation
         /// was requested by the time the read finishes, onComplete is skipped entirely.
         /// </summary>
-        public static void RefreshManually<T>(List<string> ipAddresses, Func<ModbusTcpClient, CancellationToken, T> getLambda, CancellationToken token, Action<List<Wrapper<T>>, TimeSpan> onComplete)
+        public static void RefreshManually<T>(this List<string> ipAddresses, Func<ModbusTcpClient, CancellationToken, T> getLambda, CancellationToken token, Action<List<Wrapper<T>>, TimeSpan> onComplete)
         {
             var watch = new Stopwatch();
             var renderer = TaskScheduler.FromCurrentSynchronizationContext();
@@ -338,7 +339,7 @@ namespace LanvoNix.View.A2300
                 var panel = new PanelChanges();
                 // Sorted by address with the port-aware comparer, then by offset, so each meter's
                 // rows stay together in form order.
-                panel.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => f.Offset).ToList();
+                panel.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => f.Offset).ToList<XChangesCore>();
 
                 var form = new FormPopupBox();
                 form.Ctrl = panel;
@@ -370,7 +371,7 @@ namespace LanvoNix.View.A2300
 
                 // The change flag is true if the user confirmed now or the caller reports an
                 // earlier change, so onComplete can refresh even when this write was declined.
-                return new bs<bool, XBatchResult>(yes | hasBeenChange, batchResult);
+                return new { HasChange = yes | hasBeenChange, Result = batchResult };
             }, CancellationToken.None, TaskContinuationOptions.LongRunning, TaskScheduler.Default)
             .ContinueWith(prev =>
             {
@@ -401,12 +402,12 @@ namespace LanvoNix.View.A2300
             }, TaskCreationOptions.LongRunning);
             task.ContinueWith(prev =>
             {
-                var panel = new PanelChangesWithList();
+                var panel = new PanelChangesForList();
                 // The extra SubSection and Name keys give a stable order when one meter returns
                 // several lists whose offsets repeat.
                 panel.Changes = 
                     prev.Result.OrderBy(f => f.Address, _comparer)
-                    .ThenBy(f => f.SubSection).ThenBy(f => f.Offset).ThenBy(f => f.Name).ToList();
+                    .ThenBy(f => f.SubSection).ThenBy(f => f.Offset).ThenBy(f => f.Name).ToList<XChangesCore>();
 
                 var form = new FormPopupBox();
                 form.Ctrl = panel;
@@ -428,7 +429,7 @@ namespace LanvoNix.View.A2300
                     watch.Stop();
                 }
 
-                return new bs<bool, XBatchResult>(yes | hasBeenChange, batchResult);
+                return new { HasChange = yes | hasBeenChange, Result = batchResult };
             }, CancellationToken.None, TaskContinuationOptions.LongRunning, TaskScheduler.Default)
             .ContinueWith(prev =>
             {
@@ -463,10 +464,10 @@ namespace LanvoNix.View.A2300
                 // the meters. A null initialValue adds nothing.
                 if (initialValue != null) changes.AddRange(initialValue);
 
-                var panel = new PanelChangesWithList();
+                var panel = new PanelChangesForList();
                 panel.Changes =
                     changes.OrderBy(f => f.Address, _comparer)
-                    .ThenBy(f => f.SubSection).ThenBy(f => f.Offset).ThenBy(f => f.Name).ToList();
+                    .ThenBy(f => f.SubSection).ThenBy(f => f.Offset).ThenBy(f => f.Name).ToList<XChangesCore>();
 
                 var form = new FormPopupBox();
                 form.Ctrl = panel;
@@ -488,7 +489,7 @@ namespace LanvoNix.View.A2300
                     watch.Stop();
                 }
 
-                return new bs<bool, XBatchResult>(yes | hasBeenChange, batchResult);
+                return new { HasChange = yes | hasBeenChange, Result = batchResult };
             }, CancellationToken.None, TaskContinuationOptions.LongRunning, TaskScheduler.Default)
             .ContinueWith(prev =>
             {

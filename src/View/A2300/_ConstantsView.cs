@@ -3,10 +3,11 @@ using System.Linq;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2300 {
-    public class XChangesForA2300 {
+    public class XChangesForA2300 : XChangesCore {
         public static readonly string DATA_NOT_FOUND = "Backup data not found.";
         public static readonly string DEVICE_NOT_FOUND = "Device not selected.";
         public static readonly string MODULE_NOT_MATCHED = "Module type not matched.";
@@ -14,28 +15,20 @@ namespace LanvoNix.View.A2300 {
         public static readonly string ERROR_MARK = "X";
         public static readonly string EMPHASIS = "Emphasis";
 
-        public string Address { get; set; }
-        public string Name { get; set; }
-        public object Prev { get; set; }
-        public object Curr { get; set; }
-
         [System.Xml.Serialization.XmlIgnore]
         public int Offset { get; set; }
         [System.Xml.Serialization.XmlIgnore]
         public IComparable SubSection { get; set; }
         [System.Xml.Serialization.XmlIgnore]
-        public string Tag { get; set; }
+        public new string Tag { get; set; }
         /// <summary>
         /// The empty constructor is needed for XML serialization; members marked XmlIgnore are not
         /// written.
         /// </summary>
         public XChangesForA2300() : this(null, null, null, null) { }
 
-        public XChangesForA2300(string addr, string name, object prev, object curr) {
-            this.Address = addr;
-            this.Name = name;
-            this.Prev = prev;
-            this.Curr = curr;
+        public XChangesForA2300(string addr, string name, object prev, object curr)
+            : base(addr, name, prev, curr) {
             this.Offset = 0;
             this.SubSection = null;
         }

@@ -2,6 +2,11 @@ namespace LanvoNix.Modbus.A2300.Config
 {
     public class ConfigGW
     {
+        /// <summary>
+        /// The meter the row belongs to; not saved with the row.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public string IPAddress { get; set; }
         public GatewayBaudRate BaudRate { get; set; }
         public GatewayParity Parity { get; set; }
         public GatewayDataBits DataBits { get; set; }

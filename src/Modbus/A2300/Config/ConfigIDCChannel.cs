@@ -2,6 +2,11 @@ namespace LanvoNix.Modbus.A2300.Config
 {
     public class ConfigIDCChannel
     {
+        /// <summary>
+        /// The meter the row belongs to; not saved with the row.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public string IPAddress { get; set; }
         public float ConversionHigh { get; set; }
         public float Threshold { get; set; }
         public float Hysteresis { get; set; }

@@ -2,6 +2,11 @@ namespace LanvoNix.Modbus.A2300.Config
 {
     public class ConfigTEMP
     {
+        /// <summary>
+        /// The meter the row belongs to; not saved with the row.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public string IPAddress { get; set; }
         public TempUnit TempUnit { get; set; }
         public EnableState InsideOverTempEvent { get; set; }
         public EnableState OutsideOverTempEvent { get; set; }
@@ -11,5 +16,6 @@ namespace LanvoNix.Modbus.A2300.Config
         public short DiffTemperatureThreshold { get; set; }
         public ushort DiffTemperatureHysteresis { get; set; }
         public ushort SubunitID { get; set; }
+        public EnableState RemoteSetupEnable { get; set; }
     }
 }

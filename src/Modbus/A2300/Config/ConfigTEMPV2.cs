@@ -1,7 +1,14 @@
+using System.Collections.Generic;
+
 namespace LanvoNix.Modbus.A2300.Config
 {
     public class ConfigTEMPV2
     {
+        /// <summary>
+        /// The meter the row belongs to; not saved with the row.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public string IPAddress { get; set; }
         public ConfigTEMPV2EventThr EventTsen1 { get; set; }
         public ConfigTEMPV2EventThr EventTsen2 { get; set; }
         public ConfigTEMPV2EventThr EventTsen3 { get; set; }
@@ -28,5 +35,18 @@ namespace LanvoNix.Modbus.A2300.Config
         public ushort BuzzerOnTime { get; set; }
         public ushort SubunitID { get; set; }
         public TempUnit TempUnitType { get; set; }
+        /// <summary>
+        /// The six sensor events, then the module temperature event.
+        /// </summary>
+        public IEnumerable<ConfigTEMPV2EventThr> GetEventThreshold()
+        {
+            yield return EventTsen1;
+            yield return EventTsen2;
+            yield return EventTsen3;
+            yield return EventTsen4;
+            yield return EventTsen5;
+            yield return EventTsen6;
+            yield return EventTemp;
+        }
     }
 }

@@ -8,5 +8,14 @@ namespace LanvoNix.Modbus.A2300.Config
         {
             return EnumsA2300Extensions.ToDisplayString((Enum)it);
         }
+
+        /// <summary>
+        /// The summary selection is the hottest sensor on side A and the coolest on side B.
+        /// </summary>
+        public static string ToDisplayString(this SelectionTEMPV2 it, bool isSideA)
+        {
+            if (it == SelectionTEMPV2.TSEN_MaxMin) return isSideA ? "TSEN Max" : "TSEN Min";
+            return ToDisplayString(it);
+        }
     }
 }

@@ -163,14 +163,14 @@ namespace LanvoNix.View.A2300.Basic
         #region Backups
         ushort GetLambdaDevMode(ModbusTcpClient d)
         {
-            A2300Device a = (d as A2300Device);
+            A2300Device a = (A2300Device)d;
             a.UnlockControl(); a.UnlockSetup();
             return a.GetDevelopmentMode();
         }
 
         void SetLambdaDevMode(ModbusTcpClient d, ushort mode)
         {
-            A2300Device a = (d as A2300Device);
+            A2300Device a = (A2300Device)d;
             a.UnlockControl(); a.UnlockSetup();
             a.SetDevelopmentMode(mode);
         }

@@ -632,7 +632,7 @@ namespace LanvoNix.View.A2300.Wide
                 {
                     case ModeCT3P._1P2F:
                         // _1P2F leaves no ZCT selection, so ZctImpedance is cleared. Every other
-                        // mode, and every product other than CT3P and CT1P2F, gets Ohm3 when
+                        // mode, and every product other than CT3P and CT1P2F, gets Default when
                         // ZctImpedance is null.
                         config.ZctImpedance = null;
 
@@ -644,7 +644,7 @@ namespace LanvoNix.View.A2300.Wide
                     case ModeCT3P._2Load:
                     case ModeCT3P._1LoadLN:
                     case ModeCT3P._1LoadLL:
-                        config.ZctImpedance = config.ZctImpedance ?? ZctImpedanceCT.Ohm3;
+                        config.ZctImpedance = config.ZctImpedance ?? ZctImpedanceCT.Default;
 
                         row.Cells[colPhase1.Name].Style.ApplyStyle(_styleChanged);
                         row.Cells[colPhase2.Name].Style.ApplyStyle(_styleDefault);
@@ -653,7 +653,7 @@ namespace LanvoNix.View.A2300.Wide
 
                     case ModeCT3P._3Load:
                     default:
-                        config.ZctImpedance = config.ZctImpedance ?? ZctImpedanceCT.Ohm3;
+                        config.ZctImpedance = config.ZctImpedance ?? ZctImpedanceCT.Default;
 
                         row.Cells[colPhase1.Name].Style.ApplyStyle(_styleDefault);
                         row.Cells[colPhase2.Name].Style.ApplyStyle(_styleDefault);
@@ -665,7 +665,7 @@ namespace LanvoNix.View.A2300.Wide
             {
                 var row = cell.OwningRow;
 
-                config.ZctImpedance = config.ZctImpedance ?? ZctImpedanceCT.Ohm3;
+                config.ZctImpedance = config.ZctImpedance ?? ZctImpedanceCT.Default;
 
                 row.Cells[colMode.Name].Style.ApplyStyle(_styleDefault);
                 row.Cells[colPhase1.Name].Style.ApplyStyle(_styleDefault);

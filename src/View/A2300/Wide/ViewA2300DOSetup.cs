@@ -304,7 +304,7 @@ namespace LanvoNix.View.A2300.Wide
                 item.IPAddress = ipAddr;
             var ktAll = _configs.Where(f => f.IPAddress == ipAddr).OfType<ConfigDOChannel>().Where(f => f != null).ToList();
 
-            var idAll = kvAll.Select(f => new fw<ushort, ushort>(f.SubunitID, f.ChannelID)).Concat(ktAll.Select(f => new fw<ushort, ushort>(f.SubunitID, f.ChannelID))).Distinct().OrderBy(f => f.SubunitID).ThenBy(f => f.ChannelID).ToList(); // 장치/모듈의 순서는, 장치의 목록/모듈의 목록 순서를 따른다
+            var idAll = kvAll.Select(f => new { f.SubunitID, f.ChannelID }).Concat(ktAll.Select(f => new { f.SubunitID, f.ChannelID })).Distinct().OrderBy(f => f.SubunitID).ThenBy(f => f.ChannelID).ToList(); // 장치/모듈의 순서는, 장치의 목록/모듈의 목록 순서를 따른다
 
             // Values pass through TryFormat so Period, OnTime and the enum columns appear as the
             // grid shows them. Properties TryFormat does not handle pass through as they are.
@@ -339,7 +339,7 @@ namespace LanvoNix.View.A2300.Wide
         private void SetLambda(ModbusTcpClient d)
         {
             string ipAddr = IPEndPointEx.ToAddressString(d.IpEndpoint);
-            var config = _configs.Where(f => f.IPAddress == ipAddr).GroupBy(f => f.SubunitID, (f, g) => new fx<ushort, List<ConfigDOChannel>>(f, g.ToList())).ToList();
+            var config = _configs.Where(f => f.IPAddress == ipAddr).GroupBy(f => f.SubunitID, (f, g) => new { SubunitID = f, Configs = g.ToList() }).ToList();
 
             A2300Device ld = (A2300Device)d;
             ld.UnlockControl(); // Control 이 MainSub --> Modbus 제어 Smart화로 적용되면서, 일시적으로 LockControl함. 구성변경시 일시 Lock이 되지 않으면 Unlock 해주세요(제어가 중복되서 발생하는 문제일 수 있습니다.)            
@@ -370,7 +370,7 @@ namespace LanvoNix.View.A2300.Wide
             var list = dvSetup.Rows.OfType<DataGridViewRow>()
                 .SelectMany(f => f.Cells.OfType<DataGridViewCell>())
                 .Where(f => f.InheritedStyle.Tag == _styleChanged.Tag)
-                .Select(f => new gm<ConfigDOChannel, string, object>(f.OwningRow.DataBoundItem as ConfigDOChannel, f.OwningColumn.DataPropertyName, f.Value))
+                .Select(f => new { Alias = f.OwningRow.DataBoundItem as ConfigDOChannel, PropName = f.OwningColumn.DataPropertyName, f.Value })
                 .Where(f => f.Alias != null)
                 .ToList();
             // 데이터 모양은, 변경될 수 있다.

@@ -156,8 +156,8 @@ namespace LanvoNix.View.A2300.Wide
 
             // concat IDs
             var indices = read_from_i350
-                            .Select(f => new gf<ushort>(f.SubunitID))
-                            .Concat(read_from_user.Select(f => new gf<ushort>(f.SubunitID)))
+                            .Select(f => new { f.SubunitID })
+                            .Concat(read_from_user.Select(f => new { f.SubunitID }))
                             .Distinct()
                             .OrderBy(f => f.SubunitID)
                             .ToList();

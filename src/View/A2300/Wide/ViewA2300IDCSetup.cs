@@ -299,8 +299,8 @@ namespace LanvoNix.View.A2300.Wide
 
             // Keys from the device and from the grid are merged, de-duplicated and ordered by
             // subunit, then channel. A channel that only one side has is still visited.
-            var idxList = srcList.Select(f => new fw<UInt16, UInt16>(f.SubunitID, f.ChannelID))
-                .Concat(dstList.Select(f => new fw<UInt16, UInt16>(f.SubunitID, f.ChannelID))).Distinct().OrderBy(f => f.SubunitID).ThenBy(f => f.ChannelID).ToList();
+            var idxList = srcList.Select(f => new { f.SubunitID, f.ChannelID })
+                .Concat(dstList.Select(f => new { f.SubunitID, f.ChannelID })).Distinct().OrderBy(f => f.SubunitID).ThenBy(f => f.ChannelID).ToList();
 
             // Lets the change list show enum columns in their display text (see TryFormat). Values
             // of other columns pass through unchanged.
@@ -316,7 +316,7 @@ namespace LanvoNix.View.A2300.Wide
             // first channel gets 0, the second 1000, the third 2000.
             int j = 0;
             const int TID = 1000;
-            foreach (fw<UInt16, UInt16> idx in idxList)
+            foreach (var idx in idxList)
             {
                 var src = srcList.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
                 var dst = dstList.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
@@ -339,7 +339,7 @@ namespace LanvoNix.View.A2300.Wide
             // grouped so that each subunit gets one SetConfigIDCChannel call carrying all of its
             // channels.
             var dstList = _configs.Where(f => f.IPAddress == ipAddr)
-                .GroupBy(f => f.SubunitID).Select(f => new fx<UInt16, List<ConfigIDCChannel>>(f.Key, f.ToList())).ToList();
+                .GroupBy(f => f.SubunitID).Select(f => new { SubunitID = f.Key, Configs = f.ToList() }).ToList();
 
             A2300Device dv = (A2300Device)d;
 
@@ -347,7 +347,7 @@ namespace LanvoNix.View.A2300.Wide
             dv.UnlockControl();
             dv.UnlockSetup();
 
-            foreach (fx<UInt16, List<ConfigIDCChannel>> fx in dstList) dv.SetConfigIDCChannel(fx.SubunitID, fx.Configs);
+            foreach (var fx in dstList) dv.SetConfigIDCChannel(fx.SubunitID, fx.Configs);
         }
 
         /// <summary>

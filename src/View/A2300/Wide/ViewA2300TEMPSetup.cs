@@ -248,7 +248,7 @@ namespace LanvoNix.View.A2300.Wide
             List<ConfigTEMP> currentConfigs = GetLambdaWithRemote(d);
             foreach (var item in currentConfigs) item.IPAddress = ipAddr;
             var memConfigs = _configs.Where(f => f.IPAddress == ipAddr).OfType<ConfigTEMP>().Where(f => f != null).ToList();
-            var idxs = currentConfigs.Select(f => new gf<ushort>(f.SubunitID)).Concat(memConfigs.Select(f => new gf<ushort>(f.SubunitID))).Distinct().OrderBy(f => f.SubunitID).ToList();
+            var idxs = currentConfigs.Select(f => new { f.SubunitID }).Concat(memConfigs.Select(f => new { f.SubunitID })).Distinct().OrderBy(f => f.SubunitID).ToList();
 
             // changes
             var changes = new List<XChangesForA2300>();

@@ -269,8 +269,8 @@ namespace LanvoNix.View.A2300.Wide
 			var toSelected = _configs.Where(f => f.IPAddress == ipAddr).OfType<ConfigVDCChannel>().Where(f => f != null).ToList();
 			// Keys from the device and from the grid are merged without duplicates and sorted by
 			// subunit, then channel. This fixes the order in which pdu offsets are handed out.
-			var idxs = fromText.Select(f => new fw<ushort, ushort>(f.SubunitID, f.ChannelID))
-				.Concat(toSelected.Select(f => new fw<ushort, ushort>(f.SubunitID, f.ChannelID))).Distinct().OrderBy(f => f.SubunitID).ThenBy(f => f.ChannelID).ToList();
+			var idxs = fromText.Select(f => new { f.SubunitID, f.ChannelID })
+				.Concat(toSelected.Select(f => new { f.SubunitID, f.ChannelID })).Distinct().OrderBy(f => f.SubunitID).ThenBy(f => f.ChannelID).ToList();
 
 			// Enum properties go through TryFormat and come out as the same text the grid shows.
 			// Everything else passes through unchanged.
@@ -308,7 +308,7 @@ namespace LanvoNix.View.A2300.Wide
 			string ipAddr = d.IpEndpoint.ToAddressString();
 			// Grid rows for this device are grouped by subunit, so each subunit gets one
 			// SetConfigVDCChannel call with all of its rows.
-			var selected = _configs.Where(f => f.IPAddress == ipAddr).GroupBy(f => f.SubunitID, (f, g) => new fx<ushort, List<ConfigVDCChannel>>(f, g.ToList())).ToList();
+			var selected = _configs.Where(f => f.IPAddress == ipAddr).GroupBy(f => f.SubunitID, (f, g) => new { SubunitID = f, Configs = g.ToList() }).ToList();
 
 			var dev = (A2300Device)d;
 			// Both unlock calls come before any channel write.

@@ -9,6 +9,6 @@ namespace LanvoNix.Modbus.A2300.Measured.Rms
         public ushort Index { get; set; }
         public DateTime StartFrameUtc { get; set; }
         public DateTime EndFrameUtc { get; set; }
-        public List<TrendRmsItem> ListCT { get; } = new List<TrendRmsItem>();
+        public List<TrendRmsItem> ListCT { get; set; } = new List<TrendRmsItem>();
     }
 }

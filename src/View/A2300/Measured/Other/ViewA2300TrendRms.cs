@@ -88,13 +88,13 @@ namespace LanvoNix.View.A2300.Measured.Other
             _ExtensionsView.InitializeNormal(cboVScale, null, null);
             cboVScale.DisplayMember = "Display";
             cboVScale.ValueMember = "Value";
-            cboVScale.DataSource = _ConstantsView.SCALES.Select(f => new bh<string, double>(string.Format("{0:f1} [V]", f), f)).ToList();
+            cboVScale.DataSource = _ConstantsView.SCALES.Select(f => new { Display = string.Format("{0:f1} [V]", f), Value = f }).ToList();
             cboVScale.SelectedValue = _deltaY1;
 
             _ExtensionsView.InitializeNormal(cboIScale, null, null);
             cboIScale.DisplayMember = "Display";
             cboIScale.ValueMember = "Value";
-            cboIScale.DataSource = _ConstantsView.SCALES.Select(f => new bh<string, double>(string.Format("{0:f1} [A]", f), f)).ToList();
+            cboIScale.DataSource = _ConstantsView.SCALES.Select(f => new { Display = string.Format("{0:f1} [A]", f), Value = f }).ToList();
             cboIScale.SelectedValue = _deltaY2;
 
             _MyMethods.SetResizerWE(usRight, this, 50, 0);
@@ -253,8 +253,8 @@ namespace LanvoNix.View.A2300.Measured.Other
                     _suspendEvent = true;
 
                     DataA2300Subunit pt = new DataA2300Subunit() { UnitID = PT_UNIT_ID, UnitType = 0 };
-                    bw<string, object, ushort> ptBw = new bw<string, object, ushort>("[PT]\tA2300", pt, PT_UNIT_ID);
-                    bw<string, object, ushort>[] ptBws = Enumerable.Repeat(ptBw, 1).ToArray();
+                    var ptBw = new { Display = "[PT]\tA2300", Value = (object)pt, UnitID = PT_UNIT_ID };
+                    var ptBws = Enumerable.Repeat(ptBw, 1).ToArray();
 
                     if (list.Count <= 0)
                     {
@@ -290,7 +290,7 @@ namespace LanvoNix.View.A2300.Measured.Other
 
                     // Offers only connected CT modules of the listed types with a unit ID below
                     // 40, sorted by unit ID.
-                    List<bw<string, object, ushort>> filtered = subunitStates
+                    var filtered = subunitStates
                         .Where(f => f.IsConnected == true)
                         .Select(f => new
                         {
@@ -303,14 +303,14 @@ namespace LanvoNix.View.A2300.Measured.Other
                         .Where(f => f.UnitID < 40)
                         .Where(f => validItems.Contains(f.Module))
                         .OrderBy(f => f.UnitID)
-                        .Select(f => new bw<string, object, ushort>(f.Data.FullName, f.Data, f.UnitID))
+                        .Select(f => new { Display = f.Data.FullName, Value = (object)f.Data, f.UnitID })
                         .ToList();
                     // A selected CT that is no longer listed stays as an "Invalid Module" entry,
                     // so the selection is not silently switched.
                     if (_selectedUnit != null && _selectedUnit.UnitID != PT_UNIT_ID)
                     {
                         if (filtered.All(f => f.UnitID != _selectedUnit.UnitID))
-                            filtered.Add(new bw<string, object, ushort>(string.Format("[{0}]\tInvalid Module", _selectedUnit.UnitID), _selectedUnit, _selectedUnit.UnitID));
+                            filtered.Add(new { Display = string.Format("[{0}]\tInvalid Module", _selectedUnit.UnitID), Value = (object)_selectedUnit, _selectedUnit.UnitID });
                     }
 
                     var prev = (cboSubunits.SelectedValue as DataA2300Subunit);

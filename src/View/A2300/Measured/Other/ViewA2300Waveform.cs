@@ -117,11 +117,11 @@ namespace LanvoNix.View.A2300.Measured.Other
             this.cboIScale.DataSource = (from f in _ConstantsView.SCALES
                 select new {Display = string.Format("{0:f1} [A]", f), Value = f}).ToList();
             this.cboIScale.SelectedValue = this._deltaY2;
-            this.pWaveform.SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw |
+            _Extensions.SetStyle(this.pWaveform, ControlStyles.UserPaint | ControlStyles.ResizeRedraw |
                                     ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
-            this.pPhasor.SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw |
+            _Extensions.SetStyle(this.pPhasor, ControlStyles.UserPaint | ControlStyles.ResizeRedraw |
                                   ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
-            this.usRight.SetResizerWE(this, 50, 0);
+            _MyMethods.SetResizerWE(this.usRight, this, 50, 0);
             // The timer and the manual Refresh button are mutually exclusive. When auto-polling is
             // on, the manual button's panel is disabled.
             this.timUpdate.Enabled = this.cbAutoRefresh.Checked;

@@ -367,7 +367,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                 .Select(row => row.Tag).OfType<ItemA2300UserExpr>()
                 .Where(f => f.IPAddress == ipAddr).ToList();
 
-            List<ge<ushort>> indexList = newList.Select(f => new ge<ushort>(f.Index)).Distinct()
+            var indexList = newList.Select(f => new { f.Index }).Distinct()
                 .OrderBy(f => f.Index).ToList();
 
             List<XChangesForA2300> c = new List<XChangesForA2300>();
