@@ -14,11 +14,11 @@ namespace LanvoNix.View.A2500.Measure {
         /// </summary>
         /// <param name="data">數據項目</param>
         /// <returns>Subview.Control</returns>
-        internal static Control CreateControl(StuffMeas data) {
+        internal static Control CreateControl(this StuffMeas data) {
             bool isModuleVoltageInAc = data.ModuleVoltage == VoltageType.AC;
             bool isModuleVoltageInDc = data.ModuleVoltage == VoltageType.DC;
             // ushort.MaxValue marks "wiring unknown" for data that does not implement IMeasWiring;
-            // it never equals 2, so such data always falls through to the general wiring panel.
+            // it never equals 2.
             ushort moduleWiringValue = ushort.MaxValue;
 
             var isDuality = (data as IMeasWiring);
@@ -27,9 +27,7 @@ namespace LanvoNix.View.A2500.Measure {
             switch (data.ModuleType) {
                 case MeasModuleType.MCU:
                     if (isModuleVoltageInAc) {
-                        // Wiring value 2 gets its own panel; every other value, including the
-                        // unknown marker, goes to the general panel below, which receives the
-                        // value through ModuleWiringValue.
+                        // Only wiring value 2 has a panel; other AC wirings get null.
                         if (moduleWiringValue == 2) {
                             var m = new MeasMcuAcSubview1P2W();
                             // The "as" cast yields null when data is not the matching StuffMeas
@@ -38,13 +36,6 @@ namespace LanvoNix.View.A2500.Measure {
                             m.Apply(data as StuffMeasMcuAc);
                             return m;
                         }
-                    }
-                    // Reached for AC when the wiring is not 2; the order matters, because testing
-                    // this first would hide the 1P2W panel.
-                    if (isModuleVoltageInAc) {
-                        var m = new MeasMcuAcSubview() { ModuleWiringValue = moduleWiringValue };
-                        m.Apply(data as StuffMeasMcuAc);
-                        return m;
                     }
                     if (isModuleVoltageInDc) {
                         var m = new MeasMcuDcSubview();
@@ -59,11 +50,6 @@ namespace LanvoNix.View.A2500.Measure {
                         m.Apply(data as StuffMeasCm1PAc);
                         return m;
                     }
-                    if (isModuleVoltageInDc) {
-                        var m = new MeasCm1PDcSubview();
-                        m.Apply(data as StuffMeasCm1PDc);
-                        return m;
-                    }
                     break;
 
                 // CMD1P and CMZ1P share the CM1P panels and data types with CM1P; only the module
@@ -74,11 +60,6 @@ namespace LanvoNix.View.A2500.Measure {
                         m.Apply(data as StuffMeasCm1PAc);
                         return m;
                     }
-                    if (isModuleVoltageInDc) {
-                        var m = new MeasCm1PDcSubview();
-                        m.Apply(data as StuffMeasCm1PDc);
-                        return m;
-                    }
                     break;
 
                 case MeasModuleType.CMZ1P_OnePhase:
@@ -87,109 +68,29 @@ namespace LanvoNix.View.A2500.Measure {
                         m.Apply(data as StuffMeasCm1PAc);
                         return m;
                     }
-                    if (isModuleVoltageInDc) {
-                        var m = new MeasCm1PDcSubview();
-                        m.Apply(data as StuffMeasCm1PDc);
-                        return m;
-                    }
                     break;
 
-                // The three one-phase CM3P variants share the three-feeder AC panel and the CM3P
-                // DC panel.
+                // The CM3P, CMS, TEMP and DC CM1P panels are not in the code: these get null.
                 case MeasModuleType.CM3P_OnePhase:
-                    if (isModuleVoltageInAc) {
-                        var m = new MeasCm3PAc3FeederSubview();
-                        m.Apply(data as StuffMeasCm3PAc3Feeder);
-                        return m;
-                    }
-                    if (isModuleVoltageInDc) {
-                        var m = new MeasCm3PDcSubview();
-                        m.Apply(data as StuffMeasCm3PDc);
-                        return m;
-                    }
                     break;
                 case MeasModuleType.CMD3P_OnePhase:
-                    if (isModuleVoltageInAc) {
-                        var m = new MeasCm3PAc3FeederSubview();
-                        m.Apply(data as StuffMeasCm3PAc3Feeder);
-                        return m;
-                    }
-                    if (isModuleVoltageInDc) {
-                        var m = new MeasCm3PDcSubview();
-                        m.Apply(data as StuffMeasCm3PDc);
-                        return m;
-                    }
                     break;
                 case MeasModuleType.CMZ3P_OnePhase:
-                    if (isModuleVoltageInAc) {
-                        var m = new MeasCm3PAc3FeederSubview();
-                        m.Apply(data as StuffMeasCm3PAc3Feeder);
-                        return m;
-                    }
-                    if (isModuleVoltageInDc) {
-                        var m = new MeasCm3PDcSubview();
-                        m.Apply(data as StuffMeasCm3PDc);
-                        return m;
-                    }
                     break;
 
-                // Three-phase CM3P has no DC branch, so a DC module of this type leaves the switch
-                // and gets null.
                 case MeasModuleType.CM3P_ThreePhase:
-                    if (isModuleVoltageInAc) {
-                        if (moduleWiringValue == 2) {
-                            var m = new MeasCm3PAc3PhaseSubview1P2W();
-                            m.Apply(data as StuffMeasCm3PAc3Phase);
-                            return m;
-                        }
-                    }
-                    if (isModuleVoltageInAc) {
-                        var m = new MeasCm3PAc3PhaseSubview() { ModuleWiringValue = moduleWiringValue };
-                        m.Apply(data as StuffMeasCm3PAc3Phase);
-                        return m;
-                    }
                     break;
                 case MeasModuleType.CMZ3P_ThreePhase:
-                    if (isModuleVoltageInAc) {
-                        if (moduleWiringValue == 2) {
-                            var m = new MeasCm3PAc3PhaseSubview1P2W();
-                            m.Apply(data as StuffMeasCm3PAc3Phase);
-                            return m;
-                        }
-                    }
-                    if (isModuleVoltageInAc) {
-                        var m = new MeasCm3PAc3PhaseSubview() { ModuleWiringValue = moduleWiringValue };
-                        m.Apply(data as StuffMeasCm3PAc3Phase);
-                        return m;
-                    }
                     break;
 
-                // The CMS types are AC only; a DC supply returns null.
                 case MeasModuleType.CMS1P3F_OnePhase:
-                    if (isModuleVoltageInAc) {
-                        var m = new MeasCm1P3FAcSubview();
-                        m.Apply(data as StuffMeasCm1P3FAc);
-                        return m;
-                    }
                     break;
                 case MeasModuleType.CMS1P2F_OnePhase:
-                    if (isModuleVoltageInAc) {
-                        var m = new MeasCm1P2FAcSubview();
-                        m.Apply(data as StuffMeasCm1P2FAc);
-                        return m;
-                    }
                     break;
                 case MeasModuleType.CMS3P4W_ThreePhase:
-                    if (isModuleVoltageInAc) {
-                        var m = new MeasCm3P4WAcSubview();
-                        // This panel is applied with the three-phase CM3P data type, not a
-                        // CMS-specific one.
-                        m.Apply(data as StuffMeasCm3PAc3Phase);
-                        return m;
-                    }
                     break;
 
-                // DCM, TEMP and GW build their panel without checking ModuleVoltage, so AC and DC
+                // DCM and GW build their panel without checking ModuleVoltage, so AC and DC
                 // supplies get the same panel.
                 case MeasModuleType.DCM:
                     var dcm = new MeasDcmSubview();
@@ -197,9 +98,7 @@ namespace LanvoNix.View.A2500.Measure {
                     return dcm;
 
                 case MeasModuleType.TEMP:
-                    var temp = new MeasTempSubview();
-                    temp.Apply(data as StuffMeasTemp);
-                    return temp;
+                    break;
 
                 case MeasModuleType.GW:
                     var gw = new MeasGwSubviewV2();
@@ -220,7 +119,7 @@ namespace LanvoNix.View.A2500.Measure {
         /// <param name="view">present view control</param>
         /// <param name="stuff">stuff device</param>
         /// <returns>Boolean.True mean equl; False mean not.</returns>
-        internal static bool IsEquivalent(IMeasSubview view, StuffMeas stuff) {
+        internal static bool IsEquivalent(this IMeasSubview view, StuffMeas stuff) {
             // A missing view or missing data never counts as equivalent, so the caller rebuilds
             // the panel.
             if (view == null) return false;

@@ -12,7 +12,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
         /// data must not be null. Returns null for combinations with no panel, such as a
         /// three-phase or CMS module on DC, or a voltage that is neither AC nor DC.
         /// </summary>
-        internal static Control CreateControl(StuffMeasPeak data)
+        internal static Control CreateControl(this StuffMeasPeak data)
         {
             bool isAc = (data.ModuleVoltage == VoltageType.AC);
             bool isDc = (data.ModuleVoltage == VoltageType.DC);
@@ -78,7 +78,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
         /// ModuleID is not compared, unlike ComparerMeasPeak, so modules differing only by ID count
         /// as equivalent.
         /// </summary>
-        internal static bool IsEquivalent(IMeasSubviewPeak view, StuffMeasPeak stuff)
+        internal static bool IsEquivalent(this IMeasSubviewPeak view, StuffMeasPeak stuff)
         {
             if (view == null) return false;
             else if (stuff == null) return false;
