@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using System.Linq;
+using LanvoNix.Modbus;
+using LanvoNix.Modbus.A3500E;
+using LanvoNix.Modbus.A3700N;
+using LanvoNix.Modbus.A3700N.Module;
+using LanvoNix.Tests.Modbus;
+using Xunit;
+using EventSetup3500E = LanvoNix.Modbus.A3500E.Main.StuffMainEventSetup;
+
+namespace LanvoNix.Tests.A3700N
+{
+    public class A3700NModelTests
+    {
+        private static TamperedModbus Connect(ModbusSlaveProcess slave, DaldadexType alias)
+        {
+            var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
+            client.Open(2000);
+            return new TamperedModbus(alias, client);
+        }
+
+        // Module Information (ModuleInfoTable2) and the Event Setup DO list: the module records
+        // from register 61, ten words a module; an empty slot reads as type Main and is left out.
+        [Fact]
+        public void ModuleInfoListsTheFittedModules()
+        {
+            using (var slave = new ModbusSlaveProcess("72=3", "73=3", "74=3", "102=3", "104=11"))
+            {
+                A3700NModule module = Connect(slave, DaldadexType.A3700N);
+
+                List<StuffModuleInfo> info = module.GetModuleInfo();
+                Assert.Equal(9, info.Count);
+                Assert.Equal(ConnectionState.Connected, info[1].ConnState);
+
+                var fitted = module.GetModuleIdSetup().Select(f => (f.ModuleID, f.ModuleType)).ToList();
+                Assert.Equal(new[] { (ModuleID._2, ModuleType.DO), (ModuleID._5, ModuleType.TEMP) }, fitted);
+            }
+        }
+
+        // Module setup apply path: the channels written come back, and EnergyScale is stored high
+        // word first (DO channel 1 at data words 10 and 11, from register 6003).
+        [Fact]
+        public void DoModuleSetupIsReadBackAsWritten()
+        {
+            using (var slave = new ModbusSlaveProcess())
+            {
+                var client = Connect(slave, DaldadexType.A3700N);
+                var setup = new StuffModuleSetupDO();
+                for (int i = 1; i <= 6; i++)
+                    setup.Channels.Add(new StuffChannelDO { ChannelID = i, Type = TypeDO.EnergyPulse, Period = (ushort)(100 * i), EnergyParameter = EnergyParameter.KVARhQ2, EnergyScale = 0x12345, HoldMode = HoldModeDO.DefiniteTime });
+
+                client.SetData(new BizStuffModuleSetup(3, ModuleType.DO), setup);
+                var read = (StuffModuleSetupDO)client.GetData(new BizStuffModuleSetup(3, ModuleType.DO));
+
+                Assert.Equal(new ushort[] { 0x0001, 0x2345 }, client.ReadExpanded(0, 6013, 2));
+                Assert.Equal(setup.Channels.Select(f => (f.ChannelID, f.Type, f.Period, f.EnergyParameter, f.EnergyScale, f.HoldMode)),
+                    read.Channels.Select(f => (f.ChannelID, f.Type, f.Period, f.EnergyParameter, f.EnergyScale, f.HoldMode)));
+                Assert.Equal((ushort)3, read.ModuleID);
+            }
+        }
+
+        // The AI averaging register is snapped to 1..32: 12 gives 8, 0 gives 32, 24 (a tie) gives 16.
+        [Fact]
+        public void AiAveragingSnapsToTheNearestSize()
+        {
+            using (var slave = new ModbusSlaveProcess("6009=12", "6047=0", "6085=24", "6123=4"))
+            {
+                var client = Connect(slave, DaldadexType.A3700N);
+                var read = (StuffModuleSetupAI)client.GetData(new BizStuffModuleSetup(1, ModuleType.AI));
+
+                Assert.Equal(new[] { AverageSize._8, AverageSize._32, AverageSize._16, AverageSize._4 },
+                    read.Channels.Take(4).Select(f => f.AverageSize).ToArray());
+            }
+        }
+
+        // A3500E Event Setup apply path: unlock, then only the chosen sections are written.
+        [Fact]
+        public void A3500EEventSetupWritesOnlyTheChosenSections()
+        {
+            using (var slave = new ModbusSlaveProcess("2901=0xFFFF", "2902=0xFFFF"))
+            {
+                A3500EMain main = Connect(slave, DaldadexType.A3500E);
+                var data = new EventSetup3500E { FuseFailDetection = EnableState.Enable, BlackoutDetection = EnableState.Enable };
+
+                main.UnlockControl();
+                main.UnlockSetup();
+                main.SetMainEventSetup4(data, new List<SectionType> { SectionType.Main_FuseFail });
+                var read = main.GetMainEventSetup();
+
+                Assert.Equal(EnableState.Enable, read.FuseFailDetection);
+                Assert.Equal(EnableState.Disable, read.BlackoutDetection);
+            }
+        }
+    }
+}
