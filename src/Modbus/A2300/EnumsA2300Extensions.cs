@@ -74,5 +74,15 @@ namespace LanvoNix.Modbus.A2300
                     return it;
             }
         }
+
+        /// <summary>
+        /// The DCM trend's sample spacing in milliseconds: 10 ms when only voltage or only current
+        /// is recorded, 20 ms when both are (and when the mode is not reported); no offset.
+        /// </summary>
+        public static void GetTimeFactorAndOffset(this EventDetectModeDCM it, out float factor, out float offset)
+        {
+            factor = (it == EventDetectModeDCM.V_10ms || it == EventDetectModeDCM.I_10ms) ? 10f : 20f;
+            offset = 0f;
+        }
     }
 }

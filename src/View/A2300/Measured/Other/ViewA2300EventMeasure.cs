@@ -17,6 +17,7 @@ using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Modbus.A2300.Measured.Rms;
 using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Common;
 
 namespace LanvoNix.View.A2300.Measured.Other
