@@ -60,7 +60,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             // Scans module IDs 0 to 40 and sends the extra blocks along with the scan, so the
             // buffers of readBasicVoltage and brick1 are filled once this call returns.
             var listUnitInfo = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40, readBlocks.ToArray());
-            var dxnryModel = listUnitInfo.Where(f => f.OperState != OperationState.NotInstalled).ToDictionary(f => f.ModuleID, f => new { f.Model, f.ModelShort, Option = f.MakeOption() });
+            var dxnryModel = listUnitInfo.Where(f => f.OperState != ModuleOperState.Unidentified).ToDictionary(f => f.ModuleID, f => new { f.Model, f.ModelShort, Option = f.MakeOption() });
 
             // Word 1 of the two-register block at 4201 selects the voltage type used to decode
             // every module below.
@@ -79,7 +79,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             // candidates for milliampere display; their setup is read in the same batch as the
             // measurements.
             var list1 = listUnitInfo.OfType<StuffUnitInfoCm>()
-                .Where(f => f.OperState != OperationState.NotInstalled)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => f.RatingCurrent <= 5)
                 .Where(f => f.CMProperty == ModuleCmType.CM)
                 .Where(f => f.ModuleType == ModuleType.CM3P)
@@ -158,7 +158,7 @@ namespace LanvoNix.Modbus.A2500.Measure
 
             var dxnryModel = _client
                 .GetData(id => new BizStuffUnitInfo(id), 0, 40, readBlocks.ToArray())
-                .Where(f => f.OperState != OperationState.NotInstalled)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .ToDictionary(f => f.ModuleID, f => new { f.Model, f.ModelShort, Option = f.MakeOption() });
 
             var moduleVoltage = (VoltageType)readBasicVoltage.Buffer[1];
@@ -259,7 +259,7 @@ namespace LanvoNix.Modbus.A2500.Measure
 
             var dxnryModel = _client
                 .GetData(id => new BizStuffUnitInfo(id), 0, 40, readBlocks.ToArray())
-                .Where(f => f.OperState != OperationState.NotInstalled)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .ToDictionary(f => f.ModuleID, f => new { f.Model, f.ModelShort, Option = f.MakeOption() });
 
             var moduleVoltage = (VoltageType)readBasicVoltage.Buffer[1];

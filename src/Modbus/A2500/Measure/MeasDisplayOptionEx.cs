@@ -14,12 +14,13 @@ namespace LanvoNix.Modbus.A2500.Measure
             if (!(it is StuffUnitInfoCm dev))
                 return MeasDisplayOption.None;
 
-            // These CM module types always show leakage, whatever their CM property.
+            // The CMS module types (1P3F, 1P2F, 3P4W) always show leakage, whatever their CM
+            // property.
             switch (dev.ModuleType)
             {
-                case ModuleType.Cm1PAc:
-                case ModuleType.Cm1PDc:
-                case ModuleType.Cm3PAc:
+                case ModuleType.CM1P3F:
+                case ModuleType.CM1P2F:
+                case ModuleType.CM3P4W:
                     return MeasDisplayOption.ShowLeakage;
             }
 

@@ -119,25 +119,25 @@ namespace LanvoNix.Modbus.A2500.Measure
             set;
         }
 
-        public MeasVoltageType IMeasuredType
+        public MeasVoltageType? IMeasuredType
         {
             get;
             set;
         }
 
-        public PhaseType IPhaseA
+        public PhaseType? IPhaseA
         {
             get;
             set;
         }
 
-        public PhaseType IPhaseB
+        public PhaseType? IPhaseB
         {
             get;
             set;
         }
 
-        public PhaseType IPhaseC
+        public PhaseType? IPhaseC
         {
             get;
             set;

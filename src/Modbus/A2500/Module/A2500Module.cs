@@ -137,7 +137,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             var block = new ModbusBlockRead(0, 4201, 2);
             var data = _client.GetData(i => new BizStuffUnitInfo(i), 0, 40, new IModbusBlock[] { block })
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => listCm.Contains(f.ModuleType))
                 .Select(f => new { f.ModuleID, f.ModuleType, f.Model })
                 .ToList();
@@ -166,7 +166,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // OfType keeps only entries whose runtime type is StuffUnitInfoCm. A CM-typed entry of
             // another class is silently dropped, and so is any property it has.
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => listCm.Contains(f.ModuleType))
                 .OfType<StuffUnitInfoCm>()
                 .Select(f => new { f.ModuleID, f.ModuleType, ModuleTypeCm = f.CMProperty, f.RatingCurrent, f.Model })
@@ -194,7 +194,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             var block = new ModbusBlockRead(0, 4201, 2);
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40, new IModbusBlock[] { block })
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => listCm.Contains(f.ModuleType))
                 .OfType<StuffUnitInfoCm>()
                 .Select(f => new { f.ModuleID, f.ModuleType, ModuleTypeCm = f.CMProperty, f.RatingCurrent, f.Model })
@@ -221,7 +221,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // DCM modules are selected by runtime class rather than by ModuleType, so no type list
             // is needed here.
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .OfType<StuffUnitInfoDcm>()
                 .Select(f => new { f.ModuleID, f.RatingVoltage, f.RatingCurrent, f.Model })
                 .ToList();
@@ -239,7 +239,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitDcmEnergySetup> GetUnitDcmEnergySetup()
         {
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .OfType<StuffUnitInfoDcm>()
                 .Select(f => new { f.ModuleID, f.Model })
                 .ToList();
@@ -257,7 +257,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitDcmDigitalOutputSetup> GetUnitDcmDigitalOutputSetup()
         {
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .OfType<StuffUnitInfoDcm>()
                 .ToList();
 
@@ -278,7 +278,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitDcmEventSetup> GetUnitDcmEventSetup()
         {
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .OfType<StuffUnitInfoDcm>()
                 .Select(f => new { f.ModuleID, f.RatingVoltage, f.RatingCurrent, f.Model })
                 .ToList();
@@ -300,7 +300,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // Only TEMP modules that are not in InvalidOperation state are included. The same
             // filter is repeated for each TEMP read.
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => f.ModuleType == ModuleType.TEMP)
                 .Select(f => new { f.ModuleID })
                 .ToList();
@@ -318,7 +318,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitTempInterfaceSetup> GetUnitTempInterfaceSetup()
         {
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => f.ModuleType == ModuleType.TEMP)
                 .Select(f => new { f.ModuleID })
                 .ToList();
@@ -336,7 +336,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitTempEventSetupMerged> GetUnitTempEventSetup()
         {
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => f.ModuleType == ModuleType.TEMP)
                 .Select(f => new { f.ModuleID })
                 .ToList();
@@ -357,7 +357,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitGwSerialSetup> GetUnitGwSerialSetup()
         {
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => f.ModuleType == ModuleType.GW)
                 .Select(f => new { f.ModuleID })
                 .ToList();
@@ -375,7 +375,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitGwDataBlockSetupMerged> GetUnitGwDataBlockSetup()
         {
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => f.ModuleType == ModuleType.GW)
                 .Select(f => new { f.ModuleID })
                 .ToList();
@@ -403,7 +403,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitTypicalSystemSetupMerged> GetUnitTypicalSystemSetup(List<ModuleType> listModule = null)
         {
             var data = _client.GetData(id => new BizStuffUnitInfo(id), 0, 40)
-                .Where(f => f.OperState != SystemOperationState.InvalidOperation)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => listModule == null || !listModule.Any() || listModule.Contains(f.ModuleType))
                 .Select(f => new { f.ModuleID, f.ModuleType, f.Model })
                 .ToList();

@@ -266,7 +266,7 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
 		public List<StuffUnitInfo> GetUnitInfo() // Без потребления ресурсов
 		{
 			var di = IBizGetterEx.GetData(_client, id => new BizStuffUnitInfo(id), 0, 40)
-				.Where(f => f.OperState != ModuleOperState.NotPresent).ToList();
+				.Where(f => f.OperState != ModuleOperState.Unidentified).ToList();
 
 			return di;
 		}

@@ -160,9 +160,9 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
         {
             switch (type)
             {
-                case ShapeModuleType.CMS_1P2F_1P:
-                case ShapeModuleType.CMS_1P3F_1P:
-                case ShapeModuleType.CMS_3P4W_3P:
+                case ShapeModuleType.CM1P2F:
+                case ShapeModuleType.CM1P3F:
+                case ShapeModuleType.CM3P4W:
                     return true;
             }
             return false;

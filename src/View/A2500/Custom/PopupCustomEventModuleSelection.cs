@@ -59,19 +59,19 @@ namespace LanvoNix.View.A2500.Custom
 
             // Selected when the ID matches Value. A line break follows the module equal to a
             // default one, and also the last module.
-            List<ce<bool, bool, Control>> relatedCtrls = wholeList.Select(f => new ce<bool, bool, Control>(f.ID == Value?.ID, f.Equals(main) || f.Equals(tempLast), MakeCtrl(f))).ToList();
+            var relatedCtrls = wholeList.Select(f => new { Selected = f.ID == Value?.ID, FlowBreak = f.Equals(main) || f.Equals(tempLast), Ctrl = (Control)MakeCtrl(f) }).ToList();
 
             // A Value not found in the list still gets a selected button, marked invalid.
             if (Value != null && !wholeList.Contains(Value))
             {
                 UserButton reviewMaster = MakeInvalidCtrl(Value);
-                relatedCtrls.Add(new ce<bool, bool, Control>(true, false, reviewMaster));
+                relatedCtrls.Add(new { Selected = true, FlowBreak = false, Ctrl = (Control)reviewMaster });
             }
 
             bool selected = false;
             pMain.Controls.Clear();
             Width = _widthOrigin;
-            foreach (ce<bool, bool, Control> pair in relatedCtrls)
+            foreach (var pair in relatedCtrls)
             {
                 pMain.Controls.Add(pair.Ctrl);
                 if (pair.FlowBreak)

@@ -302,9 +302,9 @@ namespace LanvoNix.View.A2500.Event
             // device records with no shown row are dropped.
             var configsNow = _configs.Where(f => f.IPAddress.Parameter.Equals(ipCurr)).ToList();
             var vList = configsSrc
-                .Select(f => new dg<StuffCustomEventSetup, CustomEventSetupWatch>(f, configsNow.FirstOrDefault(g => f.Index.Equals(g.Index.Parameter))))
+                .Select(f => new { Config = f, View = configsNow.FirstOrDefault(g => f.Index.Equals(g.Index.Parameter)) })
                 .Where(f => f.View != null)
-                .Select(f => new dh<ushort, List<XChangesForA2500>>(f.Config.Index, f.View.GetChangesFrom(new[] { f.Config }, provider, false).ToList()))
+                .Select(f => new { Index = f.Config.Index, Changes = f.View.GetChangesFrom(new[] { f.Config }, provider, false).ToList() })
                 .ToList();
             foreach (var item in vList)
                 foreach (var vSub in item.Changes)

@@ -132,15 +132,15 @@ namespace LanvoNix.View.A2500.Measure {
 
             foreach (var ul in ulHeaders) {
                 // 총 Header에 대한 PhaseInfo 설정
-                BizBinding.AddBindings(_watch.PhaseInfo, f => f.Text1, ul, f => PhaseTypeAcEx.ToDisplayString(f, ModuleVoltage));
-                BizBinding.AddBindings(_watch.PhaseInfo, f => f.ForeColor1, ul, _ConstantsMeas.GetColorAuxiliary);
-                BizBinding.AddBindings(_watch.PhaseInfo, f => f.BackColor1, ul, _ConstantsMeas.GetColor);
+                BizBinding.AddBindings<UserLabelQuintuple, PhaseType, string>(_watch.PhaseInfo, f => f.Text1, ul, f => PhaseTypeAcEx.ToDisplayString(f, ModuleVoltage));
+                BizBinding.AddBindings<UserLabelQuintuple, PhaseType, Color>(_watch.PhaseInfo, f => f.ForeColor1, ul, _ConstantsMeas.GetColorAuxiliary);
+                BizBinding.AddBindings<UserLabelQuintuple, PhaseType, Color>(_watch.PhaseInfo, f => f.BackColor1, ul, _ConstantsMeas.GetColor);
             }
 
             UserBoardAlter[] ubPhaseInfos = { usbI, usbP, usbPf };
             foreach (var ub in ubPhaseInfos) {
                 // 각 계측 값 앞에 달리는 상(A/B/C/N) 정보
-                BizBinding.AddBindings(_watch.PhaseInfo, f => f.Text2nd, ub, f => PhaseTypeAcEx.ToDisplayString(f, ModuleVoltage));
+                BizBinding.AddBindings<UserBoardAlter, PhaseType, string>(_watch.PhaseInfo, f => f.Text2nd, ub, f => PhaseTypeAcEx.ToDisplayString(f, ModuleVoltage));
             }
 
             BizBinding.AddBindings(_watch.I, f => f.Text1, ulI);
@@ -196,7 +196,7 @@ namespace LanvoNix.View.A2500.Measure {
             BizBinding.AddBindings(_watch.P, f => f.Text3rd, usbP, _ConstantsMeas.ConvPUnit);
 
             BizBinding.AddBindings(_watch.Pf, f => f.Text, usbPf);
-            BizBinding.AddBindings(_watch.PfStatus, f => f.Text3rd, usbPf, f => f.ToDisplayStringForSummary());
+            BizBinding.AddBindings<UserBoardAlter, PfStatus, string>(_watch.PfStatus, f => f.Text3rd, usbPf, f => f.ToDisplayStringForSummary());
 
             BizBinding.AddBindings(_watch.PENet, f => f.Text, usbPENet);
 

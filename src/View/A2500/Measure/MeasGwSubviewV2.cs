@@ -60,15 +60,7 @@ namespace LanvoNix.View.A2500.Measure
             Shrinking = false;
 
             // style
-            this.SetStyleRoundedBorder(
-                _ConstantsMeas.Boarder,
-                sE: false,
-                sES: false,
-                eN: false,
-                wN: false,
-                borderWidthDelta: 0,
-                borderDashStyle: DashStyle.Solid
-            );
+            this.SetStyleRoundedBorder(_ConstantsMeas.Boarder, false, false, false, false, 0, DashStyle.Solid);
         }
         // -----------------------------------------
         #region Initialize

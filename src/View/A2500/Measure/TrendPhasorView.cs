@@ -267,8 +267,8 @@ namespace LanvoNix.View.A2500.Measure
 
     private List<StuffUnitInfoCm> GetLambdaSubunitStates(ModbusTcpClient d)
     {
-      // Modules still in warm-up are left out of the selection list.
-      return ((A2500Measure) new TamperedModbus(this.Alias, d)).GetUnitInfo().OfType<StuffUnitInfoCm>().Where<StuffUnitInfoCm>((Func<StuffUnitInfoCm, bool>) (f => f.OperState != OperationState.Warmup)).ToList<StuffUnitInfoCm>();
+      // Modules still in the bootloader (warming up) are left out of the selection list.
+      return ((A2500Measure) new TamperedModbus(this.Alias, d)).GetUnitInfo().OfType<StuffUnitInfoCm>().Where<StuffUnitInfoCm>((Func<StuffUnitInfoCm, bool>) (f => f.OperState != ModuleOperState.Bootloader)).ToList<StuffUnitInfoCm>();
     }
 
     private void AssignSubunits(Action additional = null)

@@ -280,12 +280,12 @@ namespace LanvoNix.View.A2500.Measure
         {
             switch (f)
             {
-                case MccbState.Unknown: return "―";
-                case MccbState.Open:
-                case MccbState.Tripped:
-                case MccbState.Closed:
+                case MccbState.None: return "―";
+                case MccbState.Off:
+                case MccbState.Trip:
+                case MccbState.On:
                     // The three ordinary states show their enum name as is; any other defined
-                    // value is put in parentheses, and Unknown shows a dash.
+                    // value is put in parentheses, and None shows a dash.
                     return string.Format("{0}", f);
                 default: return string.Format("({0})", f);
             }

@@ -138,12 +138,12 @@ namespace LanvoNix.View.A2500.Measure
             Image closedImage, openedImage;
             // State is taken from the displayed text, so it must match the converter's formatted
             // strings exactly; any other text draws nothing and leaves the label unpainted.
-            if (e.Text == conv.Format(MccbState.Close))
+            if (e.Text == conv.Format(MccbState.On))
             {
                 closedImage = Resources.A2500_Mccb_Close;
                 openedImage = Resources.A2500_Mccb_Run;
             }
-            else if (e.Text == conv.Format(MccbState.Open))
+            else if (e.Text == conv.Format(MccbState.Off))
             {
                 closedImage = Resources.A2500_Mccb_Open;
                 openedImage = Resources.A2500_Mccb_Stop;
@@ -174,8 +174,8 @@ namespace LanvoNix.View.A2500.Measure
         #endregion
 
         #region bind
-        internal static void Bind(UserLabelQuintuple uq,
-                                  XObject xo1, XObject xo2, XObject xo3 = null, XObject xo4 = null,
+        internal static void Bind(this UserLabelQuintuple uq,
+                                  XObject xo1, XObject xo2 = null, XObject xo3 = null, XObject xo4 = null,
                                   IParseProvider conv = null)
         {
             if (xo1 != null)

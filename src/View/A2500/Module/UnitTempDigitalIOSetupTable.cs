@@ -201,9 +201,9 @@ namespace LanvoNix.View.A2500.Module
                 .ToList();
 
             var _dvws = list
-                .Select(f => new bx<StuffUnitTempDigitalIOSetup, UnitTempDigitalIOSetupWatch>(f, _gdcs.FirstOrDefault(g => f.ModuleID.Equals(g.ModuleID.Parameter))))
+                .Select(f => new { Config = f, View = _gdcs.FirstOrDefault(g => f.ModuleID.Equals(g.ModuleID.Parameter)) })
                 .Where(f => f.View != null)
-                .Select(f => new cz<ushort, List<XChangesCore>>(f.Config.ModuleID, f.View.GetChangesFrom(new[] { f.Config }, provider).ToList()))
+                .Select(f => new { ModuleID = f.Config.ModuleID, Changes = f.View.GetChangesFrom(new[] { f.Config }, provider).ToList() })
                 .ToList();
 
             // Each change is stamped with the module ID of the record it came from, so changes
@@ -214,7 +214,7 @@ namespace LanvoNix.View.A2500.Module
 
             var _bts_target = _dvws
                 .SelectMany(f => f.Changes)
-                .ToList();
+                .ToList<XChangesCore>();
 
             return _bts_target;
         }

@@ -161,7 +161,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
 
                 var orderedlist
                     = listDone.OrderBy(f => f.ModuleID)
-                                .Select((f, i) => new df<Control, int>(f as Control, i));
+                                .Select((f, i) => new { Control = f as Control, Index = i });
 
                 foreach (var ctrl in orderedlist)
                     if (ctrl.Control != null)
@@ -205,7 +205,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
 
         private Modbus.A2500.ModuleStatus.StuffModuleStatusMerged GetLambda(Modbus.ModbusTcpClient d)
         {
-            var data = (Modbus.A2500.ModuleStatus.A2500Status)new Modbus.A2500.TamperedModbus(Alias, d);
+            var data = (Modbus.A2500.ModuleStatus.A2500Status)new Modbus.TamperedModbus(Alias, d);
             data.UpdateModuleStatus(ref _stuffStatus);
 
             return _stuffStatus;

@@ -422,8 +422,8 @@ namespace LanvoNix.View.A2500.ModuleStatus
         {
             switch (f)
             {
-                // Unknown shows a dash so an empty reading still has visible text.
-                case MccbState.Unknown: return "―";
+                // None shows a dash so an empty reading still has visible text.
+                case MccbState.None: return "―";
                 case MccbState.On:
                 case MccbState.Off:
                 case MccbState.Trip:
