@@ -44,6 +44,7 @@ namespace LanvoNix.Menu
 
             yield return new MenuConfigA2700("Setup", MenuTypeA2700.TopSetup);
             yield return new MenuConfigA2700("Control Logic Setup", typeof(View.A2700.Main.Setup.MainControlLogicView), MenuTypeA2700.MainControlLogic, MenuOption.FixedHeight);
+            yield return new MenuConfigA2700("NTP Setup", typeof(View.A2700.Main.Setup.MainNtpSetupView), MenuTypeA2700.MainNtpSetup, MenuOption.FixedHeight);
 
             yield return new MenuConfigA2700("Control", MenuTypeA2700.TopControl);
             yield return new MenuConfigA2700("Data Clear", typeof(View.A2700.Main.Ctrl.MainDataClearView), MenuTypeA2700.MainDataClear, MenuOption.FixedHeight);

@@ -21,6 +21,7 @@ namespace LanvoNix.Menu
         UnitInfo = 110,
 
         MainControlLogic = 200,
+        MainNtpSetup = 210,
 
         MainDataClear = 300,
         UnitMotorControl = 310,

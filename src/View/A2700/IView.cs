@@ -43,6 +43,18 @@ namespace LanvoNix.View.A2700
         U ViewSource { get; set; }
     }
 
+    public interface IViewGroup<T, U> : IView<T, U>, IViewGroup<T>
+        where T : IStuffGroup
+        where U : Watchable<T>
+    {
+    }
+
+    public interface IViewRating<T, U> : IView<T, U>, IViewRating<T>
+        where T : IStuffRating
+        where U : Watchable<T>
+    {
+    }
+
     public static class _ConstantsView
     {
         /// <summary>

@@ -394,7 +394,7 @@ namespace LanvoNix.View.A2700
         /// Returns changes from source list.
         /// </summary>
         public static List<XChangesForA2700> GetChangesMerged<T, TWatchable, TView>(
-            FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, bool useColor = false)
+            this FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, bool useColor = false)
             where T : IStuff
             where TWatchable : Watchable<T>
             where TView : class, IView<T, TWatchable>, new()
@@ -421,7 +421,7 @@ namespace LanvoNix.View.A2700
         /// Returns changes from source list.
         /// </summary>
         public static List<XChangesForA2700> GetChangesPaging<T, TWatchable, TView>(
-            FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, bool useColor = false)
+            this FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, bool useColor = false)
             where T : IStuff
             where TWatchable : Watchable<T>
             where TView : class, IView<T, TWatchable>, new()
@@ -447,7 +447,7 @@ namespace LanvoNix.View.A2700
         /// Returns changes from source list.
         /// </summary>
         public static List<XChangesForA2700> GetChangesPaging<T, TWatchable, TView>(
-            FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, List<T> reserved)
+            this FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, List<T> reserved)
             where T : IStuff
             where TWatchable : Watchable<T>, new()
             where TView : class, IView<T, TWatchable>, new()

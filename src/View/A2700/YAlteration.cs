@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
-using SX;
 using System.Reflection;
 using Windows = System.Windows;
 
@@ -142,7 +139,7 @@ namespace LanvoNix.View.A2700
 
          return
             it.Where(f => f.ListSubunits != null && f.ListSubunits.Count > 0)
-            .GroupBy(f => new hx<string, object>(f.Name, f.Value),
+            .GroupBy(f => new { f.Name, f.Value },
             (f, g) => new YAlteration(f.Name, f.Value)
                   {
                      ListSubunits =

@@ -364,7 +364,7 @@ namespace LanvoNix.View.A2700
             // entry.
             var itemsRaw = Enum.GetValues(typeof(T))
                 .OfType<T>()
-                .Select(f => new be<string, T>(toDisplayString(f), f))
+                .Select(f => new { Display = toDisplayString(f), Value = f })
                 .ToList();
 
             it.DisplayMember = "Display";

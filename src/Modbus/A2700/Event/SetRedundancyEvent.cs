@@ -1,4 +1,3 @@
-using SX.WinControl;
 
 namespace LanvoNix.Modbus.A2700.Event
 {

@@ -1,4 +1,3 @@
-using LanvoNix.Common.Json;
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;

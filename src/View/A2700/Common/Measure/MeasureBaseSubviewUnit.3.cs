@@ -1,9 +1,8 @@
-using System.ComponentModel;
+
 using System.Windows.Forms;
 
 namespace LanvoNix.View.A2700.Common.Measure
 {
-    [ToolboxItem(false)]
     public partial class MeasureBaseSubviewUnit : UserControl
     {
         /// <summary>

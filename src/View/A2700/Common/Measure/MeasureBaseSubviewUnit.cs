@@ -1,6 +1,3 @@
-using LanvoNix.Common;
-using LanvoNix.Common.Commu;
-using LanvoNix.Common.Util;
 using LanvoNix.Presentation;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,7 +1,5 @@
 using LanvoNix.Modbus.A2700.Main;
-using LanvoNix.Parameter;
 using LanvoNix.Presentation;
-using LanvoNix.View.Module;
 using LanvoNix.View.Parsers;
 using System;
 using System.Collections.Generic;

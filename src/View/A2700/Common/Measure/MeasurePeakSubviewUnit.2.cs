@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Modbus.A2700.Main;
-using SystemConstants = LanvoNix.Modbus.SystemConstants;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.Addressing;
 using LanvoNix.View.Parsers;
 namespace LanvoNix.View.A2700.Common.Measure
 {
@@ -38,8 +36,6 @@ namespace LanvoNix.View.A2700.Common.Measure
             this.userShapeSplit14.Text = string.Format(FORMAT_TEMPERATURE_MIN, unit);
         }
 
-        public static readonly string FORMAT_TEMPERATURE_MAX;
-        public static readonly string FORMAT_TEMPERATURE_MIN;
 
         public void RenewTimezoneOffset(ITimeConverter timeConverter)
         {

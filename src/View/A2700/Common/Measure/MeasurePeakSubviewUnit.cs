@@ -1,4 +1,3 @@
-using LanvoNix.Accura3000SX;
 using LanvoNix.Presentation;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,7 +1,5 @@
 namespace LanvoNix.View.A2700.Common.Measure
 {
-    using SX;
-    using SX.WinForms;
 
     /// <summary>
     /// Holds one XObject per PanelEventOptionData field, each with the same name as the data member

@@ -7,12 +7,7 @@ namespace LanvoNix.View.A2700.Common.Measure
     using System.Windows.Forms;
     using LanvoNix.Modbus.A2700.Main;
     using LanvoNix.Presentation;
-    using LanvoNix.View.ClassStructure;
     using LanvoNix.View.Parsers;
-    using LanvoNix.View.A2700.Common.Main;
-    using LanvoNix.View.A2700.Common.Meter;
-    using LanvoNix.View.A2700.Single.Main;
-    using SX.WinForms;
 
     /// <summary>
     /// Kept out of the designer toolbox.

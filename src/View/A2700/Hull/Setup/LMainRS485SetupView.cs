@@ -14,6 +14,7 @@ using LanvoNix.Presentation.A2700;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;
+using PanelRetry = LanvoNix.View.A3700.PanelRetry;
 
 namespace LanvoNix.View.A2700.Hull.Setup
 {
@@ -54,7 +55,7 @@ namespace LanvoNix.View.A2700.Hull.Setup
         private ComboBox comboBox3;
         private ComboBox comboBox4;
         private UserMenuTitle usTop;
-        private PanelTrail pBottom;
+        private UserPanelTrail pBottom;
         private UserButtonTrail usApply;
         private UserLoading userLoading;
         private UserButtonTrail ubCompare;
@@ -156,24 +157,24 @@ namespace LanvoNix.View.A2700.Hull.Setup
                 .AddBindingsAlter(_info.DeviceAddr,
                                   c => c.BackColor,
                                   i => i.BackColor,
-                                  enforceIsEnabled: true);
+                                  useLink: true);
 
             userShape2
                 .AddBindingsAlter(_info.BaudRate,
                                   c => c.BackColor,
                                   i => i.BackColor,
-                                  enforceIsEnabled: true);
+                                  useLink: true);
 
             userShape3
                 .AddBindingsAlter(_info.Parity,
                                   c => c.BackColor,
                                   i => i.BackColor,
-                                  enforceIsEnabled: true);
+                                  useLink: true);
             userShape4
                 .AddBindingsAlter(_info.StopBits,
                                   c => c.BackColor,
                                   i => i.BackColor,
-                                  enforceIsEnabled: true);
+                                  useLink: true);
         }
 
         public bool
@@ -425,7 +426,7 @@ namespace LanvoNix.View.A2700.Hull.Setup
             this.usRight = new UserSideDock();
             this.usLeft = new UserSideDock();
             this.usTop = new UserMenuTitle();
-            this.pBottom = new PanelTrail();
+            this.pBottom = new UserPanelTrail();
             this.usApply = new UserButtonTrail();
             this.userLoading = new UserLoading();
             this.ubCompare = new UserButtonTrail();

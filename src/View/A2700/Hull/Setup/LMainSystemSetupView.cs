@@ -4,8 +4,6 @@ using LanvoNix.Modbus.A2700.Hull.Setup;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
-using LanvoNix.View.Filters;
-using SX;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,6 +11,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using PanelRetry = LanvoNix.View.A3700.PanelRetry;
 
 namespace LanvoNix.View.A2700.Hull.Setup
 {
@@ -282,7 +281,7 @@ namespace LanvoNix.View.A2700.Hull.Setup
         this.usRight = new LanvoNix.Presentation.UserSideDock();
         this.usLeft = new LanvoNix.Presentation.UserSideDock();
         this.usTop = new LanvoNix.Presentation.UserMenuTitle();
-        this.pBottom = new LanvoNix.Presentation.A2700.PanelTrail();
+        this.pBottom = new LanvoNix.Presentation.UserPanelTrail();
         this.usApply = new LanvoNix.Presentation.UserButtonTrail();
         this.userLoading = new LanvoNix.Presentation.UserLoading();
         this.ubCompare = new LanvoNix.Presentation.UserButtonTrail();
@@ -595,7 +594,7 @@ namespace LanvoNix.View.A2700.Hull.Setup
     private System.Windows.Forms.ComboBox comboBox2;
     private LanvoNix.Presentation.UserButtonExit ubClose;
     private LanvoNix.Presentation.UserMenuTitle usTop;
-    private LanvoNix.Presentation.A2700.PanelTrail pBottom;
+    private LanvoNix.Presentation.UserPanelTrail pBottom;
     private LanvoNix.Presentation.UserButtonTrail usApply;
     private LanvoNix.Presentation.UserLoading userLoading;
     private LanvoNix.Presentation.UserButtonTrail ubCompare;

@@ -6,10 +6,12 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
+using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Presentation.A2700;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;
+using PanelRetry = LanvoNix.View.A3700.PanelRetry;
 
 namespace LanvoNix.View.A2700.Main.Ctrl
 {
@@ -40,7 +42,7 @@ namespace LanvoNix.View.A2700.Main.Ctrl
 		private LanvoNix.Presentation.UserSideDock usLeft;
 		private LanvoNix.Presentation.UserSideDock usRight;
 		private LanvoNix.Presentation.UserButtonExit ubClose;
-		private LanvoNix.Presentation.A2700.PanelTrail pBottom;
+		private LanvoNix.Presentation.UserPanelTrail pBottom;
 		private LanvoNix.Presentation.UserButtonTrail usApply;
 		private LanvoNix.Presentation.UserLoading userLoading;
 		private LanvoNix.Presentation.UserMenuTitle usTop;
@@ -190,7 +192,7 @@ namespace LanvoNix.View.A2700.Main.Ctrl
 
 		private void InitializeComponent()
 		{
-            this.pBottom = new LanvoNix.Presentation.A2700.PanelTrail();
+            this.pBottom = new LanvoNix.Presentation.UserPanelTrail();
             this.userLoading = new LanvoNix.Presentation.UserLoading();
             this.usBottom = new LanvoNix.Presentation.UserShape();
             this.usApply = new LanvoNix.Presentation.UserButtonTrail();

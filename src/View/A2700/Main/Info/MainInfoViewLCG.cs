@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Main;
-using LanvoNix.Modbus.A2700.Watchable.A2700;
 using LanvoNix.Presentation;
 using LanvoNix.Presentation.A2700;
 using LanvoNix.View.Parsers;
@@ -44,12 +43,12 @@ namespace LanvoNix.View.A2700.Main.Info {
             #region Convert Data To Text
 
             var expGeneral = new List<ExpressionPair<UserTextBox>> {
-                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, valueImmutable: true, enableInvokeRequired: true),
-                new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, valueImmutable: false, enableInvokeRequired: false),
+                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, isConvertible: true),
+                new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, isConvertible: false),
             };
 
             var lblExpGeneral = new List<ExpressionPair<UserLabel>> {
-                new ExpressionPair<UserLabel>(c => c.BackColor, i => i.BackColor, valueImmutable: false, enableInvokeRequired: false),
+                new ExpressionPair<UserLabel>(c => c.BackColor, i => i.BackColor, isConvertible: false),
             };
 
             // The escaped dots are literal, so the digits split from the right, e.g. 12345 gives
@@ -73,18 +72,18 @@ namespace LanvoNix.View.A2700.Main.Info {
 
             // Both module groups use identical row captions, so the group title is passed as
             // compareString to keep them apart.
-            userShape1.AddBindings(_watchLCG1.OperationState, lblExpGeneral, compareMode: true, compareString: usTitleLCG1.Text);
-            userShape3.AddBindings(_watchLCG1.SerialNumber, lblExpGeneral, compareMode: true, compareString: usTitleLCG1.Text);
-            userShape4.AddBindings(_watchLCG1.OperationRole, lblExpGeneral, compareMode: true, compareString: usTitleLCG1.Text);
+            userShape1.AddBindings(_watchLCG1.OperationState, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG1.Text);
+            userShape3.AddBindings(_watchLCG1.SerialNumber, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG1.Text);
+            userShape4.AddBindings(_watchLCG1.OperationRole, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG1.Text);
 
-            userShape5.AddBindings(_watchLCG1.A2750LCConnectionStatePort12, lblExpGeneral, compareMode: true, compareString: usTitleLCG1.Text);
-            userShape6.AddBindings(_watchLCG1.A2750LCConnectionStatePort34, lblExpGeneral, compareMode: true, compareString: usTitleLCG1.Text);
+            userShape5.AddBindings(_watchLCG1.A2750LCConnectionStatePort12, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG1.Text);
+            userShape6.AddBindings(_watchLCG1.A2750LCConnectionStatePort34, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG1.Text);
 
-            userShape7.AddBindings(_watchLCG1.FirmwareVersion, lblExpGeneral, compareMode: true, compareString: usTitleLCG1.Text);
-            userShape8.AddBindings(_watchLCG1.BootloaderVersion, lblExpGeneral, compareMode: true, compareString: usTitleLCG1.Text);
+            userShape7.AddBindings(_watchLCG1.FirmwareVersion, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG1.Text);
+            userShape8.AddBindings(_watchLCG1.BootloaderVersion, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG1.Text);
 
-            userShape9.AddBindings(_watchLCG1.HwRevisionNumber, lblExpGeneral, compareMode: true, compareString: usTitleLCG1.Text);
-            userShape10.AddBindings(_watchLCG1.PcbVersion, lblExpGeneral, compareMode: true, compareString: usTitleLCG1.Text);
+            userShape9.AddBindings(_watchLCG1.HwRevisionNumber, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG1.Text);
+            userShape10.AddBindings(_watchLCG1.PcbVersion, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG1.Text);
 
             userTextBox11.AddBindings(_watchLCG2.OperationState, expGeneral, Provider.From<OperationStateLCG>());
             userTextBox13.AddBindings(_watchLCG2.SerialNumber, expGeneral);
@@ -99,22 +98,22 @@ namespace LanvoNix.View.A2700.Main.Info {
             userTextBox19.AddBindings(_watchLCG2.HwRevisionNumber, expGeneral, providerRange);
             userTextBox20.AddBindings(_watchLCG2.PcbVersion, expGeneral, providerFormat);
 
-            userShape11.AddBindings(_watchLCG2.OperationState, lblExpGeneral, compareMode: true, compareString: usTitleLCG2.Text);
-            userShape13.AddBindings(_watchLCG2.SerialNumber, lblExpGeneral, compareMode: true, compareString: usTitleLCG2.Text);
-            userShape14.AddBindings(_watchLCG2.OperationRole, lblExpGeneral, compareMode: true, compareString: usTitleLCG2.Text);
+            userShape11.AddBindings(_watchLCG2.OperationState, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG2.Text);
+            userShape13.AddBindings(_watchLCG2.SerialNumber, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG2.Text);
+            userShape14.AddBindings(_watchLCG2.OperationRole, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG2.Text);
 
-            userShape15.AddBindings(_watchLCG2.A2750LCConnectionStatePort12, lblExpGeneral, compareMode: true, compareString: usTitleLCG2.Text);
-            userShape16.AddBindings(_watchLCG2.A2750LCConnectionStatePort34, lblExpGeneral, compareMode: true, compareString: usTitleLCG2.Text);
+            userShape15.AddBindings(_watchLCG2.A2750LCConnectionStatePort12, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG2.Text);
+            userShape16.AddBindings(_watchLCG2.A2750LCConnectionStatePort34, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG2.Text);
 
-            userShape17.AddBindings(_watchLCG2.FirmwareVersion, lblExpGeneral, compareMode: true, compareString: usTitleLCG2.Text);
-            userShape18.AddBindings(_watchLCG2.BootloaderVersion, lblExpGeneral, compareMode: true, compareString: usTitleLCG2.Text);
+            userShape17.AddBindings(_watchLCG2.FirmwareVersion, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG2.Text);
+            userShape18.AddBindings(_watchLCG2.BootloaderVersion, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG2.Text);
 
-            userShape19.AddBindings(_watchLCG2.HwRevisionNumber, lblExpGeneral, compareMode: true, compareString: usTitleLCG2.Text);
-            userShape20.AddBindings(_watchLCG2.PcbVersion, lblExpGeneral, compareMode: true, compareString: usTitleLCG2.Text);
+            userShape19.AddBindings(_watchLCG2.HwRevisionNumber, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG2.Text);
+            userShape20.AddBindings(_watchLCG2.PcbVersion, lblExpGeneral, isReferenceControl: true, alias: usTitleLCG2.Text);
 
             // This binding drives only ForeColor, from the boolean IsValid of each watch.
             var exp = new List<ExpressionPair<Control>> {
-                new ExpressionPair<Control>(c => c.ForeColor, i => i.Parameter, valueImmutable: true, enableInvokeRequired: false),
+                new ExpressionPair<Control>(c => c.ForeColor, i => i.Parameter, isConvertible: true),
             };
 
             // nfGray is the same color the designer gives every text box, 98, 107, 122.
@@ -195,7 +194,7 @@ namespace LanvoNix.View.A2700.Main.Info {
                         usReset.Focus();
                         userLoading.Visible = false;
                     },
-                    executeSync: false);
+                    useBlocking: false);
             }
         }
 
@@ -324,7 +323,7 @@ namespace LanvoNix.View.A2700.Main.Info {
             this.usRight = new UserSideDock();
             this.usLeft = new UserSideDock();
             this.usTop = new UserMenuTitle();
-            this.pBottom = new PanelTrail();
+            this.pBottom = new UserPanelTrail();
             this.usBottom = new UserLabel();
             this.userLoading = new UserLoading();
             this.ubCompare = new UserButtonTrail();
@@ -1001,7 +1000,7 @@ namespace LanvoNix.View.A2700.Main.Info {
         private UserTextBox userTextBox8;
         private UserTextBox userTextBox9;
         private UserLoading userLoading;
-        private PanelTrail pBottom;
+        private UserPanelTrail pBottom;
         private UserTextBox userTextBox5;
         private UserTextBox userTextBox6;
         private UserTextBox userTextBox10;

@@ -6,12 +6,13 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Drawing;
 
-using LanvoNix.Drawing;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Main;
+using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using PanelRetry = LanvoNix.View.A3700.PanelRetry;
 
 namespace LanvoNix.View.A2700.Main.Setup
 {
@@ -528,7 +529,7 @@ namespace LanvoNix.View.A2700.Main.Setup
             this.usLeft = new LanvoNix.Presentation.UserSideDock();
             this.ubClose = new LanvoNix.Presentation.UserButtonExit();
             this.usTop = new LanvoNix.Presentation.UserMenuTitle();
-            this.pBottom = new LanvoNix.Presentation.A2700.PanelTrail();
+            this.pBottom = new LanvoNix.Presentation.UserPanelTrail();
             this.usApply = new LanvoNix.Presentation.UserButtonTrail();
             this.userLoading = new LanvoNix.Presentation.UserLoading();
             this.ubCompare = new LanvoNix.Presentation.UserButtonTrail();
@@ -1032,7 +1033,7 @@ namespace LanvoNix.View.A2700.Main.Setup
         private LanvoNix.Presentation.UserSideDock usRight;
         private LanvoNix.Presentation.UserButtonExit ubClose;
         private LanvoNix.Presentation.UserMenuTitle usTop;
-        private LanvoNix.Presentation.A2700.PanelTrail pBottom;
+        private LanvoNix.Presentation.UserPanelTrail pBottom;
         private LanvoNix.Presentation.UserButtonTrail usApply;
         private LanvoNix.Presentation.UserLoading userLoading;
         private LanvoNix.Presentation.UserButtonTrail ubCompare;

@@ -8,7 +8,6 @@ namespace LanvoNix.View.A2700.Main.Setup
 	using System.Threading.Tasks;
 	using System.Windows.Forms;
 
-	using LanvoNix.Model;
 	using LanvoNix.Modbus;
 	using LanvoNix.Modbus.A2700;
 	using LanvoNix.Modbus.A2700.Main;
@@ -18,6 +17,7 @@ namespace LanvoNix.View.A2700.Main.Setup
 	using LanvoNix.View;
 	using LanvoNix.View.Borderless;
 	using LanvoNix.View.Parsers;
+	using PanelRetry = LanvoNix.View.A3700.PanelRetry;
 
 	/// <summary>
 	/// Reads, compares and writes the NTP settings of every address in _lastIPAddress as one batch.
@@ -297,7 +297,7 @@ namespace LanvoNix.View.A2700.Main.Setup
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.pBottom = new LanvoNix.Presentation.A2700.PanelTrail();
+			this.pBottom = new LanvoNix.Presentation.UserPanelTrail();
 			this.usApply = new LanvoNix.Presentation.UserButtonTrail();
 			this.userLoading = new LanvoNix.Presentation.UserLoading();
 			this.ubCompare = new LanvoNix.Presentation.UserButtonTrail();
@@ -618,7 +618,7 @@ namespace LanvoNix.View.A2700.Main.Setup
 		LanvoNix.Presentation.UserSideDock usRight;
 		LanvoNix.Presentation.UserButtonExit ubClose;
 		LanvoNix.Presentation.UserMenuTitle usTop;
-		LanvoNix.Presentation.A2700.PanelTrail pBottom;
+		LanvoNix.Presentation.UserPanelTrail pBottom;
 		LanvoNix.Presentation.UserButtonTrail usApply;
 		LanvoNix.Presentation.UserLoading userLoading;
 		LanvoNix.Presentation.UserButtonTrail ubCompare;

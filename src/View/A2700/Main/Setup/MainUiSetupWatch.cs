@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
 
-using Telravel.Comet;
-using Telravel.Utility;
 
 using LanvoNix;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Main;
-using LanvoNix.Modbus.A2700.Profiles;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2700.Main.Setup

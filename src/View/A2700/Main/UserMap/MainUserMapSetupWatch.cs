@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 
-using Telravel.Comet;
-using Telravel.Utility;
 
-using LanvoNix.Modbus.A2700.Profiles;
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Modbus.A2700.Main.UserMap;
-using LanvoNix.Modbus.CommunicationCapbility;
 
 namespace LanvoNix.View.A2700.Main.UserMap
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using System.Windows.Media;
 
 namespace LanvoNix.View.A2700.Unit.Ctrl
 {

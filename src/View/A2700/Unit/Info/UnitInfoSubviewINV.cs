@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using LanvoNix.SX;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2700.Unit.Info

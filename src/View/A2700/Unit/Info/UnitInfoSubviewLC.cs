@@ -6,48 +6,14 @@ using System.Windows.Forms;
 using System.Linq;
 
 
-using SX.Cairo;
 
-using MapMgr = LanvoNix.View.Control.EngineerSetupMapManager;
 
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.Base;
-using LanvoNix.Modbus.A2700.LG;
-using LanvoNix.Modbus.Derived;
-using LanvoNix.Modbus.A2700.Alarm.User;
-using LanvoNix.Modbus.A2700.Alarm.EM;
 using LanvoNix.Modbus.A2700.Unit;
-using LanvoNix.Modbus.A2700.Smartband;
-using LanvoNix.Modbus.A2700.Batch;
-using LanvoNix.Modbus.A2700.Alarm.User.Batch;
-using LanvoNix.Modbus.A2700.Alarm.EM.Batch;
-using LanvoNix.Modbus.A2700.Channel;
-using LanvoNix.Modbus.A2700.Smartband.Batch;
-using LanvoNix.Modbus.A2700.Channel.Batch;
-using LanvoNix.Modbus.A2700.Channel.Alarm;
-using LanvoNix.Modbus.A2700.CCLink;
-using LanvoNix.Modbus.A2700.Recipe;
-using LanvoNix.Modbus.A2700.Recipe.Channel;
-using MixedCvtUtils = LanvoNix.Modbus.A2700.CommonCvtUtils;
-using CommonCvtUtils = LanvoNix.Modbus.CommonCvtUtils;
 
 using LanvoNix.View;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Settings;
-using LanvoNix.View.Control;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.Editor;
-using LanvoNix.Presentation.Editor.Float;
-using LanvoNix.Presentation.Editor.DateTime;
-using LanvoNix.Presentation.Editor.Combo;
-using LanvoNix.Presentation.Editor.IpAddress;
-using LanvoNix.Presentation.Editor.Generic;
-using LanvoNix.Presentation.Editor.DateTime.Recipe;
-using LanvoNix.Presentation.UserList;
-using LanvoNix.Presentation.UserTree;
-using LanvoNix.Presentation.Dialog;
-using UnitTreePainter = LanvoNix.Presentation.UserTree.TreeViewCellPainter<LanvoNix.Modbus.A2700.Unit.StuffUnitInfoLC>;
-using LanvoNix.Presentation.Dialog.Common;
 
 #endregion
 

@@ -38,7 +38,7 @@ namespace LanvoNix.View.A2700.Unit.Info
 			this.usLeft = new global::LanvoNix.Presentation.UserSideDock();
 			this.userShape3 = new global::LanvoNix.Presentation.UserShape();
 			this.usTop = new global::LanvoNix.Presentation.UserMenuTitle();
-			this.pBottom = new global::LanvoNix.Presentation.A2700.PanelTrail();
+			this.pBottom = new global::LanvoNix.Presentation.UserPanelTrail();
 			this.userLoading = new global::LanvoNix.Presentation.UserLoading();
 			this.ubCompare = new global::LanvoNix.Presentation.UserButtonTrail();
 			this.usReset = new global::LanvoNix.Presentation.UserButtonTrail();
@@ -276,7 +276,7 @@ namespace LanvoNix.View.A2700.Unit.Info
 		private global::LanvoNix.Presentation.UserShape userShape3;
 		private global::LanvoNix.Presentation.UserTextBox usCurrIPAddr;
 		private global::LanvoNix.Presentation.UserMenuTitle usTop;
-		private global::LanvoNix.Presentation.A2700.PanelTrail pBottom;
+		private global::LanvoNix.Presentation.UserPanelTrail pBottom;
 		private global::LanvoNix.Presentation.UserLoading userLoading;
 		private global::LanvoNix.Presentation.UserButtonTrail ubCompare;
 		private global::LanvoNix.Presentation.UserButtonTrail usReset;

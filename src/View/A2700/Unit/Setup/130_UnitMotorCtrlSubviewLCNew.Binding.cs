@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using SX.Base8583;
 namespace LanvoNix.View.A2700.Unit.Setup
 {
     public partial class UnitMotorCtrlSubviewLCNew : UserControl, IView<StuffUnitMotorControlSetup, UnitMotorCtrlWatch>
@@ -18,7 +17,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             _starterFunc = new Dictionary<StarterType, string>();
             // The starter combo is set up through InitializeNarrow with a 0.9 multiplier, not
             // InitializeEnums like the other combos, because its items are not an enum list.
-            _ExtensionsView.InitializeNarrow(cboStarterFunc, _multi: 0.9f);
+            _ExtensionsView.InitializeNarrow(cboStarterFunc, maxRatio: 0.9f);
             cboStarterFunc.DisplayMember = "Display";
             cboStarterFunc.ValueMember = "Value";
             // Enum combos must be filled before their bindings are added below, so that
@@ -53,7 +52,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                 , c => c.Text
                 , i => i.Parameter
                 , SkipCompare.From(new ProviderViaFormat(_ConstantsSetup.FORMAT_A2750_NEW, _ConstantsSetup.TEXT_ALL))
-                , _format: _ConstantsSetup.TEXT_UNIT_ID);
+                , alias: _ConstantsSetup.TEXT_UNIT_ID);
 
             // These pair lists are built once and reused by every control of the same type below.
             // The first pair moves the value between the control and item.Parameter. The second
@@ -65,10 +64,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
             utbPairs.Add(new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true));
             utbPairs.Add(new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor));
             List<ExpressionPair<ComboBox>> cboPairs = new List<ExpressionPair<ComboBox>>();
-            cboPairs.Add(new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter, _commit: true));
+            cboPairs.Add(new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter, isConvertible: true));
             cboPairs.Add(new ExpressionPair<ComboBox>(c => c.BackColor, i => i.BackColor));
             List<ExpressionPair<Presentation.A2700.UserButtonToggle>> tglPairs = new List<ExpressionPair<Presentation.A2700.UserButtonToggle>>();
-            tglPairs.Add(new ExpressionPair<Presentation.A2700.UserButtonToggle>(c => c.Checked, i => i.Parameter, _commit: true));
+            tglPairs.Add(new ExpressionPair<Presentation.A2700.UserButtonToggle>(c => c.Checked, i => i.Parameter, isConvertible: true));
             tglPairs.Add(new ExpressionPair<Presentation.A2700.UserButtonToggle>(c => c.BackColor, i => i.BackColor));
 
             // Combos bind SelectedValue, so a Parameter value that has no matching entry leaves

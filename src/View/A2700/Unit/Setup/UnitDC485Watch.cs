@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using SX;
 
 using LanvoNix.Modbus.A2700.Unit;
 

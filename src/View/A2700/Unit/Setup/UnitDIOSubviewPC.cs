@@ -1,7 +1,6 @@
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using SX.System.CA.Dual.RALRILIA.View;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -6,12 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using SX;
-using SX.WinForms;
 
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit;
-using LanvoNix.Model;
 using LanvoNix.View.A2700;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using LanvoNix.NetworkProtocol.Modbus;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Parsers;

@@ -1,12 +1,11 @@
 using LanvoNix.Modbus.A2700.Unit;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using XObject = LanvoNix.Modbus.A2700.Unit.StuffUnitMotorControlSetup;
 namespace LanvoNix.View.A2700.Unit.Setup
 {
     public partial class UnitMotorCtrlSubviewLC : UserControl,
-        IView<XObject, UnitMotorCtrlWatch>,
-        IView<XObject>
+        IView<StuffUnitMotorControlSetup, UnitMotorCtrlWatch>,
+        IView<StuffUnitMotorControlSetup>
     {
         /// <summary>
         /// Matches the Windows CRLF line break as a two-character sequence; a lone LF or CR is not
@@ -17,7 +16,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
         /// Explicit implementation maps the interface's Visible onto the control's own Visible
         /// property.
         /// </summary>
-        bool IView<XObject>.Visible
+        bool IView<StuffUnitMotorControlSetup>.Visible
         {
             get => Visible;
             set => Visible = value;

@@ -14,11 +14,6 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
     {
 
-        /// <summary>
-        /// Compiled once and shared by all instances; matches only the CRLF pair, so a lone "\n" or
-        /// "\r" is not treated as a line break.
-        /// </summary>
-        static System.Text.RegularExpressions.Regex _regex = new System.Text.RegularExpressions.Regex(@"\r\n", RegexOptions.Compiled);
 
         /// <summary>
         /// Explicit implementation, so the interface's Visible routes to the control's own Visible

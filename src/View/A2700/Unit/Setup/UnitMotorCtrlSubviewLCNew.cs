@@ -5,11 +5,8 @@ using LanvoNix.Presentation.A2700;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SX.WinControl;
-using LanvoNix.Helper;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using LanvoNix.Protocol.Modbus.Packet;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -42,7 +42,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private UserShape userShape3;
         private UserTextBox usCurrIPAddr;
         private UserMenuTitle usTop;
-        private PanelTrail pBottom;
+        private UserPanelTrail pBottom;
         private Label lblSepBottom;
         private UserButtonTrail usApply;
         private UserLoading userLoading;
@@ -917,7 +917,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             this.usLeft = new LanvoNix.Presentation.UserSideDock();
             this.userShape3 = new LanvoNix.Presentation.UserShape();
             this.usTop = new LanvoNix.Presentation.UserMenuTitle();
-            this.pBottom = new LanvoNix.Presentation.A2700.PanelTrail();
+            this.pBottom = new LanvoNix.Presentation.UserPanelTrail();
             this.ubLoad = new LanvoNix.Presentation.UserButtonTrail();
             this.ubSave = new LanvoNix.Presentation.UserButtonTrail();
             this.lblSepBottom = new System.Windows.Forms.Label();

@@ -1,11 +1,7 @@
-using LanvoNix.Extensions;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using LanvoNix.Resources;
 using LanvoNix.View.Parsers;
-using LanvoNix.ViewModel.Misc;
-using LanvoNix.ViewModel.Units;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Windows.Forms;

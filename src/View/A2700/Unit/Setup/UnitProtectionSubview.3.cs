@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2700.Unit;
-using Generic;
-using Modbus;
-using 班;
 
 namespace LanvoNix.View.A2700.Unit.Setup {
     public partial class UnitProtectionSubview : UserControl, IViewGroup<StuffUnitProtectionSetup, UnitProtectionWatch> {

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Remoting.Lifetime;
 using System.Windows.Forms;
-using Modbus.Data;
-using LanvoNix.Presentation.BindingDetail;
 using System.Linq.Expressions;
 using System.Drawing;
 using LanvoNix.Presentation;

@@ -1,8 +1,6 @@
 using System.Windows;
-using System.Windows.Controls;
 using System.IO.Ports; //SerialPort and SerialStream
 
-using System.Windows.Threading;
 using System.ServiceProcess;
 using System.ComponentModel;
 
@@ -11,15 +9,10 @@ using System.Data.SqlClient;
 using System.Resources;
 
 using System.Xml.Serialization;
-using System.Windows.Media.Animation;
-using System.Windows.Interop;
 using System.Drawing.Imaging;
 using System.Diagnostics; //Debugger, Debug
 
 
-using SX;
-using SX.WPF;
-using SX.Xml;
 
 using LanvoNix.Modbus.A2700.Unit;
 

@@ -29,7 +29,7 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
             this.usRight = new LanvoNix.Presentation.UserSideDock();
             this.usLeft = new LanvoNix.Presentation.UserSideDock();
             this.usTop = new LanvoNix.Presentation.UserMenuTitle();
-            this.pBottom = new LanvoNix.Presentation.A2700.PanelTrail();
+            this.pBottom = new LanvoNix.Presentation.UserPanelTrail();
             this.ubExport = new LanvoNix.Presentation.UserButtonTrail();
             this.label3 = new System.Windows.Forms.Label();
             this.cbAutoRefresh = new System.Windows.Forms.CheckBox();
@@ -456,7 +456,7 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
         private LanvoNix.Presentation.UserShape userShape3;
         private System.Windows.Forms.Timer timUpdate;
         private LanvoNix.Presentation.UserMenuTitle usTop;
-        private LanvoNix.Presentation.A2700.PanelTrail pBottom;
+        private LanvoNix.Presentation.UserPanelTrail pBottom;
         private System.Windows.Forms.CheckBox cbAutoRefresh;
         private System.Windows.Forms.Panel pAuto;
         private LanvoNix.Presentation.UserButtonTrail ubReset;

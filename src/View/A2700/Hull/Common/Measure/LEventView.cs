@@ -80,7 +80,7 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
             timUpdate.Enabled = cbAutoRefresh.Checked;
             pAuto.Enabled = !cbAutoRefresh.Checked;
 
-            usRight.SetResizerWE(this, 100);
+            _MyMethods.SetResizerWE(usRight, this, 100);
 
 
         }

@@ -1,4 +1,3 @@
-using SX.WinControl;
 using System.Windows.Forms;
 
 namespace LanvoNix.View.A2700.Common.Measure

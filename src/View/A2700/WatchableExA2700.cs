@@ -10,11 +10,12 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2700
 {
-    public static class WatchableEx
+    public static class WatchableExA2700
     {
         #region Fields
 
@@ -37,7 +38,7 @@ namespace LanvoNix.View.A2700
 
         #region Constructors
 
-        static WatchableEx()
+        static WatchableExA2700()
         {
             _providers = new List<IParseProvider>();
             _comparer = new ComparerIPAddress();
@@ -54,7 +55,7 @@ namespace LanvoNix.View.A2700
 
         #region Methods
 
-        public static void Refresh<T>(List<String> ipAddresses, Watchable<T> info, Func<ModbusTcpClient, T> getLambda, Action<TimeSpan> onComplete)
+        public static void Refresh<T>(List<String> ipAddresses, Watchable<T> info, Func<ModbusTcpClient, T> getLambda, Action<TimeSpan> onComplete = null)
         {
             Stopwatch watch = new Stopwatch();
             TaskScheduler scheduler = TaskScheduler.FromCurrentSynchronizationContext();
@@ -362,7 +363,7 @@ namespace LanvoNix.View.A2700
                 PanelChanges panel = new PanelChanges();
                 // Rows are grouped by device address using the IP comparer, then ordered by the
                 // tab index stored in Tag. Rows whose Tag is not an Int32 sort last.
-                panel.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => (f.Tag as Int32?) ?? int.MaxValue).ToList();
+                panel.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => (f.Tag as Int32?) ?? int.MaxValue).ToList<XChangesCore>();
 
                 FormPopupBox form = new FormPopupBox();
                 form.Ctrl = panel;
@@ -372,7 +373,7 @@ namespace LanvoNix.View.A2700
             scheduler);
             // The write stage is LongRunning on the default scheduler, so it leaves the UI thread
             // after the dialog closes.
-            Task<bs<Boolean, XBatchResult>> task3 = task2.ContinueWith<bs<Boolean, XBatchResult>>((prev) =>
+            var task3 = task2.ContinueWith((prev) =>
             {
                 XBatchResult result = new XBatchResult();
 
@@ -393,7 +394,7 @@ namespace LanvoNix.View.A2700
 
                 // HasChange is true when this call wrote, or when the caller says earlier changes
                 // were already made, so the caller can refresh even after a No.
-                return new bs<Boolean, XBatchResult>((isChanged || hasBeenChange), result);
+                return new { HasChange = (isChanged || hasBeenChange), Result = result };
             },
             CancellationToken.None, TaskContinuationOptions.LongRunning, TaskScheduler.Default);
             task3.ContinueWith((prev) =>
@@ -425,8 +426,8 @@ namespace LanvoNix.View.A2700
             TaskCreationOptions.LongRunning);
             Task<DialogResult> task2 = task1.ContinueWith((prev) =>
             {
-                PanelChangesWithList panel = new PanelChangesWithList();
-                panel.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => (f.SubunitID as UInt16?) ?? UInt16.MaxValue).ThenBy(f => (f.Tag as Int32?) ?? int.MaxValue).ToList();
+                PanelChangesForList panel = new PanelChangesForList();
+                panel.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => (f.SubunitID as UInt16?) ?? UInt16.MaxValue).ThenBy(f => (f.Tag as Int32?) ?? int.MaxValue).ToList<XChangesCore>();
 
                 FormPopupBox form = new FormPopupBox();
                 form.Ctrl = panel;
@@ -434,7 +435,7 @@ namespace LanvoNix.View.A2700
                 return form.ShowDialog();
             },
             scheduler);
-            Task<bs<Boolean, XBatchResult>> task3 = task2.ContinueWith<bs<Boolean, XBatchResult>>((prev) =>
+            var task3 = task2.ContinueWith((prev) =>
             {
                 XBatchResult result = new XBatchResult();
 
@@ -449,7 +450,7 @@ namespace LanvoNix.View.A2700
                     watch.Stop();
                 }
 
-                return new bs<Boolean, XBatchResult>((isChanged || hasBeenChange), result);
+                return new { HasChange = (isChanged || hasBeenChange), Result = result };
             },
             CancellationToken.None, TaskContinuationOptions.LongRunning, TaskScheduler.Default);
             task3.ContinueWith((prev) =>

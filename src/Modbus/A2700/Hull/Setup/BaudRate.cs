@@ -1,0 +1,25 @@
+namespace LanvoNix.Modbus.A2700.Hull.Setup
+{
+    public enum BaudRate : ushort
+    {
+        _1200 = 0,
+        _2400 = 1,
+        _4800 = 2,
+        _9600 = 3,
+        _19200 = 4,
+        _38400 = 5,
+        _57600 = 6,
+        _115200 = 7,
+    }
+
+    public static class BaudRateEx
+    {
+        /// <summary>
+        /// "9600 bps" for _9600.
+        /// </summary>
+        public static string ToDisplayString(this BaudRate it)
+        {
+            return it.ToString().TrimStart('_') + " bps";
+        }
+    }
+}
