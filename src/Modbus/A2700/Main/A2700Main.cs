@@ -162,7 +162,7 @@ namespace LanvoNix.Modbus.A2700.Main
             var blocks = new List<IModbusBlock>();
             foreach (var item in r.ListParameter)
             {
-                if (!ItemMainLogicParam.IsValid(item) || item.Value == null)
+                if (!ItemMainLogicParam.IsValid(item) || item.Value == null || item.Value == System.DBNull.Value)
                     continue;
 
                 var b = new ushort[2];
