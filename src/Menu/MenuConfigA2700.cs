@@ -38,9 +38,11 @@ namespace LanvoNix.Menu
         /// </summary>
         public static IEnumerable<MenuConfigA2700> GetA2700Menu()
         {
+            // An entry whose screen is not in the build yet waits commented out: one missing screen type keeps
+            // the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA2700("Information", MenuTypeA2700.TopInfo);
             yield return new MenuConfigA2700("Main Information", typeof(View.A2700.Main.Info.MainInfoViewLCG), MenuTypeA2700.MainInfo, MenuOption.FixedHeight);
-            yield return new MenuConfigA2700("Unit Information", typeof(View.A2700.Unit.Info.UnitInfoViewPDP2), MenuTypeA2700.UnitInfo, MenuOption.None);
+            // yield return new MenuConfigA2700("Unit Information", typeof(View.A2700.Unit.Info.UnitInfoViewPDP2), MenuTypeA2700.UnitInfo, MenuOption.None);
 
             yield return new MenuConfigA2700("Setup", MenuTypeA2700.TopSetup);
             yield return new MenuConfigA2700("Control Logic Setup", typeof(View.A2700.Main.Setup.MainControlLogicView), MenuTypeA2700.MainControlLogic, MenuOption.FixedHeight);
@@ -48,7 +50,7 @@ namespace LanvoNix.Menu
 
             yield return new MenuConfigA2700("Control", MenuTypeA2700.TopControl);
             yield return new MenuConfigA2700("Data Clear", typeof(View.A2700.Main.Ctrl.MainDataClearView), MenuTypeA2700.MainDataClear, MenuOption.FixedHeight);
-            yield return new MenuConfigA2700("Motor Control", typeof(View.A2700.Unit.Setup.UnitMotorCtrlView), MenuTypeA2700.UnitMotorControl, MenuOption.None);
+            // yield return new MenuConfigA2700("Motor Control", typeof(View.A2700.Unit.Setup.UnitMotorCtrlView), MenuTypeA2700.UnitMotorControl, MenuOption.None);
         }
 
         /// <summary>
@@ -56,8 +58,10 @@ namespace LanvoNix.Menu
         /// </summary>
         public static IEnumerable<MenuConfigA2700> GetA2700Menu_Hull()
         {
+            // An entry whose screen is not in the build yet waits commented out: one missing screen type keeps
+            // the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA2700("Measurement", MenuTypeA2700.TopMeasure);
-            yield return new MenuConfigA2700("Event", typeof(View.A2700.Hull.Common.Measure.LEventView), MenuTypeA2700.HullEvent, MenuOption.None);
+            // yield return new MenuConfigA2700("Event", typeof(View.A2700.Hull.Common.Measure.LEventView), MenuTypeA2700.HullEvent, MenuOption.None);
 
             yield return new MenuConfigA2700("Setup", MenuTypeA2700.TopSetup);
             yield return new MenuConfigA2700("System Setup", typeof(View.A2700.Hull.Setup.LMainSystemSetupView), MenuTypeA2700.HullMainSystemSetup, MenuOption.FixedHeight);
