@@ -72,6 +72,16 @@ namespace LanvoNix.Tests.A3300
         }
 
         [Fact]
+        public void DspConsoleWritesThenReadsBack()
+        {
+            using (var slave = new ModbusSlaveProcess())
+            {
+                string output = OnDevice(slave, d => new BizDsp().ParseCmd(new List<string> { "1" }, "wrr 100 2 1A 2B", null));
+                Assert.Equal(CommandFunction.SUCCESSCODE + "100 : \t001A  002B  \r\n", output);
+            }
+        }
+
+        [Fact]
         public void CommandHistoryWalksFromTheNewestAndKeepsItsCapacity()
         {
             var history = new LimitStack<string>(2);
