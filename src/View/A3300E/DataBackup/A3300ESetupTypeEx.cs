@@ -13,7 +13,6 @@ namespace LanvoNix.View.A3300E.DataBackup
                 case A3300ESetupType.Aggregation: return "Aggregation";
                 case A3300ESetupType.Serial: return "RS-485";
                 case A3300ESetupType.SourceSelect: return "Source Select";
-                case A3300ESetupType.Extended: return "Extended";
                 default: return it.ToString();
             }
         }
@@ -32,7 +31,6 @@ namespace LanvoNix.View.A3300E.DataBackup
                 case A3300ESetupType.Aggregation: return 5;
                 case A3300ESetupType.SourceSelect: return 6;
                 case A3300ESetupType.Serial: return 7;
-                case A3300ESetupType.Extended: return 8;
                 default: return 0;
             }
         }

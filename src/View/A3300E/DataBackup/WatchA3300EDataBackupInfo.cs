@@ -7,12 +7,4 @@ namespace LanvoNix.View.A3300E.DataBackup
         public XObject FirmwareVersion { get; set; }
         public XObject BootloaderVersion { get; set; }
     }
-
-    public class StuffA3300EDataBackupInfo
-    {
-        public byte DeviceID { get; set; }
-        public ushort HardwareVersion { get; set; }
-        public ushort FirmwareVersion { get; set; }
-        public ushort BootloaderVersion { get; set; }
-    }
 }
