@@ -66,7 +66,7 @@ namespace LanvoNix.View.A3500E.Measure
             #region Overflag
             // This row is hidden in the designer but still stays bound. Only three columns are
             // bound; column four has no source.
-            BizBinding.AddBindings(_watch.DC_Volatge_Overflag, f => f.Text1, ulOverflag1);
+            BizBinding.AddBindings(_watch.DC_Voltage_Overflag, f => f.Text1, ulOverflag1);
             BizBinding.AddBindings(_watch.DC_Current_Overflag, f => f.Text2, ulOverflag1);
             BizBinding.AddBindings(_watch.DC_BatteryCurrent_Overflag, f => f.Text3, ulOverflag1);
             #endregion
