@@ -13,7 +13,7 @@ namespace LanvoNix.View.A3500E.Measure
         /// Builds the panel that matches data.ModuleType and fills it with data. Types not listed
         /// here return null.
         /// </summary>
-        internal static Control CreateControl(StuffMeas data, DaldadexType alias)
+        internal static Control CreateControl(this StuffMeas data, DaldadexType alias)
         {
             switch (data.ModuleType)
             {

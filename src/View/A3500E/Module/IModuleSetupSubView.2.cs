@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using LanvoNix.Modbus;
+using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
