@@ -36,14 +36,11 @@ namespace LanvoNix.Modbus.A3700.Module.Setup
         }
     }
 
-    /// <summary>
-    /// DCW gets 3 implicitly, following DCI.
-    /// </summary>
     public enum DCType : uint    // #58
     {
-        DCV = 1,
-        DCI = 2,
-        DCW,
+        Voltage = 1,
+        Current = 2,
+        Battery,
     };
 
     #endregion
