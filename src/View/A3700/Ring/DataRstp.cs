@@ -32,9 +32,9 @@ namespace LanvoNix.View.A3700.Ring
 
         public static DataRstp From(Modbus.ModbusTcpClient d,IEqualityComparer<byte[]> comparer)
         {
-            // The cast throws if the client is not an AccuraDevice. Nothing catches it here, so
+            // The cast throws if the client is not a DaldatorDevice. Nothing catches it here, so
             // the exception reaches the caller.
-            var master = (AccuraDevice)d;
+            var master = (DaldatorDevice)d;
             var state = master.GetRstpState();
             // The centre's IP is taken from the live connection, not from its reported state. It
             // is later used to stop the walk from looping back to the centre.
@@ -86,7 +86,7 @@ namespace LanvoNix.View.A3700.Ring
                         {
                             device = tcpClientInfo.Device;
                         }
-                        var tmaster = (AccuraDevice)device;
+                        var tmaster = (DaldatorDevice)device;
                         var tstate = tmaster.GetRstpState();
                         // The address that was dialled overrides whatever IP the device reports.
                         tstate.IPAddress = ip;
@@ -136,7 +136,7 @@ namespace LanvoNix.View.A3700.Ring
                         {
                             device = tcpClientInfo.Device;
                         }
-                        var tmaster = (AccuraDevice)device;
+                        var tmaster = (DaldatorDevice)device;
                         var tstate = tmaster.GetRstpState();
                         tstate.IPAddress = ip;
                         return tstate;

@@ -112,7 +112,7 @@ namespace LanvoNix.View.A3700.Ring
                 // RunSynchronously runs the lambda on this thread, so the UI is put into loading
                 // mode before the refresh starts.
                 new Task(changeModes).RunSynchronously();
-                WatchableEx.RefreshManually(this._lastIPAddress, GetLambda, updateView, false);
+                WatchableExA3700.RefreshManually(this._lastIPAddress, GetLambda, updateView, false);
             }
         }
 

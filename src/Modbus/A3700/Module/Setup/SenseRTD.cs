@@ -1,0 +1,15 @@
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace LanvoNix.Modbus.A3700.Module.Setup
+{
+    /// <summary>
+    /// The sensor type shared by all channels of an RTD module.
+    /// </summary>
+    public class SenseRTD
+    {
+        [XmlAttribute]
+        [DisplayName("Sense Type")]
+        public SenseType Type { get; set; }
+    }
+}
