@@ -6,7 +6,7 @@ namespace LanvoNix.Modbus.A3700
     /// Device access for model 3700 over Modbus. Every method talks straight to the device through
     /// _client, and none of them catches errors from the client.
     /// </summary>
-    public class A3700Device : IDevice
+    public partial class A3700Device : IDevice
     {
         #region Abbreviation
         public bool GetAbbreviationTotalAlarm()

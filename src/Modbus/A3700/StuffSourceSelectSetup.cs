@@ -1,8 +1,5 @@
-using LanvoNix.Localization;
-using LanvoNix.Modbus.A2400;
-using LanvoNix.Modbus.Exceptions;
+using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.Util;
-using LanvoNix.View.Accura.Util;
 
 namespace LanvoNix.Modbus.A3700
 {

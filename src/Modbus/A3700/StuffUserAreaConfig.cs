@@ -1,7 +1,4 @@
-using LanvoNix.Modbus.A2400;
 using LanvoNix.Util;
-using LanvoNix.View.Accura.Util;
-using LanvoNix.Localization;
 
 namespace LanvoNix.Modbus.A3700
 {

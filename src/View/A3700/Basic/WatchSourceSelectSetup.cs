@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using SX;
 using LanvoNix.View.Parsers;
 using System.ComponentModel;
 namespace LanvoNix.View.A3700.Basic

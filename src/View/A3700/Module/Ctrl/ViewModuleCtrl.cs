@@ -296,7 +296,7 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                 if (data != null)
                 {
                     var control = flpModules.Controls.OfType<IModuleCtrl>().Where(f => f.ModuleID == data.ModuleID && f.ModuleType == data.ModuleType).FirstOrDefault();
-                    if (control != null) control.RefreshData(data);
+                    if (control != null) control.RefreshData(data, false);
                 }
 
                 if (useDisplay)

@@ -1,9 +1,5 @@
-using LanvoNix.Modbus.A3700.Controller.System;
 using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.Stream;
-using LanvoNix.View.A3700.Module.MID;
 using LanvoNix.View.Parsers;
-using LanvoNix.ViewModel;
 using System;
 using System.Windows.Forms;
 

@@ -11,7 +11,6 @@ using System.Linq.Expressions;
 
 namespace LanvoNix.View.A3700.Module.Setup
 {
-    using SX.WinControls.BindingFormatter;
     using LanvoNix.Modbus.A3700.Measured;
     using LanvoNix.Presentation;
     using LanvoNix.View.Parsers;

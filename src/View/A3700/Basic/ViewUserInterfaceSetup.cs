@@ -1,0 +1,6 @@
+namespace LanvoNix.View.A3700.Basic
+{
+    public class ViewUserInterfaceSetup : ViewSetupSection
+    {
+    }
+}
