@@ -1,9 +1,5 @@
 using System;
 
-using SX.WinForms.Forms;
-using SX.WinForms.Controls;
-using PMES.Common;
-using SX.XDR;
 using LanvoNix.View.Parsers;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A3700.Measured;

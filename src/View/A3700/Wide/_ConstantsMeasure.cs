@@ -1,12 +1,6 @@
 using System.Drawing;
 
-using SX.Drawing;
-using SX.WinForms.Controls;
-using SX.WinForms.Forms;
 
-using SX.Windows.Chart;
-using SX.Windows.Chart.ViewModel;
-using PMES.Common;
 
 namespace LanvoNix.View.A3700.Wide
 {
