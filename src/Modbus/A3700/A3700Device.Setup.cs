@@ -18,7 +18,8 @@ namespace LanvoNix.Modbus.A3700
     /// - I/O modules: slot 1 to 4, type word as in the summary block (62020, 62035, 62050, 62079).
     ///   Setup block of slot n at 6001 + (n - 1) * 250: the type word, MainApplication, then each
     ///   channel list of the setup class in declaration order, MODULE_CHANNELS channels each, every
-    ///   channel its fields in declaration order (enum and ushort one word, float and uint two).
+    ///   channel its fields in declaration order (enum and ushort one word, float and uint two);
+    ///   a ChannelID is the channel's number in its list and takes no register.
     ///   Control block of slot n at 7001 + (n - 1) * 50: the mask word (bit k = channel k + 1 of the
     ///   DO then AO channels), one word per DO (High/Low), two per AO (float).
     /// </summary>
@@ -268,10 +269,12 @@ namespace LanvoNix.Modbus.A3700
                 {
                     var items = (IList)prop.GetValue(setup, null);
                     var itemType = prop.PropertyType.GetGenericArguments()[0];
+                    var channelID = itemType.GetProperty("ChannelID");
                     for (int i = 0; i < counts[list]; i++)
                     {
                         var item = Activator.CreateInstance(itemType);
                         index = Decode(item, data, index);
+                        if (channelID != null) channelID.SetValue(item, (ushort)(i + 1), null);
                         items.Add(item);
                     }
                     list++;
@@ -326,7 +329,7 @@ namespace LanvoNix.Modbus.A3700
 
         private static IEnumerable<PropertyInfo> FieldProperties(Type type)
         {
-            return type.GetProperties().Where(f => f.CanWrite).OrderBy(f => f.MetadataToken);
+            return type.GetProperties().Where(f => f.CanWrite && f.Name != "ChannelID").OrderBy(f => f.MetadataToken);
         }
 
         private static int Decode(object record, ushort[] data, int index)

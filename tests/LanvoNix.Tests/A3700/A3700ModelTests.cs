@@ -56,7 +56,7 @@ namespace LanvoNix.Tests.A3700
         public void BackupRestoresThroughTheFileAndComparesEqual()
         {
             var file = Path.GetTempFileName();
-            using (var source = new ModbusSlaveProcess("1=3700", "2=0x0102", "5=0x0405", "3001=11", "3040=0x8001", "3901=0x4142", "62020=0x12", "6005=250"))
+            using (var source = new ModbusSlaveProcess("1=3700", "2=0x0102", "5=0x0405", "3001=11", "3040=0x8001", "3901=0x4142", "62020=0x12", "6004=250"))
             using (var target = new ModbusSlaveProcess("62020=0x12"))
             using (var a = Connect(source))
             using (var b = Connect(target))
@@ -102,7 +102,7 @@ namespace LanvoNix.Tests.A3700
         [Fact]
         public void ModuleSetupReadsEditsAndWritesBack()
         {
-            using (var slave = new ModbusSlaveProcess("62035=0x12", "6252=4", "6253=1", "6254=1", "6255=30", "6256=2", "6257=500"))
+            using (var slave = new ModbusSlaveProcess("62035=0x12", "6252=4", "6253=1", "6254=30", "6255=2", "6256=500", "6258=1"))
             using (var client = Connect(slave))
             {
                 A3700Device device = client;
@@ -114,6 +114,7 @@ namespace LanvoNix.Tests.A3700
                 Assert.Equal(new object[] { (ushort)1, Polarity.Inverted, (ushort)30, DigitalInputEvent.ON_TO_OFF, (ushort)500 },
                     new object[] { first.ChannelID, first.InputPolarity, first.ActiveWidth, first.DigitalInputEvent, first.DigitalInputChangeHoldTime });
                 Assert.Equal(4, di.MainApplication);
+                Assert.Equal(new object[] { (ushort)2, Polarity.Inverted }, new object[] { di.Channels[1].ChannelID, di.Channels[1].InputPolarity });
 
                 var edited = device.GetDISetup(2);
                 edited.Channels[0].InputPolarity = Polarity.Standard;
