@@ -39,7 +39,7 @@ namespace LanvoNix.View.A3700.DataBackup
         public PanelSetupSelect()
         {
             _lHeader = new Label { Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft };
-            var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(6) };
+            var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.LeftToRight, Padding = new Padding(6) };
             foreach (var type in SECTIONS)
             {
                 var box = new CheckBox { Text = type.ToDisplayString(), Tag = type, Checked = true, Width = 160, Height = 20 };
@@ -62,8 +62,7 @@ namespace LanvoNix.View.A3700.DataBackup
             Controls.Add(flow);
             Controls.Add(bottom);
             Controls.Add(_lHeader);
-            Size = new Size(360, 22 + 32 + 12 + (SECTIONS.Length + 1) / 2 * 22);
-            flow.WrapContents = true;
+            Size = new Size(360, 22 + 32 + 12 + (SECTIONS.Length + 1) / 2 * 26);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700;
 using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Presentation;
-using SX;
 
 
 namespace LanvoNix.View.A3700.Wide
