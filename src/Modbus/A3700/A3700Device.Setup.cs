@@ -19,7 +19,8 @@ namespace LanvoNix.Modbus.A3700
     ///   Setup block of slot n at 6001 + (n - 1) * 250: the type word, MainApplication, then each
     ///   channel list of the setup class in declaration order, MODULE_CHANNELS channels each, every
     ///   channel its fields in declaration order (enum and ushort one word, float and uint two);
-    ///   a ChannelID is the channel's number in its list and takes no register.
+    ///   a channel's identity (ChannelID, or the DC channel's ChannelType) is its number in its list
+    ///   and takes no register.
     ///   Control block of slot n at 7001 + (n - 1) * 50: the mask word (bit k = channel k + 1 of the
     ///   DO then AO channels), one word per DO (High/Low), two per AO (float).
     /// </summary>
@@ -269,12 +270,12 @@ namespace LanvoNix.Modbus.A3700
                 {
                     var items = (IList)prop.GetValue(setup, null);
                     var itemType = prop.PropertyType.GetGenericArguments()[0];
-                    var channelID = itemType.GetProperty("ChannelID");
+                    var channelID = itemType.GetProperty("ChannelID") ?? itemType.GetProperty("ChannelType");
                     for (int i = 0; i < counts[list]; i++)
                     {
                         var item = Activator.CreateInstance(itemType);
                         index = Decode(item, data, index);
-                        if (channelID != null) channelID.SetValue(item, (ushort)(i + 1), null);
+                        if (channelID != null) channelID.SetValue(item, ToIdentity(channelID.PropertyType, i + 1), null);
                         items.Add(item);
                     }
                     list++;
@@ -329,7 +330,12 @@ namespace LanvoNix.Modbus.A3700
 
         private static IEnumerable<PropertyInfo> FieldProperties(Type type)
         {
-            return type.GetProperties().Where(f => f.CanWrite && f.Name != "ChannelID").OrderBy(f => f.MetadataToken);
+            return type.GetProperties().Where(f => f.CanWrite && f.Name != "ChannelID" && f.Name != "ChannelType").OrderBy(f => f.MetadataToken);
+        }
+
+        private static object ToIdentity(Type type, int number)
+        {
+            return type.IsEnum ? Enum.ToObject(type, number) : (object)(ushort)number;
         }
 
         private static int Decode(object record, ushort[] data, int index)
