@@ -189,11 +189,18 @@ namespace LanvoNix.View.A3700N.Measure
                 {
                     // The Main module gets no [ID] prefix.
                     case ModuleType.Main: return string.Format("Daldadex {0} Main", name_product);
-                    case ModuleType.CurrentOnly:
-                    case ModuleType.DigitalIO:
-                    case ModuleType.SensorOnly:
+                    case ModuleType.DIO:
+                    case ModuleType.DI:
+                    case ModuleType.DO:
+                    case ModuleType.AI:
+                    case ModuleType.AO:
+                    case ModuleType.A4D2:
+                    case ModuleType.A2D4:
+                    case ModuleType.DC:
+                    case ModuleType.RTD:
+                    case ModuleType.ELD:
                     // D2 pads the ID to two digits, so module 3 shows as "[03]".
-                    case ModuleType.SingleVoltage: return string.Format("[{0:D2}] Daldadex {1}-{2}", meas.ModuleID, name_product, meas.ModuleType);
+                    case ModuleType.TEMP: return string.Format("[{0:D2}] Daldadex {1}-{2}", meas.ModuleID, name_product, meas.ModuleType);
                     default: return string.Format("[{0:D2}] UNKNOWN TYPE", meas.ModuleID);
                 }
             }
