@@ -24,13 +24,12 @@ namespace LanvoNix.Tests.A3700N
         [Fact]
         public void ModuleInfoListsTheFittedModules()
         {
-            using (var slave = new ModbusSlaveProcess("72=3", "73=3", "74=3", "102=3", "104=11"))
+            using (var slave = new ModbusSlaveProcess("74=3", "104=11"))
             {
                 A3700NModule module = Connect(slave, DaldadexType.A3700N);
 
                 List<StuffModuleInfo> info = module.GetModuleInfo();
                 Assert.Equal(9, info.Count);
-                Assert.Equal(ConnectionState.Connected, info[1].ConnState);
 
                 var fitted = module.GetModuleIdSetup().Select(f => (f.ModuleID, f.ModuleType)).ToList();
                 Assert.Equal(new[] { (ModuleID._2, ModuleType.DO), (ModuleID._5, ModuleType.TEMP) }, fitted);

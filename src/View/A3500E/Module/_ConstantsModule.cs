@@ -1,6 +1,7 @@
 using System.Drawing;
 
 using LanvoNix.Modbus;
+using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.View.A3500E.Module
