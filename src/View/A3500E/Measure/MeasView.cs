@@ -290,7 +290,7 @@ namespace LanvoNix.View.A3500E.Measure
                 AggregationType.Aggregation6,
             };
 
-            var match = list.Select(f=> new be<string, AggregationType>(f.ToDisplayString(" "), f));
+            var match = list.Select(f=> new { Display = f.ToDisplayString(" "), Value = f });
 
             _ExtensionsView.InitializeNormal(cboAggr);
             cboAggr.DisplayMember = "Display";

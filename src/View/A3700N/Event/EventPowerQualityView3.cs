@@ -120,7 +120,7 @@ namespace LanvoNix.View.A3700N.Event
             List<string> listWavePhase = this.chtWave.Series.Where(f => f.Enabled).Select(f => f.LegendText).ToList();
 
             // Filter for Event
-            List<cf<EventSource, string>> listEventSource = Enum.GetValues(typeof(EventSource)).OfType<EventSource>().Where(f => f.IsPowerQualityEvent()).Select(f => new cf<EventSource, string>(f, f.ToDisplayString())).ToList();
+            var listEventSource = Enum.GetValues(typeof(EventSource)).OfType<EventSource>().Where(f => f.IsPowerQualityEvent()).Select(f => new { Value = f, Name = f.ToDisplayString() }).ToList();
             List<string> listEventType = new List<string>() { "Over", "Under", "Open", "Closed", "Etc" };
             List<string> listEventState = Enum.GetValues(typeof(EventState)).OfType<EventState>().Select(f => f.ToString()).ToList();
 
@@ -591,7 +591,7 @@ namespace LanvoNix.View.A3700N.Event
                     bool coEventState = filterEventState == null || filterEventState.Any() == false || filterEventState.Contains(item.EventState.ToString());
                     row.Visible = coEventSource && coEventType && coEventState;
 
-                    return new cg<DataGridViewRow, int>(row, index);
+                    return new { Row = row, Index = index };
                 })
                 .OrderBy(f => f.Index)
                 .Select(f => f.Row)

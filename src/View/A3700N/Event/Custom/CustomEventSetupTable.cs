@@ -218,10 +218,10 @@ namespace LanvoNix.View.A3700N.Event.Custom
 
             // Each device config is paired with the row of the same index for this address.
             // Configs with no row, such as queued ones, yield no changes.
-            List<cc<ushort, List<XChangesCore>>> listFound = list
-                .Select(f => new bx<StuffCustomEventSetup, CustomEventSetupWatch>(f, vList.FirstOrDefault(g => f.Index.Equals(g.Index.Parameter))))
+            var listFound = list
+                .Select(f => new { Config = f, View = vList.FirstOrDefault(g => f.Index.Equals(g.Index.Parameter)) })
                 .Where(f => f.View != null)
-                .Select(f => new cc<ushort, List<XChangesCore>>(f.Config.Index, f.View.GetChangesFrom(new[] { f.Config }, provider, useColorIndicator).ToList()))
+                .Select(f => new { Index = f.Config.Index, Changes = f.View.GetChangesFrom(new[] { f.Config }, provider, useColorIndicator).ToList() })
                 .ToList();
 
             foreach (var a in listFound)
@@ -384,7 +384,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
 
             // Custom Module
             var cusModInfo = modInfo
-                .Select(f => new cd<ushort, CustomEventModuleType?>(f.ModuleID, Convert(f.ModuleType)))
+                .Select(f => new { ID = f.ModuleID, Type = Convert(f.ModuleType) })
                 .Where(f => f.Type.HasValue)
                 .Select(f => new StuffCustomModule(f.ID, f.Type.Value))
                 .ToList();
@@ -396,7 +396,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
 
             // Notification
             var cusNotiInfo = modInfo
-                .Select(f => new cd<ushort, NotificationModuleType?>(f.ModuleID, Convert2(f.ModuleType)))
+                .Select(f => new { ID = f.ModuleID, Type = Convert2(f.ModuleType) })
                 .Where(f => f.Type.HasValue)                
 				.SelectMany(f => StuffCustomNotification.GetLIstStuffCustomNotification(f.ID, f.Type.Value))
                 .ToList();
@@ -421,7 +421,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
 
             // Custom Module
             var cusModInfo = modInfo
-                .Select(f => new cd<ushort, CustomEventModuleType?>(f.ModuleID, Convert(f.ModuleType)))
+                .Select(f => new { ID = f.ModuleID, Type = Convert(f.ModuleType) })
                 .Where(f => f.Type.HasValue)
                 .Select(f => new StuffCustomModule(f.ID, f.Type.Value))
                 .ToList();
@@ -429,7 +429,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
 
             // Notification
             var cusNotiInfo = modInfo
-                .Select(f => new cd<ushort, NotificationModuleType?>(f.ModuleID, Convert2(f.ModuleType)))
+                .Select(f => new { ID = f.ModuleID, Type = Convert2(f.ModuleType) })
                 .Where(f => f.Type.HasValue)
                 .SelectMany(f => StuffCustomNotification.GetLIstStuffCustomNotification(f.ID, f.Type.Value))
                 .ToList();
