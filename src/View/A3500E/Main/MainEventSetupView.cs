@@ -13,6 +13,7 @@ using LanvoNix.Presentation;
 using LanvoNix.Presentation.A3700N;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700N;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 

@@ -14,6 +14,7 @@ using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700N;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using Task = System.Threading.Tasks.Task;

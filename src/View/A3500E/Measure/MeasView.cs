@@ -5,6 +5,7 @@ using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A3700N.Measure;
+using LanvoNix.View.A3700N;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using System;
