@@ -3,6 +3,7 @@ using System.Linq;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3500E;
 using LanvoNix.Modbus.A3700N;
+using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Tests.Modbus;
 using Xunit;
@@ -69,6 +70,25 @@ namespace LanvoNix.Tests.A3700N
 
                 Assert.Equal(new[] { AverageSize._8, AverageSize._32, AverageSize._16, AverageSize._4 },
                     read.Channels.Take(4).Select(f => f.AverageSize).ToArray());
+            }
+        }
+
+        // A3700N Event Setup apply path: only the Dip section is written; the reference voltage,
+        // 380 V line-to-line on a 3P4W meter, is shown line-to-neutral.
+        [Fact]
+        public void EventSetupWritesTheDipSectionAndShowsTheReferenceLineToNeutral()
+        {
+            using (var slave = new ModbusSlaveProcess("6003=0", "6005=0", "6006=380", "6011=0"))
+            {
+                var client = Connect(slave, DaldadexType.A3700N);
+                var data = new StuffMainEventSetup { DipDetection = EnableState.Enable, DipDo = NotificationDO.M3C5, SwellDetection = EnableState.Enable };
+
+                client.SetData(new BizMainEventSetup(), data, new List<SectionType> { SectionType.Main_Dip });
+                var read = client.GetData(new BizMainEventSetup());
+
+                Assert.Equal((EnableState.Enable, NotificationDO.M3C5, EnableState.Disable), (read.DipDetection, read.DipDo, read.SwellDetection));
+                Assert.Equal(RefVoltageMode.LN, read.RefVoltageMode);
+                Assert.Equal(219.393f, read.RefVoltage, 3);
             }
         }
 
