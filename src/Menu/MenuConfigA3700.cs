@@ -6,7 +6,7 @@ using LanvoNix.Modbus;
 namespace LanvoNix.Menu
 {
     /// <summary>
-    /// A3700 (old) menu config. The model work completes the list.
+    /// A3700 (old) menu config.
     /// </summary>
     public class MenuConfigA3700 : AMenuConfig<MenuTypeA3700>
     {
@@ -37,19 +37,16 @@ namespace LanvoNix.Menu
         /// </summary>
         public static IEnumerable<MenuConfigA3700> GetA3700Menu()
         {
-            // Title rows only so far. The entries commented out below are the screens of the first commit that
-            // belong here; each comes in (uncommented) once its screen is in the build, since one missing screen
-            // type keeps the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA3700("Information", MenuTypeA3700.TopInformation);
-            // yield return new MenuConfigA3700("Ring Diagram", typeof(View.A3700.Ring.ViewRingDiagram), MenuTypeA3700.RingDiagram, MenuOption.None);
+            yield return new MenuConfigA3700("Ring Diagram", typeof(View.A3700.Ring.ViewRingDiagram), MenuTypeA3700.RingDiagram, MenuOption.None);
 
             yield return new MenuConfigA3700("Setup", MenuTypeA3700.TopSetupGeneral);
-            // yield return new MenuConfigA3700("Module Setup", typeof(View.A3700.Module.Setup.ViewModuleSetup), MenuTypeA3700.ModuleSetup, MenuOption.None);
-            // yield return new MenuConfigA3700("Setup Data Backup", typeof(View.A3700.DataBackup.ViewDataBackup), MenuTypeA3700.DataBackup, MenuOption.FixedHeight | MenuOption.Administrator | MenuOption.Developer);
+            yield return new MenuConfigA3700("Module Setup", typeof(View.A3700.Module.Setup.ViewModuleSetup), MenuTypeA3700.ModuleSetup, MenuOption.None);
+            yield return new MenuConfigA3700("Setup Data Backup", typeof(View.A3700.DataBackup.ViewDataBackup), MenuTypeA3700.DataBackup, MenuOption.FixedHeight | MenuOption.Administrator | MenuOption.Developer);
 
             yield return new MenuConfigA3700("Control", MenuTypeA3700.TopControl);
-            // yield return new MenuConfigA3700("Event Control", typeof(View.A3700.Basic.ViewEventControl), MenuTypeA3700.EventControl, MenuOption.FixedHeight);
-            // yield return new MenuConfigA3700("Module Control", typeof(View.A3700.Module.Ctrl.ViewModuleCtrl), MenuTypeA3700.ModuleControl, MenuOption.None);
+            yield return new MenuConfigA3700("Event Control", typeof(View.A3700.Basic.ViewEventControl), MenuTypeA3700.EventControl, MenuOption.FixedHeight);
+            yield return new MenuConfigA3700("Module Control", typeof(View.A3700.Module.Ctrl.ViewModuleCtrl), MenuTypeA3700.ModuleControl, MenuOption.None);
         }
     }
 
