@@ -149,7 +149,7 @@ namespace LanvoNix.View.A2300.Measured.Other {
                         isFirst = true;
                         return;
                     }
-                    // The index read here is passed to GetMeasuredRms on the next poll. It starts
+                    // The index read here is passed to GetMeasuredVoltageRms on the next poll. It starts
                     // at ushort.MaxValue.
                     _lastMeasuredIndex = data.Info.MeasuredDataIndex;
                     _info.ApplyChanges(data.Info);
@@ -177,7 +177,7 @@ namespace LanvoNix.View.A2300.Measured.Other {
             var device = new A2300Device(d);
             // The base aggregation is selected on every poll, before the measured data is read.
             device.SetAggregationSelection(AggregationSelection.BaseAggregation);
-            var data = device.GetMeasuredRms(_lastMeasuredIndex);
+            var data = device.GetMeasuredVoltageRms(_lastMeasuredIndex);
             return data;
         }
 
