@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 
 using LanvoNix.Presentation;
 using LanvoNix.View.A2300;
-using LanvoNix.View.Application.Scan;
 
 namespace LanvoNix.View.A2300.DataBackup
 {
