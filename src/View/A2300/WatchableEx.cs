@@ -1,5 +1,6 @@
 using LanvoNix.Modbus;
 using LanvoNix.Util;
+using LanvoNix.View.A2700;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;

@@ -12,6 +12,7 @@ namespace LanvoNix.View.A2300.Basic
     using LanvoNix.Modbus.A2300;
     using System.Linq.Expressions;
     using LanvoNix.View.Borderless;
+    using LanvoNix.View.A3700;
 
     [ToolboxItem(false)]
     public partial class ViewA2300DIDOControl : UserControl, IPollable

@@ -3,6 +3,7 @@ using LanvoNix.Modbus.A2300;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -12,6 +12,7 @@ using LanvoNix.Presentation;
 using LanvoNix.View.A2300.Popups;
 using System.Threading.Tasks;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700;
 using LanvoNix.View.Parsers;
 using System.Drawing.Drawing2D;
 

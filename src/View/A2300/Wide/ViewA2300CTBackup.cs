@@ -7,6 +7,7 @@ namespace LanvoNix.View.A2300.Wide
     using LanvoNix.Util;
     using LanvoNix.View.A2300.Popups;
     using LanvoNix.View.Borderless;
+    using LanvoNix.View.A3700;
     using LanvoNix.View.Parsers;
     using System;
     using System.Collections.Generic;

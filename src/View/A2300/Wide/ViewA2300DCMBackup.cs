@@ -14,6 +14,7 @@ using LanvoNix.Util;
 using LanvoNix.View.Parsers;
 using Config = LanvoNix.Modbus.A2300.Config.BackupDataDCM;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700;
 
 namespace LanvoNix.View.A2300.Wide
 {

@@ -4,6 +4,7 @@ using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Presentation;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700;
 using LanvoNix.View.Parsers;
 using System;
 using System.Collections.Generic;

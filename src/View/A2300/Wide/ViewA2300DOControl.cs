@@ -15,6 +15,7 @@ namespace LanvoNix.View.A2300.Wide
     using LanvoNix.Presentation;
     using LanvoNix.View;
     using LanvoNix.View.Borderless;
+    using LanvoNix.View.A3700;
     using LanvoNix.View.A2300.Popups;
     using LanvoNix.View.Parsers;
     using LanvoNix.Util;

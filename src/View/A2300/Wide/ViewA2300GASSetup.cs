@@ -12,6 +12,7 @@ using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.A2300.Popups;
 

@@ -17,6 +17,7 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700;
 using LanvoNix.View.Parsers;
 
 
