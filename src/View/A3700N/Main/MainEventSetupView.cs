@@ -502,8 +502,8 @@ namespace LanvoNix.View.A3700N.Main
 
             // Opens the menu near the button's lower-right corner.
             var loc = new Point(uslDrop.Width - 5, uslDrop.Height - 5);
-            // A parameter that is not a NotificationDO opens the menu at None.
-            var val = temp.Parameter as NotificationDO? ?? NotificationDO.None;
+            // A parameter that is not a NotificationDO opens the menu at M0C0 (No Use).
+            var val = temp.Parameter as NotificationDO? ?? NotificationDO.M0C0;
 
             _menuNotifyDO.InnerControl.ConnectedModule = _info;
             _menuNotifyDO.InnerControl.Value = val;
