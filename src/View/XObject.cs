@@ -47,6 +47,9 @@ namespace LanvoNix.View
             {
                 this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
+            // Mono's binding listens for <Property>Changed events rather than PropertyChanged.
+            var handler = propertyName == "Parameter" ? this.ParameterChanged : this.BackColorChanged;
+            if (handler != null) handler(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -189,5 +192,7 @@ namespace LanvoNix.View
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
+        public event EventHandler ParameterChanged;
+        public event EventHandler BackColorChanged;
     }
 }
