@@ -196,7 +196,7 @@ namespace LanvoNix.View.A2300.Ring
 
         public static DataRstp From(ModbusTcpClient d, IEqualityComparer<Byte[]> comparer)
         {
-            var device = (AccuraDevice) d;
+            var device = (DaldatorDevice) d;
             var state = device.GetRstpState();
             // The centre's own address comes from the TCP endpoint rather than from the device
             // state, so the walk can exclude it.
@@ -241,7 +241,7 @@ namespace LanvoNix.View.A2300.Ring
                         {
                             dev = val.Device;
                         }
-                        var ringDevice = (AccuraDevice)dev;
+                        var ringDevice = (DaldatorDevice)dev;
                         var ringState = ringDevice.GetRstpState();
                         // The state is tagged with the address it was reached by, which later
                         // passes compare against in Except and in the ips list.
@@ -290,7 +290,7 @@ namespace LanvoNix.View.A2300.Ring
                         {
                             dev = val.Device;
                         }
-                        var ringDevice = (AccuraDevice)dev;
+                        var ringDevice = (DaldatorDevice)dev;
                         var ringState = ringDevice.GetRstpState();
                         ringState.IPAddress = ip;
                         return ringState;
