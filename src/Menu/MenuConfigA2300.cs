@@ -41,10 +41,10 @@ namespace LanvoNix.Menu
             // belong here; each comes in (uncommented) once its screen is in the build, since one missing screen
             // type keeps the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA2300("Measured Data", MenuTypeA2300.TopMeasurementData);
-            // yield return new MenuConfigA2300("Waveform Data", typeof(View.A2300.Measured.Other.ViewA2300Waveform), MenuTypeA2300.Waveform, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA2300("Waveform Data", typeof(View.A2300.Measured.Other.ViewA2300Waveform), MenuTypeA2300.Waveform, MenuOption.SingleIPAddr);
             yield return new MenuConfigA2300("Trend RMS", typeof(View.A2300.Measured.Other.ViewA2300TrendRms), MenuTypeA2300.TrendRms, MenuOption.SingleIPAddr);
-            // yield return new MenuConfigA2300("Trend Voltage RMS", typeof(View.A2300.Measured.Other.ViewA2300TrendVoltageRms), MenuTypeA2300.TrendVoltageRms, MenuOption.SingleIPAddr);
-            // yield return new MenuConfigA2300("Measurement Event", typeof(View.A2300.Measured.Other.ViewA2300EventMeasure), MenuTypeA2300.EventMeasure, MenuOption.FixedHeight | MenuOption.SingleIPAddr);
+            yield return new MenuConfigA2300("Trend Voltage RMS", typeof(View.A2300.Measured.Other.ViewA2300TrendVoltageRms), MenuTypeA2300.TrendVoltageRms, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA2300("Measurement Event", typeof(View.A2300.Measured.Other.ViewA2300EventMeasure), MenuTypeA2300.EventMeasure, MenuOption.FixedHeight | MenuOption.SingleIPAddr);
             yield return new MenuConfigA2300("Harmonic Recorder", typeof(View.A2300.Recorder.ViewA2300HarmonicRecorder), MenuTypeA2300.HarmonicRecorder, MenuOption.SingleIPAddr);
 
             yield return new MenuConfigA2300("Setup", MenuTypeA2300.TopSetupGeneral);

@@ -85,7 +85,7 @@ namespace LanvoNix.Presentation
             using (var brush = new SolidBrush(ForeColor))
                 foreach (var value in Values)
                 {
-                    if (value == null) continue;
+                    if (value == null || !value.Visible) continue;
                     var length = value.LineLength;
                     if (length <= 0 || length < MinimumLineLength) continue;
                     var scale = radius / maxima[value.Domain];

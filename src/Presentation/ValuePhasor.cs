@@ -7,7 +7,7 @@ namespace LanvoNix.Presentation
     /// <summary>
     /// One phasor of a UserPhasor: its X/Y components and how its line is drawn.
     /// </summary>
-    public class ValuePhasor
+    public partial class ValuePhasor
     {
         public enum PhaseType
         {

@@ -605,6 +605,16 @@ namespace LanvoNix.Modbus.A2300
             }
         }
 
+        /// <summary>
+        /// The time offset in minutes, at the register SetGeneralConfigSeparately writes it to.
+        /// </summary>
+        public short GetTimeOffset()
+        {
+            var regs = new ushort[1];
+            _client.ReadHoldingRegisters(0x02D5, 1, regs);
+            return (short)regs[0];
+        }
+
         #region Reset
 
         public ushort GetResetKey()
