@@ -5,13 +5,14 @@
 // members the program's screens use, and paints them plainly with GDI+: chart areas with axes, grid lines,
 // labelled ticks and strip lines, the series as lines, markers or columns, the legends and the titles.
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public class Chart : Control
+    public class Chart : Control, ISupportInitialize
     {
         private static readonly Color[] DefaultColors =
         {
@@ -45,6 +46,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public ChartDashStyle BorderlineDashStyle { get; set; }
         public Color BorderlineColor { get; set; } = Color.Black;
         public int BorderlineWidth { get; set; } = 1;
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+            Invalidate();
+        }
 
         internal void Attach(ChartNamedElement element)
         {
@@ -135,6 +145,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 rect = new RectangleF(title.Docking == Docking.Left ? free.X : free.Right - size.Width, free.Y, size.Width, free.Height);
             else
                 rect = new RectangleF(free.X, title.Docking == Docking.Bottom ? free.Bottom - size.Height : free.Y, free.Width, size.Height);
+            if (!title.BackColor.IsEmpty)
+            {
+                using (var back = new SolidBrush(title.BackColor))
+                    g.FillRectangle(back, rect);
+            }
             using (var brush = new SolidBrush(title.ForeColor))
             using (var format = MakeFormat(title.Alignment))
                 g.DrawString(title.Text, title.Font, brush, rect, format);
@@ -466,6 +481,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 case SeriesChartType.FastLine:
                 case SeriesChartType.Spline:
                 case SeriesChartType.StepLine:
+                    if (series.BorderWidth <= 0)
+                        break;
                     using (var pen = new Pen(color, series.BorderWidth))
                     {
                         var run = new List<PointF>();

@@ -305,6 +305,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public TextOrientation TextOrientation { get; set; }
         public Color ForeColor { get; set; } = Color.Black;
         public Font Font { get; set; } = new Font("Microsoft Sans Serif", 8F);
+        public object Tag { get; set; }
     }
 
     public class StripLinesCollection : Collection<StripLine>
@@ -360,6 +361,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public double XValue { get; set; }
         public double[] YValues { get; set; }
         public bool IsEmpty { get; set; }
+        public object Tag { get; set; }
     }
 
     public class DataPointCollection : Collection<DataPoint>
@@ -473,6 +475,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Docking Docking { get; set; } = Docking.Top;
         public ContentAlignment Alignment { get; set; } = ContentAlignment.MiddleCenter;
         public TextOrientation TextOrientation { get; set; }
+        public Color BackColor { get; set; }
+        public bool IsDockedInsideChartArea { get; set; } = true;
         public bool Visible { get; set; } = true;
     }
 
