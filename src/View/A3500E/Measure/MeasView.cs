@@ -5,6 +5,7 @@ using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A3700N.Measure;
+using LanvoNix.View.A3700N;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using System;
@@ -290,7 +291,7 @@ namespace LanvoNix.View.A3500E.Measure
                 AggregationType.Aggregation6,
             };
 
-            var match = list.Select(f=> new be<string, AggregationType>(f.ToDisplayString(" "), f));
+            var match = list.Select(f=> new { Display = f.ToDisplayString(" "), Value = f });
 
             _ExtensionsView.InitializeNormal(cboAggr);
             cboAggr.DisplayMember = "Display";
