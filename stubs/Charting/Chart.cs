@@ -80,7 +80,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     result.ChartElementType = ChartElementType.PlottingArea;
                     result.ChartArea = plot.Key;
-                    result.Object = plot.Key;
                 }
             }
             return result;
@@ -101,7 +100,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
             foreach (Title title in Titles.Where(f => f.Visible && !string.IsNullOrEmpty(f.Text)))
                 free = PaintTitle(g, title, free);
-            foreach (Legend legend in Legends.Where(f => f.Enabled))
+            foreach (Legend legend in Legends)
                 free = PaintLegend(g, legend, free, whole);
 
             List<ChartArea> areas = ChartAreas.Where(f => f.Visible).ToList();
@@ -182,8 +181,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         private RectangleF PlotRectangle(Graphics g, ChartArea area, RectangleF rect)
         {
-            if (!area.InnerPlotPosition.Auto)
-                return area.InnerPlotPosition.ToRectangle(rect);
             Font font = LabelFont(area.AxisY);
             float labelWidth = g.MeasureString("-0000.000", font).Width;
             float lineHeight = font.GetHeight(g);
@@ -316,12 +313,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             foreach (StripLine strip in axis.StripLines)
             {
-                IEnumerable<double> starts = strip.Interval > 0
-                    ? Steps(min, max, strip.Interval, strip.IntervalOffset)
-                    : new[] { strip.IntervalOffset };
-                foreach (double start in starts)
                 {
-                    float a = pos(start), b = pos(start + strip.StripWidth);
+                    float a = pos(strip.IntervalOffset), b = pos(strip.IntervalOffset + strip.StripWidth);
                     RectangleF r = vertical
                         ? new RectangleF(Math.Min(a, b), plot.Y, Math.Abs(b - a), plot.Height)
                         : new RectangleF(plot.X, Math.Min(a, b), plot.Width, Math.Abs(b - a));
@@ -332,7 +325,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     }
                     if (strip.StripWidth == 0 && !strip.BorderColor.IsEmpty)
                     {
-                        using (var pen = MakePen(strip.BorderColor, strip.BorderWidth, strip.BorderDashStyle))
+                        using (var pen = new Pen(strip.BorderColor))
                         {
                             if (vertical)
                                 g.DrawLine(pen, a, plot.Y, a, plot.Bottom);
@@ -342,9 +335,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     }
                     if (!string.IsNullOrEmpty(strip.Text))
                     {
-                        using (var brush = new SolidBrush(strip.ForeColor))
+                        using (var font = new Font("Microsoft Sans Serif", 8F))
                         using (var format = new StringFormat { Alignment = strip.TextAlignment, LineAlignment = strip.TextLineAlignment })
-                            g.DrawString(strip.Text, strip.Font, brush, r, format);
+                            g.DrawString(strip.Text, font, Brushes.Black, r, format);
                     }
                 }
             }
@@ -618,7 +611,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private RectangleF PaintLegend(Graphics g, Legend legend, RectangleF free, RectangleF whole)
         {
             List<Row> rows = LegendRows(legend);
-            if (rows.Count == 0 && string.IsNullOrEmpty(legend.Title))
+            if (rows.Count == 0)
                 return free;
             Font font = legend.Font;
             float lineHeight = font.GetHeight(g) + 2;
@@ -636,22 +629,22 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     widths[c] = g.MeasureString(column.HeaderText, column.HeaderFont ?? font).Width;
                     if (column.ColumnType == LegendCellColumnType.SeriesSymbol)
                         widths[c] = Math.Max(widths[c], symbolWidth);
+                    widths[c] = Math.Max(widths[c], column.MinimumWidth / 100f * font.GetHeight(g));
                 }
                 foreach (Row row in rows.Where(f => c < f.Cells.Count))
                 {
                     LegendCell cell = row.Cells[c];
-                    float w = cell.CellType == LegendCellType.SeriesSymbol ? symbolWidth : g.MeasureString(cell.Text, cell.Font ?? font).Width;
+                    float w = cell.CellType == LegendCellType.SeriesSymbol ? symbolWidth : g.MeasureString(cell.Text, font).Width;
                     widths[c] = Math.Max(widths[c], w);
                 }
                 widths[c] += 4;
             }
             float headerHeight = legend.CellColumns.Count == 0 ? 0
                 : legend.CellColumns.Max(f => g.MeasureString(f.HeaderText, f.HeaderFont ?? font).Height) + 2;
-            float titleHeight = string.IsNullOrEmpty(legend.Title) ? 0 : legend.TitleFont.GetHeight(g) + 2;
             float itemWidth = widths.Sum();
             bool across = !table && (legend.Docking == Docking.Top || legend.Docking == Docking.Bottom);
             float needWidth = across ? rows.Count * (itemWidth + 8) : itemWidth;
-            float needHeight = titleHeight + headerHeight + (across ? lineHeight : rows.Count * lineHeight) + 4;
+            float needHeight = headerHeight + (across ? lineHeight : rows.Count * lineHeight) + 4;
 
             RectangleF box;
             RectangleF rest = free;
@@ -682,18 +675,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     g.DrawRectangle(pen, box.X, box.Y, box.Width - 1, box.Height - 1);
             }
 
-            using (var textBrush = new SolidBrush(legend.ForeColor))
             {
+                Brush textBrush = Brushes.Black;
                 float y = box.Y + 2;
                 float x0 = across ? box.X : box.X + Math.Max(0, (box.Width - itemWidth) / 2);
-                if (titleHeight > 0)
-                {
-                    var titleRect = new RectangleF(box.X, y, box.Width, titleHeight);
-                    using (var format = new StringFormat { Alignment = StringAlignment.Center })
-                        g.DrawString(legend.Title, legend.TitleFont, textBrush, titleRect, format);
-                    _legendParts.Add(new KeyValuePair<RectangleF, ChartElementType>(titleRect, ChartElementType.LegendTitle));
-                    y += titleHeight;
-                }
                 if (headerHeight > 0)
                 {
                     float x = x0;
@@ -724,9 +709,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                             PaintSymbol(g, row, cellRect);
                         else
                         {
-                            using (var brush = cell.ForeColor.IsEmpty ? null : new SolidBrush(cell.ForeColor))
                             using (var format = MakeFormat(cell.Alignment))
-                                g.DrawString(cell.Text, cell.Font ?? font, brush ?? textBrush, cellRect, format);
+                                g.DrawString(cell.Text, font, textBrush, cellRect, format);
                         }
                         x += widths[c];
                     }

@@ -27,7 +27,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
         }
 
-        public T FindByName(string name)
+        internal T FindByName(string name)
         {
             return this.FirstOrDefault(f => f.Name == name);
         }
@@ -106,15 +106,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public ChartArea()
         {
-            AxisX = new Axis(this, false);
-            AxisY = new Axis(this, true);
-            AxisX2 = new Axis(this, false);
-            AxisY2 = new Axis(this, true);
-        }
-
-        public ChartArea(string name) : this()
-        {
-            Name = name;
+            AxisX = new Axis(false);
+            AxisY = new Axis(true);
+            AxisX2 = new Axis(false);
+            AxisY2 = new Axis(true);
         }
 
         public Axis AxisX { get; }
@@ -124,9 +119,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Cursor CursorX { get; } = new Cursor();
         public Cursor CursorY { get; } = new Cursor();
         public ElementPosition Position { get; set; } = new ElementPosition();
-        public ElementPosition InnerPlotPosition { get; set; } = new ElementPosition();
         public Color BackColor { get; set; }
-        public Color BorderColor { get; set; } = Color.Black;
         public bool Visible { get; set; } = true;
         public AreaAlignmentStyles AlignmentStyle { get; set; }
         public AreaAlignmentOrientations AlignmentOrientation { get; set; } = AreaAlignmentOrientations.Vertical;
@@ -138,14 +131,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private double _minimum = double.NaN;
         private double _maximum = double.NaN;
 
-        internal Axis(ChartArea area, bool vertical)
+        internal Axis(bool vertical)
         {
-            ChartArea = area;
             IsVertical = vertical;
             ScaleView = new AxisScaleView(this);
         }
 
-        internal ChartArea ChartArea { get; }
         internal bool IsVertical { get; }
 
         /// <summary>The range the last paint used (from Minimum/Maximum, or the data where those are not set).</summary>
@@ -292,19 +283,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class StripLine
     {
-        public double Interval { get; set; }
         public double IntervalOffset { get; set; }
         public double StripWidth { get; set; }
         public Color BackColor { get; set; }
         public Color BorderColor { get; set; }
-        public int BorderWidth { get; set; } = 1;
-        public ChartDashStyle BorderDashStyle { get; set; } = ChartDashStyle.Solid;
         public string Text { get; set; } = "";
         public StringAlignment TextAlignment { get; set; } = StringAlignment.Far;
         public StringAlignment TextLineAlignment { get; set; } = StringAlignment.Near;
         public TextOrientation TextOrientation { get; set; }
-        public Color ForeColor { get; set; } = Color.Black;
-        public Font Font { get; set; } = new Font("Microsoft Sans Serif", 8F);
         public object Tag { get; set; }
     }
 
@@ -317,11 +303,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Series()
         {
             Points = new DataPointCollection(this);
-        }
-
-        public Series(string name) : this()
-        {
-            Name = name;
         }
 
         internal Chart Chart;
@@ -347,11 +328,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPoint
     {
-        public DataPoint()
-        {
-            YValues = new double[] { 0 };
-        }
-
         public DataPoint(double xValue, double yValue)
         {
             XValue = xValue;
@@ -394,23 +370,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Legend : ChartNamedElement
     {
-        public Legend()
-        {
-        }
-
-        public Legend(string name)
-        {
-            Name = name;
-        }
-
-        public bool Enabled { get; set; } = true;
         public Docking Docking { get; set; } = Docking.Right;
         public StringAlignment Alignment { get; set; }
         public Font Font { get; set; } = new Font("Microsoft Sans Serif", 8F);
-        public Color ForeColor { get; set; } = Color.Black;
         public Color BackColor { get; set; }
         public Color BorderColor { get; set; }
-        public string Title { get; set; } = "";
         public Font TitleFont { get; set; } = new Font("Microsoft Sans Serif", 8F, FontStyle.Bold);
         public LegendSeparatorStyle HeaderSeparator { get; set; }
         public Color HeaderSeparatorColor { get; set; } = Color.Black;
@@ -435,6 +399,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Font HeaderFont { get; set; }
         public StringAlignment HeaderAlignment { get; set; } = StringAlignment.Center;
         public ContentAlignment Alignment { get; set; } = ContentAlignment.MiddleCenter;
+        /// <summary>In hundredths of the legend font size.</summary>
         public int MinimumWidth { get; set; } = -1;
     }
 
@@ -454,21 +419,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public LegendCellType CellType { get; set; }
         public string Text { get; set; } = "";
         public ContentAlignment Alignment { get; set; } = ContentAlignment.MiddleCenter;
-        public Font Font { get; set; }
-        public Color ForeColor { get; set; }
     }
 
     public class Title : ChartNamedElement
     {
-        public Title()
-        {
-        }
-
-        public Title(string text)
-        {
-            Text = text;
-        }
-
         public string Text { get; set; } = "";
         public Font Font { get; set; } = new Font("Microsoft Sans Serif", 8F);
         public Color ForeColor { get; set; } = Color.Black;
@@ -484,13 +438,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public ChartElementType ChartElementType { get; internal set; }
         public ChartArea ChartArea { get; internal set; }
-        public object Object { get; internal set; }
     }
 
     public class ViewEventArgs : EventArgs
     {
         public Axis Axis { get; internal set; }
-        public ChartArea ChartArea { get; internal set; }
         public double NewPosition { get; set; }
         public double NewSize { get; set; }
     }
@@ -498,8 +450,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class ScrollBarEventArgs : EventArgs
     {
         public Axis Axis { get; internal set; }
-        public ChartArea ChartArea { get; internal set; }
         public ScrollBarButtonType ButtonType { get; internal set; }
-        public bool IsHandled { get; set; }
     }
 }

@@ -8,7 +8,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         Spline,
         StepLine,
         FastLine,
-        Bar,
         Column
     }
 
@@ -80,8 +79,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public enum LegendStyle
     {
-        Column,
-        Row,
         Table
     }
 
@@ -117,13 +114,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public enum IntervalAutoMode
     {
-        FixedCount,
-        VariableCount
+        FixedCount
     }
 
     public enum ScrollBarButtonType
     {
-        ThumbTracker,
         ZoomReset
     }
 }
