@@ -652,8 +652,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 box = legend.Position.ToRectangle(whole);
             else if (legend.Docking == Docking.Top || legend.Docking == Docking.Bottom)
             {
-                float y = legend.Docking == Docking.Top ? free.Y : free.Bottom - needHeight;
-                box = new RectangleF(free.X + Math.Max(0, (free.Width - needWidth) / 2), y, Math.Min(free.Width, needWidth), needHeight);
+                float top = legend.Docking == Docking.Top ? free.Y : free.Bottom - needHeight;
+                box = new RectangleF(free.X + Math.Max(0, (free.Width - needWidth) / 2), top, Math.Min(free.Width, needWidth), needHeight);
                 rest = new RectangleF(free.X, legend.Docking == Docking.Top ? free.Y + needHeight : free.Y, free.Width, free.Height - needHeight);
             }
             else
@@ -675,51 +675,49 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     g.DrawRectangle(pen, box.X, box.Y, box.Width - 1, box.Height - 1);
             }
 
+            Brush textBrush = Brushes.Black;
+            float y = box.Y + 2;
+            float x0 = across ? box.X : box.X + Math.Max(0, (box.Width - itemWidth) / 2);
+            if (headerHeight > 0)
             {
-                Brush textBrush = Brushes.Black;
-                float y = box.Y + 2;
-                float x0 = across ? box.X : box.X + Math.Max(0, (box.Width - itemWidth) / 2);
-                if (headerHeight > 0)
+                float x = x0;
+                for (int c = 0; c < legend.CellColumns.Count; c++)
                 {
-                    float x = x0;
-                    for (int c = 0; c < legend.CellColumns.Count; c++)
-                    {
-                        LegendCellColumn column = legend.CellColumns[c];
-                        using (var format = new StringFormat { Alignment = column.HeaderAlignment })
-                            g.DrawString(column.HeaderText, column.HeaderFont ?? font, textBrush, new RectangleF(x, y, widths[c], headerHeight), format);
-                        x += widths[c];
-                    }
-                    _legendParts.Add(new KeyValuePair<RectangleF, ChartElementType>(new RectangleF(x0, y, itemWidth, headerHeight), ChartElementType.LegendHeader));
-                    y += headerHeight;
-                    if (legend.HeaderSeparator != LegendSeparatorStyle.None)
-                    {
-                        using (var pen = new Pen(legend.HeaderSeparatorColor))
-                            g.DrawLine(pen, x0, y - 1, x0 + itemWidth, y - 1);
-                    }
+                    LegendCellColumn column = legend.CellColumns[c];
+                    using (var format = new StringFormat { Alignment = column.HeaderAlignment })
+                        g.DrawString(column.HeaderText, column.HeaderFont ?? font, textBrush, new RectangleF(x, y, widths[c], headerHeight), format);
+                    x += widths[c];
                 }
-                float itemX = x0;
-                foreach (Row row in rows)
+                _legendParts.Add(new KeyValuePair<RectangleF, ChartElementType>(new RectangleF(x0, y, itemWidth, headerHeight), ChartElementType.LegendHeader));
+                y += headerHeight;
+                if (legend.HeaderSeparator != LegendSeparatorStyle.None)
                 {
-                    float x = itemX;
-                    for (int c = 0; c < row.Cells.Count && c < widths.Length; c++)
-                    {
-                        var cellRect = new RectangleF(x, y, widths[c], lineHeight);
-                        LegendCell cell = row.Cells[c];
-                        if (cell.CellType == LegendCellType.SeriesSymbol)
-                            PaintSymbol(g, row, cellRect);
-                        else
-                        {
-                            using (var format = MakeFormat(cell.Alignment))
-                                g.DrawString(cell.Text, font, textBrush, cellRect, format);
-                        }
-                        x += widths[c];
-                    }
-                    _legendParts.Add(new KeyValuePair<RectangleF, ChartElementType>(new RectangleF(itemX, y, itemWidth, lineHeight), ChartElementType.LegendItem));
-                    if (across)
-                        itemX += itemWidth + 8;
+                    using (var pen = new Pen(legend.HeaderSeparatorColor))
+                        g.DrawLine(pen, x0, y - 1, x0 + itemWidth, y - 1);
+                }
+            }
+            float itemX = x0;
+            foreach (Row row in rows)
+            {
+                float x = itemX;
+                for (int c = 0; c < row.Cells.Count && c < widths.Length; c++)
+                {
+                    var cellRect = new RectangleF(x, y, widths[c], lineHeight);
+                    LegendCell cell = row.Cells[c];
+                    if (cell.CellType == LegendCellType.SeriesSymbol)
+                        PaintSymbol(g, row, cellRect);
                     else
-                        y += lineHeight;
+                    {
+                        using (var format = MakeFormat(cell.Alignment))
+                            g.DrawString(cell.Text, font, textBrush, cellRect, format);
+                    }
+                    x += widths[c];
                 }
+                _legendParts.Add(new KeyValuePair<RectangleF, ChartElementType>(new RectangleF(itemX, y, itemWidth, lineHeight), ChartElementType.LegendItem));
+                if (across)
+                    itemX += itemWidth + 8;
+                else
+                    y += lineHeight;
             }
             return rest;
         }
