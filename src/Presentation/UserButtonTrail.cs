@@ -20,6 +20,8 @@ namespace LanvoNix.Presentation
         public UserButtonTrail()
         {
             Alignment = StringAlignment.Center;
+            // The Designer files give these buttons white text, so the face is the theme blue.
+            BackColor = Color.FromArgb(79, 129, 189);
         }
 
         #region Properties
