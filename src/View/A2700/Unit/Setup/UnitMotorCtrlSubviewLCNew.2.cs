@@ -97,7 +97,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                 this._lastConfigItem = new System.Collections.Generic.List<LanvoNix.Modbus.A2700.Unit.StuffUnitMotorControlSetup>();
                 this._starterFunc.Clear();
 
-                this.cboStarterFunc.DataSource = this._starterFunc.Select(f => new be<string, LanvoNix.Modbus.A2700.Unit.StarterType>(f.Value, f.Key)).ToList();
+                this.cboStarterFunc.DataSource = this._starterFunc.Select(f => new { Display = f.Value, Value = f.Key }).ToList();
                 this.UpdateVariable(null);
             } else {
                 // Bindings on the combo are cleared before the data source changes and rebuilt at
@@ -130,12 +130,12 @@ namespace LanvoNix.View.A2700.Unit.Setup
                         stft.ForEach(i => this._starterFunc.Add(i.StarterType, i.StarterName));
                     }
 
-                    this.cboStarterFunc.DataSource = this._starterFunc.Select(f => new be<string, LanvoNix.Modbus.A2700.Unit.StarterType>(f.Value, f.Key)).ToList();
+                    this.cboStarterFunc.DataSource = this._starterFunc.Select(f => new { Display = f.Value, Value = f.Key }).ToList();
                     this.UpdateVariable(data[0]);
                 } else {
                     this._starterFunc.Clear();
 
-                    this.cboStarterFunc.DataSource = this._starterFunc.Select(f => new be<string, LanvoNix.Modbus.A2700.Unit.StarterType>(f.Value, f.Key)).ToList();
+                    this.cboStarterFunc.DataSource = this._starterFunc.Select(f => new { Display = f.Value, Value = f.Key }).ToList();
                     this.UpdateVariable(null);
                 }
             }

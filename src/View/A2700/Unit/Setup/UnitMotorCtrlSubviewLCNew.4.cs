@@ -20,7 +20,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                 // A null source leaves the selector with an empty list.
                 this._lastConfigItem = new List<StuffUnitMotorControlSetup>();
                 _starterFunc.Clear();
-                cboStarterFunc.DataSource = _starterFunc.Select(f => new be<string, StarterType>(f.Value, f.Key)).ToList();
+                cboStarterFunc.DataSource = _starterFunc.Select(f => new { Display = f.Value, Value = f.Key }).ToList();
             }
             else
             {
@@ -50,7 +50,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     localStarterFunc.ForEach(i => _starterFunc.Add(i.StarterType, i.StarterName));
                 }
 
-                cboStarterFunc.DataSource = _starterFunc.Select(f => new be<string, StarterType>(f.Value, f.Key)).ToList();
+                cboStarterFunc.DataSource = _starterFunc.Select(f => new { Display = f.Value, Value = f.Key }).ToList();
             }
 
             var list = new List<ExpressionPair<System.Windows.Forms.ComboBox>>();
@@ -115,16 +115,16 @@ namespace LanvoNix.View.A2700.Unit.Setup
             // variable field.
             var binders = new[]
             {
-                new hp<ushort, UserShapeMulti, XObject>(0x00, this.usVariable0, _viewSource.Variable_0),
-                new hp<ushort, UserShapeMulti, XObject>(0x01, this.usVariable1, _viewSource.Variable_1),
-                new hp<ushort, UserShapeMulti, XObject>(0x02, this.usVariable2, _viewSource.Variable_2),
-                new hp<ushort, UserShapeMulti, XObject>(0x03, this.usVariable3, _viewSource.Variable_3),
-                new hp<ushort, UserShapeMulti, XObject>(0x04, this.usVariable4, _viewSource.Variable_4),
-                new hp<ushort, UserShapeMulti, XObject>(0x05, this.usVariable5, _viewSource.Variable_5),
-                new hp<ushort, UserShapeMulti, XObject>(0x06, this.usVariable6, _viewSource.Variable_6),
-                new hp<ushort, UserShapeMulti, XObject>(0x07, this.usVariable7, _viewSource.Variable_7),
-                new hp<ushort, UserShapeMulti, XObject>(0x08, this.usVariable8, _viewSource.Variable_8),
-                new hp<ushort, UserShapeMulti, XObject>(0x09, this.usVariable9, _viewSource.Variable_9),
+                new { Key = (ushort)0x00, Title = this.usVariable0, XObject = _viewSource.Variable_0 },
+                new { Key = (ushort)0x01, Title = this.usVariable1, XObject = _viewSource.Variable_1 },
+                new { Key = (ushort)0x02, Title = this.usVariable2, XObject = _viewSource.Variable_2 },
+                new { Key = (ushort)0x03, Title = this.usVariable3, XObject = _viewSource.Variable_3 },
+                new { Key = (ushort)0x04, Title = this.usVariable4, XObject = _viewSource.Variable_4 },
+                new { Key = (ushort)0x05, Title = this.usVariable5, XObject = _viewSource.Variable_5 },
+                new { Key = (ushort)0x06, Title = this.usVariable6, XObject = _viewSource.Variable_6 },
+                new { Key = (ushort)0x07, Title = this.usVariable7, XObject = _viewSource.Variable_7 },
+                new { Key = (ushort)0x08, Title = this.usVariable8, XObject = _viewSource.Variable_8 },
+                new { Key = (ushort)0x09, Title = this.usVariable9, XObject = _viewSource.Variable_9 },
             };
 
             foreach (var ii in binders)

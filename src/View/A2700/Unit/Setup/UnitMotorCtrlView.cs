@@ -15,6 +15,7 @@ using LanvoNix.View.Borderless;
 using Point = System.Drawing.Point;
 using System.Threading.Tasks;
 using LanvoNix.View.Parsers;
+using PanelRetry = LanvoNix.View.A3700.PanelRetry;
 
 
 namespace LanvoNix.View.A2700.Unit.Setup
@@ -303,16 +304,16 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     // --------------------
                     var ass3 = new[]
                     {
-                        new hf<ushort, XObject>(0, v0.ViewSource.Variable_0),
-                        new hf<ushort, XObject>(1, v0.ViewSource.Variable_1),
-                        new hf<ushort, XObject>(2, v0.ViewSource.Variable_2),
-                        new hf<ushort, XObject>(3, v0.ViewSource.Variable_3),
-                        new hf<ushort, XObject>(4, v0.ViewSource.Variable_4),
-                        new hf<ushort, XObject>(5, v0.ViewSource.Variable_5),
-                        new hf<ushort, XObject>(6, v0.ViewSource.Variable_6),
-                        new hf<ushort, XObject>(7, v0.ViewSource.Variable_7),
-                        new hf<ushort, XObject>(8, v0.ViewSource.Variable_8),
-                        new hf<ushort, XObject>(9, v0.ViewSource.Variable_9),
+                        new { Order = (ushort)0, Src = v0.ViewSource.Variable_0 },
+                        new { Order = (ushort)1, Src = v0.ViewSource.Variable_1 },
+                        new { Order = (ushort)2, Src = v0.ViewSource.Variable_2 },
+                        new { Order = (ushort)3, Src = v0.ViewSource.Variable_3 },
+                        new { Order = (ushort)4, Src = v0.ViewSource.Variable_4 },
+                        new { Order = (ushort)5, Src = v0.ViewSource.Variable_5 },
+                        new { Order = (ushort)6, Src = v0.ViewSource.Variable_6 },
+                        new { Order = (ushort)7, Src = v0.ViewSource.Variable_7 },
+                        new { Order = (ushort)8, Src = v0.ViewSource.Variable_8 },
+                        new { Order = (ushort)9, Src = v0.ViewSource.Variable_9 },
                     };
                     // Timer entries for variables 0 to 9 come after the regular names. A variable
                     // with no parameter, or with no matching timer, adds nothing.
@@ -392,11 +393,11 @@ namespace LanvoNix.View.A2700.Unit.Setup
             var ii = flpSubunits.Controls.OfType<Control>().Where(f => f.Visible).Select(f =>
              {
                  var f2 = f as UnitMotorCtrlSubviewLCNew;
-                 if (f2 != null) return new hn<UnitMotorCtrlWatch, List<ushort>>(f2.ViewSource, f2.LastConfig.Select(g => g.SubunitID).ToList());
+                 if (f2 != null) return new { ViewSource = f2.ViewSource, ListSubunitID = f2.LastConfig.Select(g => g.SubunitID).ToList() };
                  var f3 = f as UnitMotorCtrlSubviewDCH;
-                 if (f3 != null) return new hn<UnitMotorCtrlWatch, List<ushort>>(f3.ViewSource, f3.LastConfig.Select(g => g.SubunitID).ToList());
+                 if (f3 != null) return new { ViewSource = f3.ViewSource, ListSubunitID = f3.LastConfig.Select(g => g.SubunitID).ToList() };
                  var f4 = f as UnitMotorCtrlSubviewLC;
-                 if (f4 != null) return new hn<UnitMotorCtrlWatch, List<ushort>>(f4.ViewSource, f4.LastConfig.Select(g => g.SubunitID).ToList());
+                 if (f4 != null) return new { ViewSource = f4.ViewSource, ListSubunitID = f4.LastConfig.Select(g => g.SubunitID).ToList() };
                  return null;
              }).Where(f => f != null).ToList();
             var previous = ii.SelectMany(f => f.ListSubunitID).ToList();
