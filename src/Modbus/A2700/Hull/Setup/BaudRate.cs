@@ -11,15 +11,4 @@ namespace LanvoNix.Modbus.A2700.Hull.Setup
         _57600 = 6,
         _115200 = 7,
     }
-
-    public static class BaudRateEx
-    {
-        /// <summary>
-        /// "9600 bps" for _9600.
-        /// </summary>
-        public static string ToDisplayString(this BaudRate it)
-        {
-            return it.ToString().TrimStart('_') + " bps";
-        }
-    }
 }
