@@ -3,20 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics;
 using System.Threading;
-using LanvoNix.Modbus.Serial;
 using LanvoNix.Modbus.A2300.Backup;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Modbus.A2300.Calib;
 using LanvoNix.Modbus.A2300.UserExpr;
 using System.Windows;
-using System.Windows.Documents;
 using System.ComponentModel.Design.Serialization;
 
 namespace LanvoNix.Modbus.A2300
 {
     public partial class A2300Device : IDevice
     {
-        IModbus _client;
 
         /// <summary>
         /// Takes two calibration snapshots of one module, one at the 60 A range and one at the 50 A

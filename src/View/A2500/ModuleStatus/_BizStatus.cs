@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 
-using SX = System.Extensions;
 using LanvoNix.Modbus.A2500.ModuleStatus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
@@ -423,8 +422,8 @@ namespace LanvoNix.View.A2500.ModuleStatus
         {
             switch (f)
             {
-                // Unknown shows a dash so an empty reading still has visible text.
-                case MccbState.Unknown: return "―";
+                // None shows a dash so an empty reading still has visible text.
+                case MccbState.None: return "―";
                 case MccbState.On:
                 case MccbState.Off:
                 case MccbState.Trip:
