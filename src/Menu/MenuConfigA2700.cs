@@ -42,7 +42,7 @@ namespace LanvoNix.Menu
             // the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA2700("Information", MenuTypeA2700.TopInfo);
             yield return new MenuConfigA2700("Main Information", typeof(View.A2700.Main.Info.MainInfoViewLCG), MenuTypeA2700.MainInfo, MenuOption.FixedHeight);
-            // yield return new MenuConfigA2700("Unit Information", typeof(View.A2700.Unit.Info.UnitInfoViewPDP2), MenuTypeA2700.UnitInfo, MenuOption.None);
+            yield return new MenuConfigA2700("Unit Information", typeof(View.A2700.Unit.Info.UnitInfoViewPDP2), MenuTypeA2700.UnitInfo, MenuOption.None);
 
             yield return new MenuConfigA2700("Setup", MenuTypeA2700.TopSetup);
             yield return new MenuConfigA2700("Control Logic Setup", typeof(View.A2700.Main.Setup.MainControlLogicView), MenuTypeA2700.MainControlLogic, MenuOption.FixedHeight);
@@ -50,7 +50,7 @@ namespace LanvoNix.Menu
 
             yield return new MenuConfigA2700("Control", MenuTypeA2700.TopControl);
             yield return new MenuConfigA2700("Data Clear", typeof(View.A2700.Main.Ctrl.MainDataClearView), MenuTypeA2700.MainDataClear, MenuOption.FixedHeight);
-            // yield return new MenuConfigA2700("Motor Control", typeof(View.A2700.Unit.Setup.UnitMotorCtrlView), MenuTypeA2700.UnitMotorControl, MenuOption.None);
+            yield return new MenuConfigA2700("Motor Control", typeof(View.A2700.Unit.Setup.UnitMotorCtrlView), MenuTypeA2700.UnitMotorControl, MenuOption.None);
         }
 
         /// <summary>

@@ -18,12 +18,6 @@ namespace LanvoNix.Modbus.A2700.Unit
         Motor = 1,
     }
 
-    public enum OnOffType : ushort
-    {
-        Off = 0,
-        On = 1,
-    }
-
     /// <summary>
     /// How a control command is checked.
     /// </summary>

@@ -27,7 +27,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             // CtPosition, OnOffType, InverterSelector and InverterAlarmType show the raw enum
             // names. Renaming those enum members changes the text the user sees.
             _ExtensionsView.InitializeEnums<CtPosition>(cboCtPosition, f => f.ToString());
-            _ExtensionsView.InitializeEnums<OnOffType>(cboControlDirectTransition, f => f.ToString());
+            _ExtensionsView.InitializeEnums<Modbus.OnOffType>(cboControlDirectTransition, f => f.ToString());
             _ExtensionsView.InitializeEnums<Modbus.EnableState>(cboMotorControlBlocking, f => Modbus._EnumModbus.ToDisplayString(f));
             _ExtensionsView.InitializeEnums<Modbus.EnableState>(cboLimitStartFunc, f => Modbus._EnumModbus.ToDisplayString(f));
             // All four command-check combos share DiagnosticType with the same display strings.
