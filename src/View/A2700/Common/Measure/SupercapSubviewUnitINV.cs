@@ -80,7 +80,7 @@ namespace LanvoNix.View.A2700.Common.Measure
             _viewSource.ApplyChanges(data);
         }
 
-        public void RenewTimezoneOffset(Modbus.ITimeConverter timeConverter)
+        public void RenewTimezoneOffset(Modbus.A2700.Main.ITimeConverter timeConverter)
         {
             // Only public properties typed XObject are scanned, so a value held in a property of
             // another type keeps its old timezone.

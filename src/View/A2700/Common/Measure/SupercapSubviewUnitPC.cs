@@ -56,7 +56,7 @@ namespace LanvoNix.View.A2700.Common.Measure
             };
 
             BizBinding.AddBindings(usTitleSupercapPC, _viewSource.ModuleTypeP, unitGroupLabelTextPair, 
-                ProviderViaFormatter.FromFormatter<ModuleTypeP, string>(ModuleTypeP.PC, 
+                ProviderViaFormatter.FromFormatter<ModuleTypeP, string>(ModuleTypeP.A2750PC, 
                     f => string.Format("A2750{0} Super Capacitor", f.ToDisplayString())), false, null, -1);
 
             // The Load event is raised only after all bindings exist, so handlers see bound
@@ -78,7 +78,7 @@ namespace LanvoNix.View.A2700.Common.Measure
         /// 時間クラスとタイムゾーンオフセットの解釈を再適用します。
         /// </summary>
         /// <param name="timeConverter"></param>
-        public void RenewTimezoneOffset(Modbus.ITimeConverter timeConverter)
+        public void RenewTimezoneOffset(Modbus.A2700.Main.ITimeConverter timeConverter)
         {
             // Only public properties declared exactly as XObject are scanned. A property typed as
             // a subclass, or whose Converter is not ProviderUint2Datetime, keeps its old time

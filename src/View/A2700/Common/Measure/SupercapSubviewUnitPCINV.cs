@@ -9,6 +9,7 @@ using LanvoNix.View;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
+using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Modbus.A2700.Unit;
 
 namespace LanvoNix.View.A2700.Common.Measure

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Security;
 using System.Text;
 using LanvoNix.Modbus.A2700.Hull.Event;
-using LanvoNix.View.A2700;
 using LanvoNix.View.A2700.Common.Measure;
 
 namespace LanvoNix.Excel.A2700
