@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 
 namespace LanvoNix.Modbus.A2700
@@ -14,6 +15,14 @@ namespace LanvoNix.Modbus.A2700
         public static T Clone<T>(this T it) where T : IStuff
         {
             return (T)_memberwiseClone.Invoke(it, null);
+        }
+
+        /// <summary>
+        /// The item as a sequence of one.
+        /// </summary>
+        public static IEnumerable<T> YieldItem<T>(this T it) where T : IStuff
+        {
+            yield return it;
         }
     }
 }

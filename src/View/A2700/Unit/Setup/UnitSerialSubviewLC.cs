@@ -85,9 +85,9 @@ namespace LanvoNix.View.A2700.Unit.Setup
                 };
             // The labels only take their back color from the same watch items, and they are
             // display-only.
-            BizBinding.AddBindings<UserLabel>( userShape1, _viewSource.ProductCode, exprHelperLabel, isDisplay: true );
-            BizBinding.AddBindings<UserLabel>( userShape2, _viewSource.SerialNumber, exprHelperLabel, isDisplay: true );
-            BizBinding.AddBindings<UserLabel>( userShape3, _viewSource.PcbVersion, exprHelperLabel, isDisplay: true );
+            BizBinding.AddBindings<UserLabel>( userShape1, _viewSource.ProductCode, exprHelperLabel, isReferenceControl: true );
+            BizBinding.AddBindings<UserLabel>( userShape2, _viewSource.SerialNumber, exprHelperLabel, isReferenceControl: true );
+            BizBinding.AddBindings<UserLabel>( userShape3, _viewSource.PcbVersion, exprHelperLabel, isReferenceControl: true );
         }
 
         ///////////////////////////////////////////////

@@ -1,0 +1,17 @@
+namespace LanvoNix.Modbus.A2700.Unit
+{
+    /// <summary>
+    /// Description of a motor unit: panel and motor name, location, a user area and a date.
+    /// </summary>
+    public class StuffUnitDescSetup : IStuff
+    {
+        public ushort SubunitID { get; set; }
+        public string PanelName { get; set; }
+        public string MotorName { get; set; }
+        public string Location { get; set; }
+        public ushort Year { get; set; }
+        public ushort Month { get; set; }
+        public ushort Day { get; set; }
+        public string UserArea { get; set; }
+    }
+}
