@@ -28,6 +28,11 @@ namespace LanvoNix.Modbus.A2700.Unit
         {
             return StuffUnitInfoPEx.ModuleText(it.ToString());
         }
+
+        public static string ToDisplayString(this ModuleTypeDCH it)
+        {
+            return StuffUnitInfoPEx.ModuleText(it.ToString());
+        }
     }
 
     public static class StuffUnitInfoLCEx
