@@ -13,6 +13,7 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2500
@@ -180,7 +181,7 @@ namespace LanvoNix.View.A2500
 				if (onComplete != null) onComplete(watch.Elapsed);
 
 				var ctrl = new PanelComparisonAlter();
-				ctrl.NameValuePairs = prev.Result;
+				ctrl.NameValuePairs = prev.Result.ToList<XNameValueCore>();
 
 				if (windowTitle != null)
 				{
@@ -225,7 +226,7 @@ namespace LanvoNix.View.A2500
 				if (onComplete != null) onComplete(watch.Elapsed);
 
 				var ctrl = new PanelComparisonAlter();
-				ctrl.NameValuePairs = prev.Result;
+				ctrl.NameValuePairs = prev.Result.ToList<XNameValueCore>();
 
 				if (windowTitle != null)
 				{
@@ -269,7 +270,7 @@ namespace LanvoNix.View.A2500
 				var ctrl = new PanelChanges();
 				// Rows are grouped per device by address order. Rows whose Tag is not an int sort
 				// after all tagged rows.
-				ctrl.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => (f.Tag as int?) ?? int.MaxValue).ToList();
+				ctrl.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => (f.Tag as int?) ?? int.MaxValue).ToList<XChangesCore>();
 
 				var frm = new FormPopupBox();
 				frm.Ctrl = ctrl;
@@ -307,7 +308,7 @@ namespace LanvoNix.View.A2500
 				// The change flag is true when this dialog submitted or when the caller already
 				// had a change, so an earlier change still triggers the caller's follow-up after a
 				// declined dialog.
-				return new bs<bool, XBatchResult>((submit || hasBeenChange), result);
+				return new { HasChange = (submit || hasBeenChange), Result = result };
 
 			}, CancellationToken.None, TaskContinuationOptions.LongRunning, TaskScheduler.Default);
 
@@ -344,10 +345,10 @@ namespace LanvoNix.View.A2500
 
 			var task2 = task1.ContinueWith(prev =>
 			{
-				var ctrl = new PanelChangesWithList();
+				var ctrl = new PanelChangesForList();
 				// A missing SubunitID sorts as 0xFFFF, so rows without a subunit come after the
 				// numbered subunits of the same address.
-				ctrl.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => f.SubunitID ?? 0xFFFF).ThenBy(f => (f.Tag as int?) ?? int.MaxValue).ToList();
+				ctrl.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => f.SubunitID ?? 0xFFFF).ThenBy(f => (f.Tag as int?) ?? int.MaxValue).ToList<XChangesCore>();
 
 				var frm = new FormPopupBox();
 				frm.Ctrl = ctrl;
@@ -376,7 +377,7 @@ namespace LanvoNix.View.A2500
 					watch.Stop();
 				}
 
-				return new bs<bool, XBatchResult>((submit || hasBeenChange), result);
+				return new { HasChange = (submit || hasBeenChange), Result = result };
 
 			}, CancellationToken.None, TaskContinuationOptions.LongRunning, TaskScheduler.Default);
 
@@ -985,7 +986,7 @@ namespace LanvoNix.View.A2500
 			var task2 = task1.ContinueWith(prev =>
 			{
 				var ctrl = new PanelChanges();
-				ctrl.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => (f.Tag as int?) ?? int.MaxValue).ToList();
+				ctrl.Changes = prev.Result.OrderBy(f => f.Address, _comparer).ThenBy(f => (f.Tag as int?) ?? int.MaxValue).ToList<XChangesCore>();
 
 				var frm = new FormPopupBox();
 				frm.Ctrl = ctrl;
@@ -1014,7 +1015,7 @@ namespace LanvoNix.View.A2500
 					watch.Stop();
 				}
 
-				return new bs<bool, XBatchResult>((submit || hasBeenChange), result);
+				return new { HasChange = (submit || hasBeenChange), Result = result };
 
 			}, CancellationToken.None, TaskContinuationOptions.LongRunning, TaskScheduler.Default);
 

@@ -82,9 +82,8 @@ namespace LanvoNix.Modbus.A2500.Measure
 		}
 
 		/// <summary>
-		/// Returns null for any type and voltage pair without a layout. The three-phase-wired types
-		/// are AC only; the 1P3F and 1P2F types have no DC layout. DCM, TEMP and GW ignore voltage,
-		/// and any voltage other than AC or DC yields null for the remaining types.
+		/// Returns null for any type and voltage pair without a layout. DCM, TEMP and GW ignore
+		/// voltage, and any voltage other than AC or DC yields null for the remaining types.
 		/// </summary>
 		private static InfoMeasCtor GetInfo(MeasModuleType type, VoltageType voltage)
 		{
@@ -106,32 +105,7 @@ namespace LanvoNix.Modbus.A2500.Measure
 					else if (isDc)
 						return new InfoMeasCtor(StuffMeasCm1PDc.MakeWords, StuffMeasCm1PDc.MakeStuff);
 					break;
-				case MeasModuleType.CM3P_ThreePhase:
-				case MeasModuleType.CMZ3P_ThreePhase:
-				case MeasModuleType.CMS3P4W_ThreePhase:
-					if (isAc)
-						return new InfoMeasCtor(StuffMeasCm3PAc3Phase.MakeWords, StuffMeasCm3PAc3Phase.MakeStuff);
-					break;
-				case MeasModuleType.CM3P_OnePhase:    
-				case MeasModuleType.CMD3P_OnePhase:
-				case MeasModuleType.CMZ3P_OnePhase:
-					if (isAc)
-						return new InfoMeasCtor(StuffMeasCm3PAc3Feeder.MakeWords, StuffMeasCm3PAc3Feeder.MakeStuff);
-					else if (isDc)
-						return new InfoMeasCtor(StuffMeasCm3PDc.MakeWords, StuffMeasCm3PDc.MakeStuff);
-					break;
-				case MeasModuleType.CMS1P3F_OnePhase:
-					if (isAc)
-						return new InfoMeasCtor(StuffMeasCm1P3FAc.MakeWords, StuffMeasCm1P3FAc.MakeStuff);
-					else if (isDc)
-						return null;
-					break;
-				case MeasModuleType.CMS1P2F_OnePhase:
-					if (isAc)
-						return new InfoMeasCtor(StuffMeasCm1P2FAc.MakeWords, StuffMeasCm1P2FAc.MakeStuff);
-					else if (isDc)
-						return null;
-					break;
+				// The CM3P, CMS and DC CM3P records are not in the code: these types get no layout.
 				case MeasModuleType.DCM:
 					return new InfoMeasCtor(StuffMeasDcm.MakeWords, StuffMeasDcm.MakeStuff);
 				case MeasModuleType.TEMP:

@@ -169,7 +169,7 @@ namespace LanvoNix.View.A2500.Measure
         // RunSynchronously runs the lambda on the calling thread. The button stays disabled until
         // the completion callback re-enables it in its finally block.
         new Task((Action) (() => this.ubReset.Enabled = false)).RunSynchronously();
-        WatchableHandler.From(this.Alias).Refresh<StuffPhasor>(list, new OnGetData<StuffPhasor>(this.GetLambda), new OnComplete<StuffPhasor>((ts, xlist) =>
+        WatchableHandler.From(this.Alias).Refresh<StuffPhasor>(list, new OnGetData<StuffPhasor>(this.GetLambda), new Handler.OnComplete<StuffPhasor>((ts, xlist) =>
         {
           bool flag = false;
           Stopwatch stopwatch = Stopwatch.StartNew();
@@ -282,7 +282,7 @@ namespace LanvoNix.View.A2500.Measure
         // Suppresses CboSubunits_SelectedIndexChanged while the list is rebuilt, so that a
         // programmatic selection does not start an extra refresh or overwrite _moduleSelected.
         this._suspendEvent = true;
-        WatchableHandler.From(this.Alias).Refresh<List<StuffUnitInfoCm>>(list, new OnGetData<List<StuffUnitInfoCm>>(this.GetLambdaSubunitStates), new OnComplete<List<StuffUnitInfoCm>>((ts, xlist) =>
+        WatchableHandler.From(this.Alias).Refresh<List<StuffUnitInfoCm>>(list, new OnGetData<List<StuffUnitInfoCm>>(this.GetLambdaSubunitStates), new Handler.OnComplete<List<StuffUnitInfoCm>>((ts, xlist) =>
         {
           try
           {
