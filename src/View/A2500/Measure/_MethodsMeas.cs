@@ -228,7 +228,7 @@ namespace LanvoNix.View.A2500.Measure
         /// <summary>
         /// Lower texts are bound without a converter, showing the raw value.
         /// </summary>
-        internal static void BindLower(UserLabelQuintupleMulti uq, XObject xo1, XObject xo2, XObject xo3, XObject xo4)
+        internal static void BindLower(UserLabelQuintupleMulti uq, XObject xo1, XObject xo2, XObject xo3 = null, XObject xo4 = null)
         {
             if (xo1 != null)
                 BizBinding.AddBindings(xo1, f => f.TextUnder1, uq, null);

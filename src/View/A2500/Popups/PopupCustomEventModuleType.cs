@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2500.Custom;
+using LanvoNix.Modbus.A2500.Event;
 using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A2500.Popups
@@ -42,12 +42,12 @@ namespace LanvoNix.View.A2500.Popups
 			this.usMCU.Tag = CustomEventModuleType.MCU;
 			this.usCM3P.Tag = CustomEventModuleType.CM3P;
 			this.usCM1P.Tag = CustomEventModuleType.CM1P;
-			this.usDCM.Tag = CustomEventModuleType.DCM;
+			this.usDCM.Tag = CustomEventModuleType.TEMP;
 
 			this.usMCU.Text = CustomEventModuleType.MCU.ToDisplayString();
 			this.usCM3P.Text = CustomEventModuleType.CM3P.ToDisplayString();
 			this.usCM1P.Text = CustomEventModuleType.CM1P.ToDisplayString();
-			this.usDCM.Text = CustomEventModuleType.DCM.ToDisplayString();
+			this.usDCM.Text = CustomEventModuleType.TEMP.ToDisplayString();
 		}
 
 		private void UbDefault_Click(object sender, System.EventArgs e)

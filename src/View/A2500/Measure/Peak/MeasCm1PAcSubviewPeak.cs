@@ -87,13 +87,13 @@ namespace LanvoNix.View.A2500.Measure.Peak
             {
                 // All four header rows bind to the same PhaseInfo1, and ModuleVoltage is always AC
                 // here.
-                BizBinding.AddBindings(_watchPeak.PhaseInfo1, f => f.Text1, ul, f => PhaseTypeAcEx.ToDisplayString(f, this.ModuleVoltage));
-                BizBinding.AddBindings(_watchPeak.PhaseInfo1, f => f.ForeColor1, ul, _ConstantsMeas.GetColorAuxiliary);
-                BizBinding.AddBindings(_watchPeak.PhaseInfo1, f => f.BackColor1, ul, _ConstantsMeas.GetColor);
+                BizBinding.AddBindings<UserLabelQuintuple, PhaseType, string>(_watchPeak.PhaseInfo1, f => f.Text1, ul, f => PhaseTypeAcEx.ToDisplayString(f, this.ModuleVoltage));
+                BizBinding.AddBindings<UserLabelQuintuple, PhaseType, Color>(_watchPeak.PhaseInfo1, f => f.ForeColor1, ul, _ConstantsMeas.GetColorAuxiliary);
+                BizBinding.AddBindings<UserLabelQuintuple, PhaseType, Color>(_watchPeak.PhaseInfo1, f => f.BackColor1, ul, _ConstantsMeas.GetColor);
             }
 
             foreach (var ub in new[] { usbI1, usbP1 })
-                BizBinding.AddBindings(_watchPeak.PhaseInfo1, f => f.Text2nd, ub, f => PhaseTypeAcEx.ToDisplayString(f, this.ModuleVoltage));
+                BizBinding.AddBindings<UserBoardAlter, PhaseType, string>(_watchPeak.PhaseInfo1, f => f.Text2nd, ub, f => PhaseTypeAcEx.ToDisplayString(f, this.ModuleVoltage));
             _MethodsMeas.BindPair(ulI_Max, _watchPeak.I1_Max, _watchPeak.I1_Max_TimeStamp);
             _MethodsMeas.BindPair(ulIFund_Max, _watchPeak.IFund1_Max, _watchPeak.IFund1_Max_TimeStamp);
             _MethodsMeas.BindPair(ulIThd_Max, _watchPeak.IThd1_Max, _watchPeak.IThd1_Max_TimeStamp);
@@ -142,8 +142,6 @@ namespace LanvoNix.View.A2500.Measure.Peak
             switch (this.ModuleType)
             {
                 case MeasModuleType.CMZ1P_OnePhase:
-                case MeasModuleType.DC2D:
-                case MeasModuleType.DC3D:
                 case MeasModuleType.CMS3P4W_ThreePhase:
                     usTitleLeakage_Max.Visible = true;
                     usTitleLeakage_Min.Visible = true;

@@ -409,7 +409,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
             // Same default as _lastAggr.
             cboAggr.SelectedValue = AggregationType.Aggregation1;
 
-            BizBinding.AddBindings(_watch.Aggregation, f => f.Text, utbAggr, f => f.ToDisplayString(" "));
+            BizBinding.AddBindings<UserTextBox, AggregationType, string>(_watch.Aggregation, f => f.Text, utbAggr, f => f.ToDisplayString(" "));
             BizBinding.AddBindings(_watch.FetchedIndex, f => f.Text, utbIndex, (IParseProvider)null);
             BizBinding.AddBindings(_watch.StartUtc, f => f.Text, utbStime, _providerUtc);
             BizBinding.AddBindings(_watch.EndUtc, f => f.Text, utbEtime, _providerUtc);
@@ -431,14 +431,14 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     if (_lastIndex != null && _swDisplay.Elapsed >= _loopTime)
                     {
                         _swDisplay.Restart();
-                        result = alaxAlias.GetMeasuredPeak(_lastAggr, null);
+                        result = alaxAlias.GetMeasuredPeak(_lastAggr, null, System.Threading.CancellationToken.None);
                     }
                     else
                     {
                         // Start has no effect on a running stopwatch, so the 5 s window counts
                         // from the first Display poll.
                         _swDisplay.Start();
-                        result = alaxAlias.GetMeasuredPeak(_lastAggr, _lastIndex);
+                        result = alaxAlias.GetMeasuredPeak(_lastAggr, _lastIndex, System.Threading.CancellationToken.None);
                     }
 
                     break;
@@ -447,7 +447,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     // Leaving Display resets the clock, so returning to it starts a fresh 5 s
                     // window.
                     _swDisplay.Reset();
-                    result = alaxAlias.GetMeasuredPeak(_lastAggr, _lastIndex);
+                    result = alaxAlias.GetMeasuredPeak(_lastAggr, _lastIndex, System.Threading.CancellationToken.None);
                     break;
             }
 
