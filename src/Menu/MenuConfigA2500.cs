@@ -37,20 +37,20 @@ namespace LanvoNix.Menu
         /// </summary>
         public static IEnumerable<MenuConfigA2500> GetA2500Menu()
         {
-            // Title rows only so far. The entries commented out below are the screens of the first commit that
-            // belong here; each comes in (uncommented) once its screen is in the build, since one missing screen
-            // type keeps the whole list, and so the window's menu, out of the build.
+            // The entries commented out below are screens of the first commit that belong here but are not in the
+            // build yet; each comes in (uncommented) once its screen is, since one missing screen type keeps the
+            // whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA2500("Measurement", MenuTypeA2500.TopMeasure);
             // yield return new MenuConfigA2500("Measured Data", typeof(View.A2500.Measure.MeasView), MenuTypeA2500.MeasuredData, MenuOption.None);
             // yield return new MenuConfigA2500("Measured Data [Peak]", typeof(View.A2500.Measure.Peak.MeasViewPeak), MenuTypeA2500.MeasuredDataPeak, MenuOption.None);
             // yield return new MenuConfigA2500("Trend / Phasor", typeof(View.A2500.Measure.TrendPhasorView), MenuTypeA2500.TrendPhasor, MenuOption.SingleIPAddr);
 
             yield return new MenuConfigA2500("Information", MenuTypeA2500.TopInfo);
-            // yield return new MenuConfigA2500("Module Status", typeof(View.A2500.ModuleStatus.StatusView), MenuTypeA2500.ModuleStatus, MenuOption.None);
+            yield return new MenuConfigA2500("Module Status", typeof(View.A2500.ModuleStatus.StatusView), MenuTypeA2500.ModuleStatus, MenuOption.None);
 
             yield return new MenuConfigA2500("Setup", MenuTypeA2500.TopSetup);
-            // yield return new MenuConfigA2500("Custom Event Setup", typeof(View.A2500.Event.CustomEventSetupTable), MenuTypeA2500.CustomEventSetup, MenuOption.CanPopupFixed);
-            // yield return new MenuConfigA2500("TEMP Digital I/O Setup", typeof(View.A2500.Module.UnitTempDigitalIOSetupTable), MenuTypeA2500.UnitTempDigitalIOSetup, MenuOption.None);
+            yield return new MenuConfigA2500("Custom Event Setup", typeof(View.A2500.Event.CustomEventSetupTable), MenuTypeA2500.CustomEventSetup, MenuOption.CanPopupFixed);
+            yield return new MenuConfigA2500("TEMP Digital I/O Setup", typeof(View.A2500.Module.UnitTempDigitalIOSetupTable), MenuTypeA2500.UnitTempDigitalIOSetup, MenuOption.None);
         }
     }
 

@@ -99,7 +99,7 @@ namespace LanvoNix.View.A2500.Event
                 if (result.Fail.Count > 0)
                 {
                     var form = new View.Borderless.FormPopupBox();
-                    form.Ctrl = new PanelRetryAlter() { BatchResult = result };
+                    form.Ctrl = new A3700.PanelRetry() { BatchResult = result };
                     form.StartPosition = FormStartPosition.CenterParent;
                     if (form.ShowDialog() == DialogResult.Yes)
                     {

@@ -131,7 +131,7 @@ namespace LanvoNix.View.A2500.Module
                         {
                             var _fp = new FormPopupBox
                             {
-                                Ctrl = new PanelRetryAlter { BatchResult = result },
+                                Ctrl = new A3700.PanelRetry { BatchResult = result },
                                 StartPosition = FormStartPosition.CenterParent,
                             };
 
