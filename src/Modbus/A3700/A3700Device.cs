@@ -6,7 +6,7 @@ namespace LanvoNix.Modbus.A3700
     /// Device access for model 3700 over Modbus. Every method talks straight to the device through
     /// _client, and none of them catches errors from the client.
     /// </summary>
-    public class A3700Device : IDevice
+    public partial class A3700Device : IDevice
     {
         #region Abbreviation
         public bool GetAbbreviationTotalAlarm()
@@ -168,14 +168,14 @@ namespace LanvoNix.Modbus.A3700
             module.DI_FallingHold = fallingHold;
             module.DI_DualityError = dualityError;
             module.DI_AckHoldClear = ackHoldClear;
-            module.Status_DI_Channel1 = (Measured.ContactStatus)(status & 1);
-            module.Status_DI_Channel2 = (Measured.ContactStatus)((status >> 1) & 1);
-            module.Status_DI_Channel3 = (Measured.ContactStatus)((status >> 2) & 1);
-            module.Status_DI_Channel4 = (Measured.ContactStatus)((status >> 3) & 1);
-            module.Status_DI_Channel5 = (Measured.ContactStatus)((status >> 4) & 1);
-            module.Status_DI_Channel6 = (Measured.ContactStatus)((status >> 5) & 1);
-            module.Status_DI_Channel7 = (Measured.ContactStatus)((status >> 6) & 1);
-            module.Status_DI_Channel8 = (Measured.ContactStatus)((status >> 7) & 1);
+            module.Status_DI_Channel1 = (ContactStatus)(status & 1);
+            module.Status_DI_Channel2 = (ContactStatus)((status >> 1) & 1);
+            module.Status_DI_Channel3 = (ContactStatus)((status >> 2) & 1);
+            module.Status_DI_Channel4 = (ContactStatus)((status >> 3) & 1);
+            module.Status_DI_Channel5 = (ContactStatus)((status >> 4) & 1);
+            module.Status_DI_Channel6 = (ContactStatus)((status >> 5) & 1);
+            module.Status_DI_Channel7 = (ContactStatus)((status >> 6) & 1);
+            module.Status_DI_Channel8 = (ContactStatus)((status >> 7) & 1);
             module.RisingHold_DI_Channel1 = (HoldingStatus)(risingHold & 1);
             module.RisingHold_DI_Channel2 = (HoldingStatus)((risingHold >> 1) & 1);
             module.RisingHold_DI_Channel3 = (HoldingStatus)((risingHold >> 2) & 1);
@@ -237,18 +237,18 @@ namespace LanvoNix.Modbus.A3700
             module.DI_FallingHold = fallingHold;
             module.DI_DualityError = dualityError;
             module.DI_AckHoldClear = ackHoldClear;
-            module.Status_DI_Channel1 = (Measured.ContactStatus)(status & 1);
-            module.Status_DI_Channel2 = (Measured.ContactStatus)((status >> 1) & 1);
-            module.Status_DI_Channel3 = (Measured.ContactStatus)((status >> 2) & 1);
-            module.Status_DI_Channel4 = (Measured.ContactStatus)((status >> 3) & 1);
-            module.Status_DI_Channel5 = (Measured.ContactStatus)((status >> 4) & 1);
-            module.Status_DI_Channel6 = (Measured.ContactStatus)((status >> 5) & 1);
-            module.Status_DI_Channel7 = (Measured.ContactStatus)((status >> 6) & 1);
-            module.Status_DI_Channel8 = (Measured.ContactStatus)((status >> 7) & 1);
-            module.Status_DI_Channel9 = (Measured.ContactStatus)((status >> 8) & 1);
-            module.Status_DI_Channel10 = (Measured.ContactStatus)((status >> 9) & 1);
-            module.Status_DI_Channel11 = (Measured.ContactStatus)((status >> 10) & 1);
-            module.Status_DI_Channel12 = (Measured.ContactStatus)((status >> 11) & 1);
+            module.Status_DI_Channel1 = (ContactStatus)(status & 1);
+            module.Status_DI_Channel2 = (ContactStatus)((status >> 1) & 1);
+            module.Status_DI_Channel3 = (ContactStatus)((status >> 2) & 1);
+            module.Status_DI_Channel4 = (ContactStatus)((status >> 3) & 1);
+            module.Status_DI_Channel5 = (ContactStatus)((status >> 4) & 1);
+            module.Status_DI_Channel6 = (ContactStatus)((status >> 5) & 1);
+            module.Status_DI_Channel7 = (ContactStatus)((status >> 6) & 1);
+            module.Status_DI_Channel8 = (ContactStatus)((status >> 7) & 1);
+            module.Status_DI_Channel9 = (ContactStatus)((status >> 8) & 1);
+            module.Status_DI_Channel10 = (ContactStatus)((status >> 9) & 1);
+            module.Status_DI_Channel11 = (ContactStatus)((status >> 10) & 1);
+            module.Status_DI_Channel12 = (ContactStatus)((status >> 11) & 1);
             module.RisingHold_DI_Channel1 = (HoldingStatus)(risingHold & 1);
             module.RisingHold_DI_Channel2 = (HoldingStatus)((risingHold >> 1) & 1);
             module.RisingHold_DI_Channel3 = (HoldingStatus)((risingHold >> 2) & 1);
@@ -375,10 +375,10 @@ namespace LanvoNix.Modbus.A3700
             module.DI_FallingHold = fallingHold;
             module.DI_DualityError = dualityError;
             module.DI_AckHoldClear = ackHoldClear;
-            module.Status_DI_Channel1 = (Measured.ContactStatus)(status & 1);
-            module.Status_DI_Channel2 = (Measured.ContactStatus)((status >> 1) & 1);
-            module.Status_DI_Channel3 = (Measured.ContactStatus)((status >> 2) & 1);
-            module.Status_DI_Channel4 = (Measured.ContactStatus)((status >> 3) & 1);
+            module.Status_DI_Channel1 = (ContactStatus)(status & 1);
+            module.Status_DI_Channel2 = (ContactStatus)((status >> 1) & 1);
+            module.Status_DI_Channel3 = (ContactStatus)((status >> 2) & 1);
+            module.Status_DI_Channel4 = (ContactStatus)((status >> 3) & 1);
             module.RisingHold_DI_Channel1 = (HoldingStatus)(risingHold & 1);
             module.RisingHold_DI_Channel2 = (HoldingStatus)((risingHold >> 1) & 1);
             module.RisingHold_DI_Channel3 = (HoldingStatus)((risingHold >> 2) & 1);
