@@ -78,5 +78,13 @@ namespace LanvoNix.Presentation
         {
             _dropDown.Show(control, new Point(x, y));
         }
+
+        /// <summary>
+        /// Opens at location in control's client coordinates.
+        /// </summary>
+        public void Show(Control control, Point location)
+        {
+            _dropDown.Show(control, location);
+        }
     }
 }

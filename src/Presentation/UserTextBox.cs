@@ -66,6 +66,12 @@ namespace LanvoNix.Presentation
         [DefaultValue(false)]
         public bool ReadOnly { get => _readOnly; set { _readOnly = value; if (value) EndEdit(false); Invalidate(); } }
 
+        /// <summary>
+        /// Paints extra text (e.g. a remark) over the face after the text, while not editing.
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Action<UserTextBox, PaintEventArgs> PaintDescription { get; set; }
+
         #endregion
 
         private bool IsEditing => _editingTextBox.Visible;
@@ -167,12 +173,22 @@ namespace LanvoNix.Presentation
             else
                 PaintBody(g, ClientRectangle, BackColor, Focused || IsEditing ? SystemColors.Highlight : BorderColor, Corner);
             if (IsEditing) return;
-            var area = GetContentArea(Point.Empty);
-            area.Inflate(-2, 0);
+            var area = GetRectText(this);
             if (string.IsNullOrEmpty(Text))
                 PaintText(g, DefaultText, Font, SystemColors.GrayText, area, Alignment, StringAlignment.Center, 1f);
             else
                 PaintText(g, Text, Font, TextColor(ForeColor), area, Alignment, StringAlignment.Center, 1f);
+            PaintDescription?.Invoke(this, e);
+        }
+
+        /// <summary>
+        /// The area the box's text is painted in.
+        /// </summary>
+        public static RectangleF GetRectText(UserTextBox utb)
+        {
+            var area = utb.GetContentArea(Point.Empty);
+            area.Inflate(-2, 0);
+            return area;
         }
     }
 }

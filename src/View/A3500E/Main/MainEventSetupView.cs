@@ -205,7 +205,7 @@ namespace LanvoNix.View.A3500E.Main
                     {
                         FormPopupBox fpb = new FormPopupBox();
 
-                        fpb.Ctrl = new PanelRetryAlter()
+                        fpb.Ctrl = new A3700.PanelRetry()
                         {
                             BatchResult = result
                         };

@@ -246,7 +246,7 @@ namespace LanvoNix.View.A3500E.Main
                     {
                         var userBox = new FormPopupBox
                         {
-                            Ctrl = new PanelRetryAlter { BatchResult = result },
+                            Ctrl = new A3700.PanelRetry { BatchResult = result },
                             StartPosition = FormStartPosition.CenterParent
                         };
 

@@ -176,7 +176,7 @@ namespace LanvoNix.View.A3500E.Main
                                     if (result.Fail.Count > 0)
                                     {
                                         var p = new FormPopupBox();
-                                        p.Ctrl = new PanelRetryAlter() { BatchResult = result };
+                                        p.Ctrl = new A3700.PanelRetry() { BatchResult = result };
                                         p.StartPosition = FormStartPosition.CenterParent;
                                         if (p.ShowDialog() == DialogResult.Yes)
                                         {

@@ -249,7 +249,7 @@ namespace LanvoNix.View.A3700N.Main
                         {
                             var frm = new FormPopupBox()
                             {
-                                Ctrl = new PanelRetryAlter() { BatchResult = result },
+                                Ctrl = new A3700.PanelRetry() { BatchResult = result },
                                 StartPosition = FormStartPosition.CenterParent,
                             };
 

@@ -110,11 +110,11 @@ namespace LanvoNix.View.A3700N.Module
 
         private void InitializeBindings()
         {
-            // Both fields share these pairs: text is updated even when equal, and the back colour
-            // is used for error display.
+            // Both fields share these pairs: text goes through the converter with a tooltip, and
+            // the back colour is used for error display.
             var errorProperties = new List<ExpressionPair<UserTextBox>>();
-            errorProperties.Add(new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, isAllowLostNewValue: true, isUpdateIfEqual: true));
-            errorProperties.Add(new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, isAllowLostNewValue: false, isUpdateIfEqual: false));
+            errorProperties.Add(new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, isConvertible: true, useTooltip: true));
+            errorProperties.Add(new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, isConvertible: false, useTooltip: false));
 
             BizBinding.AddBindings(_configTsenCommon.LedPeriod, errorProperties, utbPeriod, uslPeriod, usTitle2.Text);
             BizBinding.AddBindings(_configTsenCommon.LedOnTime, errorProperties, utbOnTime, uslOnTime, usTitle2.Text);

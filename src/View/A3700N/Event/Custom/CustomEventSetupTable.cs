@@ -167,7 +167,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
                         {
                             var boxRetry = new FormPopupBox
                             {
-                                Ctrl = new PanelRetryAlter { BatchResult = result },
+                                Ctrl = new A3700.PanelRetry { BatchResult = result },
                                 StartPosition = FormStartPosition.CenterParent
                             };
 
