@@ -56,7 +56,7 @@ namespace LanvoNix.Menu
 
             yield return new MenuConfigA3500E("Information", MenuTypeA3500E.TopInfo);
             yield return new MenuConfigA3500E("Module Information", typeof(View.A3700N.Module.ModuleInfoTable2), MenuTypeA3500E.ModuleInfo);
-            // yield return new MenuConfigA3500E("Ring Diagram", typeof(View.A3700.Ring.ViewRingDiagram), MenuTypeA3500E.RingDiagram);
+            yield return new MenuConfigA3500E("Ring Diagram", typeof(View.A3700.Ring.ViewRingDiagram), MenuTypeA3500E.RingDiagram);
 
             yield return new MenuConfigA3500E("Setup", MenuTypeA3500E.TopSetup);
             // yield return new MenuConfigA3500E("Event Setup", typeof(View.A3500E.Main.MainEventSetupView), MenuTypeA3500E.MainEventSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);

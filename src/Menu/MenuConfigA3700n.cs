@@ -58,7 +58,7 @@ namespace LanvoNix.Menu
 
             yield return new MenuConfigA3700N("Information", MenuTypeA3700N.TopInfo);
             yield return new MenuConfigA3700N("Module Information", typeof(View.A3700N.Module.ModuleInfoTable2), MenuTypeA3700N.ModuleInfo);
-            // yield return new MenuConfigA3700N("Ring Diagram", typeof(View.A3700.Ring.ViewRingDiagram), MenuTypeA3700N.RingDiagram);
+            yield return new MenuConfigA3700N("Ring Diagram", typeof(View.A3700.Ring.ViewRingDiagram), MenuTypeA3700N.RingDiagram);
 
             yield return new MenuConfigA3700N("Setup", MenuTypeA3700N.TopSetup);
             // yield return new MenuConfigA3700N("Event Setup", typeof(View.A3700N.Main.MainEventSetupView), MenuTypeA3700N.MainEventSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);

@@ -184,9 +184,9 @@ namespace LanvoNix.Presentation
         /// <summary>
         /// The area the box's text is painted in.
         /// </summary>
-        public static RectangleF GetRectText(UserTextBox utb)
+        public static Rectangle GetRectText(UserTextBox utb)
         {
-            var area = utb.GetContentArea(Point.Empty);
+            var area = Rectangle.Truncate(utb.GetContentArea(Point.Empty));
             area.Inflate(-2, 0);
             return area;
         }
