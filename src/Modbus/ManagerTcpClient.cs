@@ -5,7 +5,7 @@ namespace LanvoNix.Modbus
 {
     /// <summary>
     /// Keeps one open Modbus TCP connection per IP address, on the standard port
-    /// (AddressPair.PortNumber). GetDevice connects on first use and again after a connection was
+    /// (AddressPair.PortNumber) unless the address carries its own. GetDevice connects on first use and again after a connection was
     /// lost.
     /// </summary>
     public static class ManagerTcpClient
@@ -41,7 +41,12 @@ namespace LanvoNix.Modbus
             if (info != null)
                 Remove(ipAddress, info);
 
-            var device = ModbusTcpClient.Create(ipAddress, AddressPair.PortNumber);
+            // A plain address takes the standard port; one that carries ":port" (a stand-in, a
+            // forwarded port) keeps it.
+            var pair = (AddressPair)ipAddress;
+            var device = pair != null
+                ? ModbusTcpClient.Create(pair.Address.ToString(), pair.Port)
+                : ModbusTcpClient.Create(ipAddress, AddressPair.PortNumber);
             device.Open(ConnectTimeout);
             return Add(ipAddress, device);
         }

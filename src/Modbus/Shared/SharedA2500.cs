@@ -117,7 +117,7 @@ namespace LanvoNix.Modbus.Shared
             var r = AResult.Try(() =>
             {
                 TcpClientInfo p = ManagerTcpClient.GetDevice(ipAddress);
-                A2500Main mcm = (A2500Main)p.Device;
+                A2500Main mcm = (A2500Main)new TamperedModbus(DaldadexType.A2500, p.Device);
                 var time = mcm.GetMainTimeData();
                 ITimeConverter prevV = ud.TimeConverter;
                 ud.TimeConverter = time;
@@ -142,7 +142,7 @@ namespace LanvoNix.Modbus.Shared
             var r = AResult.Try(() =>
                 {
                     TcpClientInfo p = ManagerTcpClient.GetDevice(ipAddress);
-                    A2500Main mcm = (A2500Main)p.Device;
+                    A2500Main mcm = (A2500Main)new TamperedModbus(DaldadexType.A2500, p.Device);
                     var vType = mcm.GetMainVoltageType();
                     VoltageType? prevV = ud.VoltageType;
                     ud.VoltageType = vType;

@@ -37,8 +37,8 @@ namespace LanvoNix.Modbus.SharedV2
                 ITcpClientInfo info = alias.IsFixedPort()
                     ? ManagerTcpClient.GetDevice(alias, ip)
                     : ManagerTcpClientWithPort.GetDevice(alias, (AddressPair)ip);
-                A3700NMain main = new TamperedModbus(alias, info.Device);
-                return main.GetMainTimeData();
+                // The same read as A3700NMain.GetMainTimeData().
+                return info.Device.GetData(new A2500.Main.BizMainTimeData());
             }, false);
 
             if (r.IsValid) data.TimeConverter = r.Data;
