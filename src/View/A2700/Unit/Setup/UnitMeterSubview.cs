@@ -79,7 +79,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			Enum.GetValues(typeof(PhaseType)).OfType<PhaseType>().ToList().ForEach(i => _parameters.Add(i, i.ToDisplayString()));
 			Enum.GetValues(typeof(PhaseType3P)).OfType<PhaseType3P>().ToList().ForEach(i => _parameters.Add(i, i.ToDisplayString()));
 
-			cboPhaseSelection.InitializeNormal(textFormatFlags: TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+			cboPhaseSelection.InitializeNormal(flags: TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
 
 			cboPhaseSelection.DisplayMember = "Display";
 			cboPhaseSelection.ValueMember = "Value";
@@ -111,19 +111,19 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			utbStartToRunConditionThreshold.AddBindings(_viewSource.StartToRunConditionThreshold, _ConstantsSetup.ExprTextBox, new ProviderUshort(100, 800));
 			utbStartToRunConditionTimeDelay.AddBindings(_viewSource.StartToRunConditionTime, _ConstantsSetup.ExprTextBox, new ProviderUshort(1, 500));
 
-			usMotorType.AddBindings(_viewSource.MotorType, _ConstantsSetup.ExprLabel, updater: true);
-			usPhaseSelection.AddBindings(_viewSource.VoltagePhaseSelection, _ConstantsSetup.ExprLabel, updater: true);
-			usRatingCurrent.AddBindings(_viewSource.RatingCurrent, _ConstantsSetup.ExprLabel, updater: true);
-			usCtPrimary.AddBindings(_viewSource.CtPrimary, _ConstantsSetup.ExprLabel, updater: true);
-			usCtSecondary.AddBindings(_viewSource.CtSecondary, _ConstantsSetup.ExprLabel, updater: true);
-			usCurrentDirection.AddBindings(_viewSource.CurrentDirection, _ConstantsSetup.ExprLabel, updater: true);
-			usFullLoadCurrent1.AddBindings(_viewSource.FullLoadCurrent1st, _ConstantsSetup.ExprLabel, updater: true);
-			usFullLoadCurrent2.AddBindings(_viewSource.FullLoadCurrent2nd, _ConstantsSetup.ExprLabel, updater: true);
-			usMinimumMeasuredCurrent.AddBindings(_viewSource.MinimumMeasuredCurrent, _ConstantsSetup.ExprLabel, updater: true);
-			usMinimumMeasuredZcurrent.AddBindings(_viewSource.MinimumMeasuredZctCurrent, _ConstantsSetup.ExprLabel, updater: true);
+			usMotorType.AddBindings(_viewSource.MotorType, _ConstantsSetup.ExprLabel, isReferenceControl: true);
+			usPhaseSelection.AddBindings(_viewSource.VoltagePhaseSelection, _ConstantsSetup.ExprLabel, isReferenceControl: true);
+			usRatingCurrent.AddBindings(_viewSource.RatingCurrent, _ConstantsSetup.ExprLabel, isReferenceControl: true);
+			usCtPrimary.AddBindings(_viewSource.CtPrimary, _ConstantsSetup.ExprLabel, isReferenceControl: true);
+			usCtSecondary.AddBindings(_viewSource.CtSecondary, _ConstantsSetup.ExprLabel, isReferenceControl: true);
+			usCurrentDirection.AddBindings(_viewSource.CurrentDirection, _ConstantsSetup.ExprLabel, isReferenceControl: true);
+			usFullLoadCurrent1.AddBindings(_viewSource.FullLoadCurrent1st, _ConstantsSetup.ExprLabel, isReferenceControl: true);
+			usFullLoadCurrent2.AddBindings(_viewSource.FullLoadCurrent2nd, _ConstantsSetup.ExprLabel, isReferenceControl: true);
+			usMinimumMeasuredCurrent.AddBindings(_viewSource.MinimumMeasuredCurrent, _ConstantsSetup.ExprLabel, isReferenceControl: true);
+			usMinimumMeasuredZcurrent.AddBindings(_viewSource.MinimumMeasuredZctCurrent, _ConstantsSetup.ExprLabel, isReferenceControl: true);
 			// These two labels are grouped under the start-to-run section title.
-			usStartToRunConditionThreshold.AddBindings(_viewSource.StartToRunConditionThreshold, _ConstantsSetup.ExprLabel, updater: true, group: usTitleCondition.Text);
-			usStartToRunConditionTimeDelay.AddBindings(_viewSource.StartToRunConditionTime, _ConstantsSetup.ExprLabel, updater: true, group: usTitleCondition.Text);
+			usStartToRunConditionThreshold.AddBindings(_viewSource.StartToRunConditionThreshold, _ConstantsSetup.ExprLabel, isReferenceControl: true, alias: usTitleCondition.Text);
+			usStartToRunConditionTimeDelay.AddBindings(_viewSource.StartToRunConditionTime, _ConstantsSetup.ExprLabel, isReferenceControl: true, alias: usTitleCondition.Text);
 
 		}
 
