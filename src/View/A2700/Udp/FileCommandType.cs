@@ -5,11 +5,11 @@ namespace LanvoNix.View.A2700.Udp
     /// </summary>
     public enum FileCommandType : ushort
     {
-        FILE_AUTHORITY = 0,
-        FILE_WRITE__NAME = 1,
-        FILE_WRITE__CONTENTS = 2,
-        FILE_READ__NAME = 3,
-        FILE_READ__CONTENTS = 4,
-        FILE_ACCESS_DONE = 5,
+        WriteFileAuthorityCheck = 0,
+        WriteFileName = 1,
+        WriteFileBlock = 2,
+        ReadFileName = 3,
+        ReadFileBlock = 4,
+        AccessDone = 5,
     }
 }
