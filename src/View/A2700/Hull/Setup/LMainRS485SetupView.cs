@@ -334,7 +334,7 @@ namespace LanvoNix.View.A2700.Hull.Setup
         private Func<ModbusTcpClient, StuffLMainModbusSerialSetup>
             GetLambda = d =>
         {
-            // This throws InvalidCastException if the client is not an A2700Hull.
+            // The cast wraps the client in an A2700Hull.
             var c = (A2700Hull)d;
 
             return

@@ -206,7 +206,7 @@ namespace LanvoNix.View.A2700.Hull.Setup
 
         private StuffLMainSystemSetup GetLambda(ModbusTcpClient client)
         {
-            // Throws InvalidCastException if the client is not an A2700Hull.
+            // The cast wraps the client in an A2700Hull.
             var hull = (A2700Hull)client;
             return hull.GetLMainSystemSetup();
         }

@@ -222,8 +222,7 @@ namespace LanvoNix.View.A2700.Main.Info {
         }
 
         private StuffMainInfoTotal GetLambda(ModbusTcpClient d) {
-            // Every client passed here must be an A2700Main; any other type throws
-            // InvalidCastException.
+            // The cast wraps the client in an A2700Main.
             var modbus = (A2700Main) d;
             return modbus.GetMainInfoWhole();
         }

@@ -152,7 +152,7 @@ namespace LanvoNix.View.A2700.Main.Setup
                 },
                 (d, r) =>
                 {
-                    // The write delegate casts, so every device handed to it must be an A2700Main.
+                    // The write delegate casts, which wraps each device in an A2700Main.
                     // Both unlocks run before each write.
                     A2700Main devPower = (A2700Main)d;
                     devPower.UnlockControl();

@@ -235,7 +235,7 @@ namespace LanvoNix.View.A2700.Main.Setup
 
 		void SetLambda(ModbusTcpClient d, StuffMainNtpSetup r)
 		{
-			// The cast throws unless the client is already an A2700Main. Both unlocks run before
+			// The cast wraps the client in an A2700Main. Both unlocks run before
 			// the write.
 			var i = (A2700Main)d;
 			i.UnlockControl();
