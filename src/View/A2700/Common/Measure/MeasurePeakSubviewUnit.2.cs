@@ -30,8 +30,8 @@ namespace LanvoNix.View.A2700.Common.Measure
         public void RenewTemperatureUnit(TemperatureUnit? temperatureUnit)
         {
             // A null unit is compared as the enum's default value, and every value other than
-            // UNIT_IS_CELCIUM is labelled Fahrenheit.
-            var unit = temperatureUnit.GetValueOrDefault() == TemperatureUnit.UNIT_IS_CELCIUM ? "C" : "F";
+            // C is labelled Fahrenheit.
+            var unit = temperatureUnit.GetValueOrDefault() == TemperatureUnit.C ? "C" : "F";
             this.userShapeSplit12.Text = string.Format(FORMAT_TEMPERATURE_MAX, unit);
             this.userShapeSplit14.Text = string.Format(FORMAT_TEMPERATURE_MIN, unit);
         }
