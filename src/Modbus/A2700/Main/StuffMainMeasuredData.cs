@@ -1,0 +1,104 @@
+namespace LanvoNix.Modbus.A2700.Main
+{
+    /// <summary>
+    /// Measurements of the incoming meter: voltages, currents, powers, energies (whole units; the net and sum energies signed), sequence components and THD.
+    /// </summary>
+    public class StuffMainMeasuredData
+    {
+        public uint KWh_Received { get; set; }
+        public uint KWh_Delivered { get; set; }
+        public int KWh_Net { get; set; }
+        public int KWh_Sum { get; set; }
+        public uint KVARh_Received { get; set; }
+        public uint KVARh_Delivered { get; set; }
+        public int KVARh_Net { get; set; }
+        public int KVARh_Sum { get; set; }
+        public uint KVAh { get; set; }
+        public float Voltage_LN_A { get; set; }
+        public float Voltage_LN_B { get; set; }
+        public float Voltage_LN_C { get; set; }
+        public float Voltage_LN_Average { get; set; }
+        public float Voltage_LL_AB { get; set; }
+        public float Voltage_LL_BC { get; set; }
+        public float Voltage_LL_CA { get; set; }
+        public float Voltage_LL_Average { get; set; }
+        public float Voltage_Fundamental_A { get; set; }
+        public float Voltage_Fundamental_B { get; set; }
+        public float Voltage_Fundamental_C { get; set; }
+        public float Voltage_Fundamental_Average { get; set; }
+        public float Voltage_Positive_Sequence { get; set; }
+        public float Voltage_Negative_Sequence { get; set; }
+        public float Voltage_Zero_Sequence { get; set; }
+        public float Voltage_Unbalance_LN { get; set; }
+        public float Voltage_Unbalance_LL { get; set; }
+        public float Voltage_Unbalance_U0 { get; set; }
+        public float Voltage_Unbalance_U2 { get; set; }
+        public float Voltage_Thd_A { get; set; }
+        public float Voltage_Thd_B { get; set; }
+        public float Voltage_Thd_C { get; set; }
+        public float Frequency { get; set; }
+        public float Current_A { get; set; }
+        public float Current_B { get; set; }
+        public float Current_C { get; set; }
+        public float Current_Average { get; set; }
+        public float Current_Fundamental_A { get; set; }
+        public float Current_Fundamental_B { get; set; }
+        public float Current_Fundamental_C { get; set; }
+        public float Current_Fundamental_Average { get; set; }
+        public float Current_Positive_Sequence { get; set; }
+        public float Current_Negative_Sequence { get; set; }
+        public float Current_Zero_Sequence { get; set; }
+        public float Current_Unbalance { get; set; }
+        public float Current_Unbalance_U0 { get; set; }
+        public float Current_Unbalance_U2 { get; set; }
+        public float Current_Thd_A { get; set; }
+        public float Current_Thd_B { get; set; }
+        public float Current_Thd_C { get; set; }
+        public float Current_Tdd_A { get; set; }
+        public float Current_Tdd_B { get; set; }
+        public float Current_Tdd_C { get; set; }
+        public float Current_Crest_Factor_A { get; set; }
+        public float Current_Crest_Factor_B { get; set; }
+        public float Current_Crest_Factor_C { get; set; }
+        public float Current_K_Factor_A { get; set; }
+        public float Current_K_Factor_B { get; set; }
+        public float Current_K_Factor_C { get; set; }
+        public float KW_A { get; set; }
+        public float KW_B { get; set; }
+        public float KW_C { get; set; }
+        public float KW_Total { get; set; }
+        public float KVAR_A { get; set; }
+        public float KVAR_B { get; set; }
+        public float KVAR_C { get; set; }
+        public float KVAR_Total { get; set; }
+        public float KVA_A { get; set; }
+        public float KVA_B { get; set; }
+        public float KVA_C { get; set; }
+        public float KVA_Total { get; set; }
+        public float Power_Factor_A { get; set; }
+        public float Power_Factor_B { get; set; }
+        public float Power_Factor_C { get; set; }
+        public float Power_Factor_Total { get; set; }
+        public PhaseState Phase_Angle_State_A { get; set; }
+        public PhaseState Phase_Angle_State_B { get; set; }
+        public PhaseState Phase_Angle_State_C { get; set; }
+        public PhaseState Phase_Angle_State_Total { get; set; }
+        public float Demand_KW_A { get; set; }
+        public float Demand_KW_B { get; set; }
+        public float Demand_KW_C { get; set; }
+        public float Demand_KW_Total { get; set; }
+        public float Demand_Current_A { get; set; }
+        public float Demand_Current_B { get; set; }
+        public float Demand_Current_C { get; set; }
+        public float Demand_Current_Average { get; set; }
+        public float Voltage_Fundamental_Angle_LN_A { get; set; }
+        public float Voltage_Fundamental_Angle_LN_B { get; set; }
+        public float Voltage_Fundamental_Angle_LN_C { get; set; }
+        public float Voltage_Fundamental_Angle_LL_AB { get; set; }
+        public float Voltage_Fundamental_Angle_LL_BC { get; set; }
+        public float Voltage_Fundamental_Angle_LL_CA { get; set; }
+        public float Current_Fundamental_Angle_A { get; set; }
+        public float Current_Fundamental_Angle_B { get; set; }
+        public float Current_Fundamental_Angle_C { get; set; }
+    }
+}
