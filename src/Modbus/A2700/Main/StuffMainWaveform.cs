@@ -1,0 +1,9 @@
+namespace LanvoNix.Modbus.A2700.Main
+{
+    /// <summary>
+    /// Waveform data of the incoming meter, as the graph views hold it.
+    /// </summary>
+    public class StuffMainWaveform
+    {
+    }
+}
