@@ -39,13 +39,10 @@ namespace LanvoNix.Menu
         public static IEnumerable<MenuConfigA3300E> GetA3300EMenu()
         {
             // The short constructor makes a title row: no view type and MenuOption.None.
-            // The entries commented out below are screens of the first commit that belong here; each
-            // comes in (uncommented) once its screen is in the build, since one missing screen type
-            // keeps the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA3300E("Measured Data", MenuTypeA3300E.TopMeasurementData);
-            // yield return new MenuConfigA3300E("Measured Data [Base]", typeof(View.A3300EN.Measure.MeasBaseView), MenuTypeA3300E.MeasuredDataBase, MenuOption.SingleIPAddr);
-            // yield return new MenuConfigA3300E("Measured Data [Peak]", typeof(View.A3300EN.Measure.MeasPeakView), MenuTypeA3300E.MeasuredDataPeak, MenuOption.SingleIPAddr);
-            // yield return new MenuConfigA3300E("Measured Data [Nonvol.]", typeof(View.A3300EN.Measure.MeasNoVolView), MenuTypeA3300E.MeasuredDataNonvolatilePeak, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA3300E("Measured Data [Base]", typeof(View.A3300EN.Measure.MeasBaseView), MenuTypeA3300E.MeasuredDataBase, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA3300E("Measured Data [Peak]", typeof(View.A3300EN.Measure.MeasPeakView), MenuTypeA3300E.MeasuredDataPeak, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA3300E("Measured Data [Nonvol.]", typeof(View.A3300EN.Measure.MeasNoVolView), MenuTypeA3300E.MeasuredDataNonvolatilePeak, MenuOption.SingleIPAddr);
 
             yield return new MenuConfigA3300E("Setup", MenuTypeA3300E.TopSetupGeneral);
 

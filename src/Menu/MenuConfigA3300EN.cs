@@ -43,15 +43,12 @@ namespace LanvoNix.Menu
         {
             // Title rows use the short constructor, so they carry no view type and no options; the
             // A3300EN initializer treats a menu value with all TopMenuMask bits set as a title.
-            // The entries commented out below are screens of the first commit that belong here; each
-            // comes in (uncommented) once its screen is in the build, since one missing screen type
-            // keeps the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA3300EN("Measured Data", MenuTypeA3300EN.TopMeasurementData);
             // Entries keep the order in which they are yielded, so each screen belongs under the
             // nearest title row before it.
-            // yield return new MenuConfigA3300EN("Measured Data [Base]", typeof(View.A3300EN.Measure.MeasBaseView), MenuTypeA3300EN.MeasuredDataBase, MenuOption.SingleIPAddr);
-            // yield return new MenuConfigA3300EN("Measured Data [Peak]", typeof(View.A3300EN.Measure.MeasPeakView), MenuTypeA3300EN.MeasuredDataPeak, MenuOption.SingleIPAddr);
-            // yield return new MenuConfigA3300EN("Measured Data [Nonvol.]", typeof(View.A3300EN.Measure.MeasNoVolView), MenuTypeA3300EN.MeasuredDataNonvolatilePeak, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA3300EN("Measured Data [Base]", typeof(View.A3300EN.Measure.MeasBaseView), MenuTypeA3300EN.MeasuredDataBase, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA3300EN("Measured Data [Peak]", typeof(View.A3300EN.Measure.MeasPeakView), MenuTypeA3300EN.MeasuredDataPeak, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA3300EN("Measured Data [Nonvol.]", typeof(View.A3300EN.Measure.MeasNoVolView), MenuTypeA3300EN.MeasuredDataNonvolatilePeak, MenuOption.SingleIPAddr);
 
             yield return new MenuConfigA3300EN("Setup", MenuTypeA3300EN.TopSetupGeneral);
             // Backup and system control carry both Administrator and Developer, so each stays tied
