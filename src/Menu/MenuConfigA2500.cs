@@ -41,9 +41,9 @@ namespace LanvoNix.Menu
             // build yet; each comes in (uncommented) once its screen is, since one missing screen type keeps the
             // whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA2500("Measurement", MenuTypeA2500.TopMeasure);
-            // yield return new MenuConfigA2500("Measured Data", typeof(View.A2500.Measure.MeasView), MenuTypeA2500.MeasuredData, MenuOption.None);
-            // yield return new MenuConfigA2500("Measured Data [Peak]", typeof(View.A2500.Measure.Peak.MeasViewPeak), MenuTypeA2500.MeasuredDataPeak, MenuOption.None);
-            // yield return new MenuConfigA2500("Trend / Phasor", typeof(View.A2500.Measure.TrendPhasorView), MenuTypeA2500.TrendPhasor, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA2500("Measured Data", typeof(View.A2500.Measure.MeasView), MenuTypeA2500.MeasuredData, MenuOption.None);
+            yield return new MenuConfigA2500("Measured Data [Peak]", typeof(View.A2500.Measure.Peak.MeasViewPeak), MenuTypeA2500.MeasuredDataPeak, MenuOption.None);
+            yield return new MenuConfigA2500("Trend / Phasor", typeof(View.A2500.Measure.TrendPhasorView), MenuTypeA2500.TrendPhasor, MenuOption.SingleIPAddr);
 
             yield return new MenuConfigA2500("Information", MenuTypeA2500.TopInfo);
             yield return new MenuConfigA2500("Module Status", typeof(View.A2500.ModuleStatus.StatusView), MenuTypeA2500.ModuleStatus, MenuOption.None);

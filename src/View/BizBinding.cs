@@ -741,10 +741,10 @@ namespace LanvoNix.View
             this Binding binding, IParseProvider converter)
         {
             binding.Format += (ss, ee) => {
-                if (converter == null)
-                    return;
-
-                ee.Value = converter.FormatHandler(ee.Value);
+                if (converter != null)
+                    ee.Value = converter.FormatHandler(ee.Value);
+                // Mono casts a DBNull left here to the property's type, which throws for a value type (Color): it gets the default.
+                if (ee.Value is DBNull && ee.DesiredType.IsValueType) ee.Value = Activator.CreateInstance(ee.DesiredType);
             };
             binding.Parse += (ss, ee) => {
 
