@@ -9,6 +9,9 @@ using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Modbus.A2500.ModuleChain;
 using LanvoNix.Modbus.A2500.ModuleStatus;
 using LanvoNix.Modbus.A2500.Module;
+using LanvoNix.Presentation;
+using LanvoNix.View.A2500.Measure;
+using LanvoNix.View.A2500.Measure.Peak;
 using LanvoNix.Tests.Modbus;
 using Xunit;
 
@@ -56,6 +59,25 @@ namespace LanvoNix.Tests.A2500
                 var whole = measure.GetMeasuredPeak(AggregationType.Aggregation1, null, CancellationToken.None);
                 var cm = Assert.IsType<StuffMeasCm1PAcPeak>(whole.Modules.Single(f => f.ModuleID == 0));
                 Assert.Equal(2.25f, cm.I1_Max);
+            }
+        }
+
+        // Measured Data and its peak form: the CM1P panels (whose colour bindings start on DBNull)
+        // build and show the current read for module 0.
+        [Fact]
+        public void Cm1PPanelsShowTheCurrentRead()
+        {
+            using (var slave = new ModbusSlaveProcess(Header.Concat(new[] { "133=3", "149=3", "10505=0x3FC0", "32505=0x4010" }).ToArray()))
+            using (var panel = new MeasCm1PAcSubview())
+            using (var peak = new MeasCm1PAcSubviewPeak())
+            {
+                A2500Measure measure = Connect(slave);
+
+                panel.Apply(measure.GetMeasuredData(AggregationType.Aggregation1, null, IndexUpdateType.Newest, CancellationToken.None).Modules.Single(f => f.ModuleID == 0));
+                Assert.Equal("1.500", ((UserLabelQuintuple)panel.Controls.Find("ulI", true).Single()).Text1);
+
+                peak.Apply((StuffMeasPeak)measure.GetMeasuredPeak(AggregationType.Aggregation1, null, CancellationToken.None).Modules.Single(f => f.ModuleID == 0));
+                Assert.Equal("2.250", ((UserLabelQuintupleMulti)peak.Controls.Find("ulI_Max", true).Single()).Text1);
             }
         }
 
