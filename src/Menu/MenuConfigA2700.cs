@@ -61,7 +61,7 @@ namespace LanvoNix.Menu
             // An entry whose screen is not in the build yet waits commented out: one missing screen type keeps
             // the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA2700("Measurement", MenuTypeA2700.TopMeasure);
-            // yield return new MenuConfigA2700("Event", typeof(View.A2700.Hull.Common.Measure.LEventView), MenuTypeA2700.HullEvent, MenuOption.None);
+            yield return new MenuConfigA2700("Event", typeof(View.A2700.Hull.Common.Measure.LEventView), MenuTypeA2700.HullEvent, MenuOption.None);
 
             yield return new MenuConfigA2700("Setup", MenuTypeA2700.TopSetup);
             yield return new MenuConfigA2700("System Setup", typeof(View.A2700.Hull.Setup.LMainSystemSetupView), MenuTypeA2700.HullMainSystemSetup, MenuOption.FixedHeight);

@@ -20,6 +20,7 @@ namespace LanvoNix.Presentation.A2700
             TextChecked = "ON";
             TextUnchecked = "OFF";
             TextIndeterminate = "-";
+            BorderColor = Color.FromArgb(162, 172, 184);
         }
 
         public event EventHandler CheckedChanged;
@@ -43,6 +44,8 @@ namespace LanvoNix.Presentation.A2700
 
         public string TextIndeterminate { get; set; }
 
+        public Color BorderColor { get; set; }
+
         protected override void OnClick(EventArgs e)
         {
             Checked = (_checked == CheckState.Checked) ? CheckState.Unchecked : CheckState.Checked;
@@ -59,7 +62,7 @@ namespace LanvoNix.Presentation.A2700
 
             using (var br = new SolidBrush(back))
                 e.Graphics.FillRectangle(br, rect);
-            using (var pen = new Pen(Color.FromArgb(162, 172, 184)))
+            using (var pen = new Pen(BorderColor))
                 e.Graphics.DrawRectangle(pen, rect);
             TextRenderer.DrawText(e.Graphics, text, Font, rect, fore, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
         }

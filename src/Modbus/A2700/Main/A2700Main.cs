@@ -4,7 +4,7 @@ namespace LanvoNix.Modbus.A2700.Main
 {
     /// <summary>
     /// The incoming unit (A2700M with its LCG modules) over an IModbus client. Register map, page
-    /// 0: 2901/2902 setup/control lock (as the other meters), 2911 clear command, 3441 NTP setup,
+    /// 0: 2901/2902 setup/control lock (as the other meters), 2911 clear command, 3001/3021 time zone, 3441 NTP setup,
     /// 4501/4521 the two LCG modules, 6101 the ten control logic parameters (16 words each).
     /// </summary>
     public class A2700Main
@@ -12,12 +12,15 @@ namespace LanvoNix.Modbus.A2700.Main
         private const ushort AddrLockSetup = 2901;
         private const ushort AddrLockControl = 2902;
         private const ushort AddrCommandClear = 2911;
+        private const ushort AddrSummerTime = 3001;
+        private const ushort AddrTimezone = 3021;
         private const ushort AddrNtpSetup = 3441;
         private const ushort AddrInfoLCG1st = 4501;
         private const ushort AddrInfoLCG2nd = 4521;
         private const ushort AddrControlLogic = 6101;
 
         private const int CountInfoLCG = 11;
+        private const int CountSummerTime = 10;
         private const int CountNtpSetup = 5;
         private const int CountLogicParam = 16;
         private const int NumLogicParam = 10;
@@ -196,6 +199,35 @@ namespace LanvoNix.Modbus.A2700.Main
                 default:
                     return b.ToInt32(index);
             }
+        }
+        #endregion
+
+        #region Time
+        /// <summary>
+        /// The summer time rule at 3001 (10 words) and the time zone offset at 3021, as the other
+        /// meters keep them.
+        /// </summary>
+        public StuffMainTimezoneSetup GetMainTimezoneSetup()
+        {
+            var dst = new ModbusBlockRead(0, AddrSummerTime, CountSummerTime);
+            var tz = new ModbusBlockRead(0, AddrTimezone, 1);
+            _client.ReadWriteExpandedMultiblockRegisters(dst, tz);
+
+            var b = dst.Buffer;
+            return new StuffMainTimezoneSetup()
+            {
+                SummerTimeEnable = (EnableState)b[0],
+                StartMonth = (SummerTimeMonth)b[1],
+                StartWeek = (SummerTimeWeek)b[2],
+                StartDayOfWeek = (SummerTimeDayOfWeek)b[3],
+                StartMinuteOfDay = b[4],
+                EndMonth = (SummerTimeMonth)b[5],
+                EndWeek = (SummerTimeWeek)b[6],
+                EndDayOfWeek = (SummerTimeDayOfWeek)b[7],
+                EndMinuteOfDay = b[8],
+                TimeOffset = b[9],
+                TimezoneOffset = (short)tz.Buffer[0],
+            };
         }
         #endregion
 
