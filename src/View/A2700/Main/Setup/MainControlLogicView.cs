@@ -81,12 +81,13 @@ namespace LanvoNix.View.A2700.Main.Setup
             #region 컨버터
 
             // Label and box are enabled only while the parameter holds a value other than null or
-            // DBNull.
-            var provider1 = new Parsers.ProviderViaMethod(null, e => e != null && e != DBNull.Value);
+            // DBNull. These two bindings only show the parameter: their parse gives DBNull, which
+            // keeps it when a validated box pushes its Enabled or ForeColor back.
+            var provider1 = new Parsers.ProviderViaMethod(e => DBNull.Value, e => e != null && e != DBNull.Value);
 
             // Text colour follows the same rule: disabled colour for null or DBNull, enabled
             // colour otherwise.
-            var provider2 = new Parsers.ProviderViaMethod(null, e =>
+            var provider2 = new Parsers.ProviderViaMethod(e => DBNull.Value, e =>
             {
                 return e == null || e == DBNull.Value ?
                     _ConstantsSetup.ColorDisabled : _ConstantsSetup.ColorEnabled;

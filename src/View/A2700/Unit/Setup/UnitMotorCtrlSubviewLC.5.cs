@@ -71,9 +71,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
             };
 
             // A variable counts as present only when its parameter is a ushort; any other value,
-            // null included, disables both the title and the field and greys them out.
-            var ftno = new LanvoNix.View.Parsers.ProviderViaMethod(null, e => e is ushort);
-            var fcol = new LanvoNix.View.Parsers.ProviderViaMethod(null, e => e is ushort ? _ConstantsSetup.ColorEnabled : _ConstantsSetup.ColorDisabled);
+            // null included, disables both the title and the field and greys them out. The parse
+            // gives DBNull, which keeps the parameter when a validated field pushes these back.
+            var ftno = new LanvoNix.View.Parsers.ProviderViaMethod(e => System.DBNull.Value, e => e is ushort);
+            var fcol = new LanvoNix.View.Parsers.ProviderViaMethod(e => System.DBNull.Value, e => e is ushort ? _ConstantsSetup.ColorEnabled : _ConstantsSetup.ColorDisabled);
 
             foreach (var fwd in fwds) {
                 // The title takes its default text from usTitleVariable, so all ten titles share
