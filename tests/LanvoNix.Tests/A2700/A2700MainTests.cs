@@ -1,6 +1,7 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Main;
+using LanvoNix.Modbus.Shared;
 using LanvoNix.Tests.Modbus;
 using LanvoNix.View.A2700.Main.Ctrl;
 using LanvoNix.View.A2700.Main.Setup;
@@ -108,6 +109,23 @@ namespace LanvoNix.Tests.A2700
                 ((A2700Main)client).SetMainCommandClear(s.CommandMotorClear);
                 Assert.Equal((ushort)(CommandMotorClearType.MaxMinClear | CommandMotorClearType.EnergyClear), client.ReadHoldingRegisters(2911, 1)[0]);
             }
+        }
+
+        [Fact]
+        public void SharedDataReadsTheTimeZoneSetupOfTheDeviceAtTheAddress()
+        {
+            // Summer time on, March second Sunday 02:00 to November first Sunday 02:00, +60; zone -300.
+            using (var slave = new ModbusSlaveProcess("3001=1", "3002=3", "3003=2", "3004=0", "3005=120",
+                "3006=11", "3007=1", "3008=0", "3009=120", "3010=60", "3021=0xFED4"))
+            {
+                var tz = SharedA2700.GetData("127.0.0.1:" + slave.TcpPort).TimezoneSetup;
+                Assert.Equal(-300, tz.TimezoneOffset);
+                Assert.Equal(EnableState.Enable, tz.SummerTimeEnable);
+                Assert.Equal(SummerTimeMonth.November, tz.EndMonth);
+                Assert.Equal(120, tz.EndMinuteOfDay);
+                Assert.Equal(60, tz.TimeOffset);
+            }
+            Assert.Null(SharedA2700.GetData(" ").TimezoneSetup);
         }
     }
 }
