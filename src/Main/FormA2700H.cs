@@ -22,34 +22,13 @@ namespace LanvoNix.Main
 
         #region Settings
 
-        protected override void ReadSettings()
+        protected override ISettingDataIp SettingData
         {
-            var d = SettingsA2700H.Data;
-            AutoRefresh = d.AutoRefresh;
-            MenuCollapsed = d.MenuCollapsed;
-            AddrCollapsed = d.AddrCollapsed;
-            UseSaveAlways = d.UseSaveAlways;
-            AddressList = d.IPAddressList;
-            ViewList = d.ViewList;
-            ViewListCollapsed = d.ViewListCollapsed;
+            get { return SettingsA2700H.Data; }
         }
 
-        protected override void WriteSettings()
+        protected override void SaveSettings()
         {
-            var d = SettingsA2700H.Data;
-            d.AutoRefresh = AutoRefresh;
-            d.MenuCollapsed = MenuCollapsed;
-            d.AddrCollapsed = AddrCollapsed;
-            d.UseSaveAlways = UseSaveAlways;
-            d.IPAddressList = AddressList;
-            d.ViewList = ViewList;
-            d.ViewListCollapsed = ViewListCollapsed;
-            SettingsA2700H.SaveSettings();
-        }
-
-        protected override void WriteSaveAlways()
-        {
-            SettingsA2700H.Data.UseSaveAlways = UseSaveAlways;
             SettingsA2700H.SaveSettings();
         }
 

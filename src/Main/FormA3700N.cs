@@ -22,34 +22,13 @@ namespace LanvoNix.Main
 
         #region Settings
 
-        protected override void ReadSettings()
+        protected override ISettingDataIp SettingData
         {
-            var d = SettingsA3700N.Data;
-            AutoRefresh = d.AutoRefresh;
-            MenuCollapsed = d.MenuCollapsed;
-            AddrCollapsed = d.AddrCollapsed;
-            UseSaveAlways = d.UseSaveAlways;
-            AddressList = d.IPAddressList;
-            ViewList = d.ViewList;
-            ViewListCollapsed = d.ViewListCollapsed;
+            get { return SettingsA3700N.Data; }
         }
 
-        protected override void WriteSettings()
+        protected override void SaveSettings()
         {
-            var d = SettingsA3700N.Data;
-            d.AutoRefresh = AutoRefresh;
-            d.MenuCollapsed = MenuCollapsed;
-            d.AddrCollapsed = AddrCollapsed;
-            d.UseSaveAlways = UseSaveAlways;
-            d.IPAddressList = AddressList;
-            d.ViewList = ViewList;
-            d.ViewListCollapsed = ViewListCollapsed;
-            SettingsA3700N.SaveSettings();
-        }
-
-        protected override void WriteSaveAlways()
-        {
-            SettingsA3700N.Data.UseSaveAlways = UseSaveAlways;
             SettingsA3700N.SaveSettings();
         }
 

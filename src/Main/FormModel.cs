@@ -503,11 +503,35 @@ namespace LanvoNix.Main
         }
 
         /// <summary>
-        /// Copies the model's saved settings into the window (the per-model class knows its
-        /// settings class). The base has none.
+        /// The saved settings of an IP model, mapped by ReadSettings/WriteSettings here; null where
+        /// the per-model class maps its own settings or has none.
+        /// </summary>
+        protected virtual ISettingDataIp SettingData
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// Saves the model's settings file (the per-model class knows its settings class).
+        /// </summary>
+        protected virtual void SaveSettings()
+        {
+        }
+
+        /// <summary>
+        /// Copies the model's saved settings into the window.
         /// </summary>
         protected virtual void ReadSettings()
         {
+            var d = SettingData;
+            if (d == null) return;
+            AutoRefresh = d.AutoRefresh;
+            MenuCollapsed = d.MenuCollapsed;
+            AddrCollapsed = d.AddrCollapsed;
+            UseSaveAlways = d.UseSaveAlways;
+            AddressList = d.IPAddressList;
+            ViewList = d.ViewList;
+            ViewListCollapsed = d.ViewListCollapsed;
         }
 
         /// <summary>
@@ -515,6 +539,16 @@ namespace LanvoNix.Main
         /// </summary>
         protected virtual void WriteSettings()
         {
+            var d = SettingData;
+            if (d == null) return;
+            d.AutoRefresh = AutoRefresh;
+            d.MenuCollapsed = MenuCollapsed;
+            d.AddrCollapsed = AddrCollapsed;
+            d.UseSaveAlways = UseSaveAlways;
+            d.IPAddressList = AddressList;
+            d.ViewList = ViewList;
+            d.ViewListCollapsed = ViewListCollapsed;
+            SaveSettings();
         }
 
         /// <summary>
@@ -522,6 +556,10 @@ namespace LanvoNix.Main
         /// </summary>
         protected virtual void WriteSaveAlways()
         {
+            var d = SettingData;
+            if (d == null) return;
+            d.UseSaveAlways = UseSaveAlways;
+            SaveSettings();
         }
 
         private void OnSaveAlwaysChanged()

@@ -1,46 +1,13 @@
-using System.Collections.Generic;
-using System.Linq;
 using LanvoNix.Menu;
 
 namespace LanvoNix.Main
 {
     [System.Xml.Serialization.XmlRoot("SettingData")]
-    public class SettingDataA2300
+    public class SettingDataA2300 : SettingDataIp
     {
-        public bool AutoRefresh { get; set; }
-
-        public bool MenuCollapsed { get; set; }
-
-        public bool AddrCollapsed { get; set; }
-
-        public bool UseSaveAlways { get; set; }
-
-        public List<uint> IPAddressList { get; set; }
-
-        public List<uint> ViewList { get; set; }
-
-        public List<uint> ViewListCollapsed { get; set; }
-
         public static SettingDataA2300 GetDefaultSetting()
         {
-            // As for the A3500E: every title row (MenuTypeA2300 values above 65536) starts collapsed.
-            List<uint> defVal = System.Enum.GetValues(typeof(MenuTypeA2300))
-                .Cast<uint>()
-                .Where(f => f > 65536u)
-                .ToList();
-
-            SettingDataA2300 setting = new SettingDataA2300()
-            {
-                AutoRefresh = true,
-                MenuCollapsed = false,
-                AddrCollapsed = false,
-                UseSaveAlways = false,
-                IPAddressList = new List<uint>(),
-                ViewList = new List<uint>(),
-                ViewListCollapsed = defVal,
-            };
-
-            return setting;
+            return GetDefaultSetting<SettingDataA2300>(typeof(MenuTypeA2300));
         }
     }
 }

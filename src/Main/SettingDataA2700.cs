@@ -1,46 +1,13 @@
-using System.Collections.Generic;
-using System.Linq;
 using LanvoNix.Menu;
 
 namespace LanvoNix.Main
 {
     [System.Xml.Serialization.XmlRoot("SettingData")]
-    public class SettingDataA2700
+    public class SettingDataA2700 : SettingDataIp
     {
-        public bool AutoRefresh { get; set; }
-
-        public bool MenuCollapsed { get; set; }
-
-        public bool AddrCollapsed { get; set; }
-
-        public bool UseSaveAlways { get; set; }
-
-        public List<uint> IPAddressList { get; set; }
-
-        public List<uint> ViewList { get; set; }
-
-        public List<uint> ViewListCollapsed { get; set; }
-
         public static SettingDataA2700 GetDefaultSetting()
         {
-            // As for the A3500E: every title row (MenuTypeA2700 values above 65536) starts collapsed.
-            List<uint> defVal = System.Enum.GetValues(typeof(MenuTypeA2700))
-                .Cast<uint>()
-                .Where(f => f > 65536u)
-                .ToList();
-
-            SettingDataA2700 setting = new SettingDataA2700()
-            {
-                AutoRefresh = true,
-                MenuCollapsed = false,
-                AddrCollapsed = false,
-                UseSaveAlways = false,
-                IPAddressList = new List<uint>(),
-                ViewList = new List<uint>(),
-                ViewListCollapsed = defVal,
-            };
-
-            return setting;
+            return GetDefaultSetting<SettingDataA2700>(typeof(MenuTypeA2700));
         }
     }
 }

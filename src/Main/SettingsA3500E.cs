@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace LanvoNix.Main
 {
     [System.Xml.Serialization.XmlRoot("SettingData")]
-    public class SettingDataA3500E
+    public class SettingDataA3500E : ISettingDataIp
     {
         public bool AutoRefresh { get; set; }
 

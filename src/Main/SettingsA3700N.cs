@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace LanvoNix.Main
 {
     [System.Xml.Serialization.XmlRoot("SettingData")]
-    public class SettingDataA3700N
+    public class SettingDataA3700N : ISettingDataIp
     {
         public bool AutoRefresh { get; set; }
 
