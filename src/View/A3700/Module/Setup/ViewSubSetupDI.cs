@@ -6,6 +6,7 @@ using System.Linq;
 
 using System.Windows.Forms;
 using LanvoNix.View.A3700.Popups;
+using PopupSameValue = LanvoNix.View.A2300.Popups.PopupSameValue;
 using LanvoNix.Modbus.A3700.Module.Setup;
 using System.Linq.Expressions;
 

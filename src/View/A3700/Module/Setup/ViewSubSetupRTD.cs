@@ -15,6 +15,7 @@ using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A3700.Popups;
+using PopupSameValue = LanvoNix.View.A2300.Popups.PopupSameValue;
 
 
 namespace LanvoNix.View.A3700.Module.Setup
