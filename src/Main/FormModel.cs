@@ -52,7 +52,7 @@ namespace LanvoNix.Main
         {
             _isRtu = isRtu;
             Font = new Font("Segoe UI", 9F);
-            Size = new Size(1280, 800);
+            Size = new Size(1400, 860);
             StartPosition = FormStartPosition.CenterScreen;
 
             _views = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
