@@ -76,7 +76,7 @@ namespace LanvoNix.Modbus.A2700.Unit
         public float KVARh_Sum { get; set; }
         public float KVAh { get; set; }
         public MeasuredMotorState Motor_State { get; set; }
-        public float Accura_2750_Temperature { get; set; }
+        public float Temperature2750 { get; set; }
         public float Start_Current_Max { get; set; }
         public float Starting_Time { get; set; }
         public float Running_Current_Max { get; set; }

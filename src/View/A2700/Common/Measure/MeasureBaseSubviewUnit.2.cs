@@ -99,7 +99,7 @@ namespace LanvoNix.View.A2700.Common.Measure
 			BizBinding.AddBinding2<UserShape>(this.usMotor_State, _viewSource.Motor_State, c => c.Text, i => i.Parameter, new ProviderViaMethod(null, v => this.GetText(v, MeasuredMotorState.Starting)));
 			BizBinding.AddBinding2<UserShape>(this.usMotor_State_0x02, _viewSource.Motor_State, c => c.Text, i => i.Parameter, new ProviderViaMethod(null, v => this.GetText(v, MeasuredMotorState.Running)));
 			BizBinding.AddBinding2<UserShape>(this.usMotor_State_0x04, _viewSource.Motor_State, c => c.Text, i => i.Parameter, new ProviderViaMethod(null, v => this.GetText(v, MeasuredMotorState.RunningEnd)));
-			BizBinding.AddBindings<UserShape>(this.usAccura_2750_Temperature, _viewSource.Accura_2750_Temperature, pairs);
+			BizBinding.AddBindings<UserShape>(this.usAccura_2750_Temperature, _viewSource.Temperature2750, pairs);
 			BizBinding.AddBindings<UserShape>(this.usStart_Current_Max, _viewSource.Start_Current_Max, pairs);
 			// The duration display is fed from Starting_Time.
 			BizBinding.AddBindings<UserShape>(this.usStarting_Duration, _viewSource.Starting_Time, pairs);

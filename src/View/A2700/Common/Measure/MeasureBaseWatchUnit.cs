@@ -76,7 +76,7 @@ namespace LanvoNix.View.A2700.Common.Measure
         public XObject KVARh_Sum { get; set; }
         public XObject KVAh { get; set; }
         public XObject Motor_State { get; set; }
-        public XObject Accura_2750_Temperature { get; set; }
+        public XObject Temperature2750 { get; set; }
         public XObject Start_Current_Max { get; set; }
         public XObject Starting_Time { get; set; }
         public XObject Running_Current_Max { get; set; }
