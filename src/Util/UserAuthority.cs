@@ -20,17 +20,10 @@ namespace LanvoNix.Util
 
         /// <summary>
         /// Asks for the password and returns OK only when it matches the one the program holds.
-        /// With no password held, the user is told so and Cancel is returned without asking.
+        /// With no password held, every answer is refused.
         /// </summary>
         public static DialogResult CheckPassword()
         {
-            if (string.IsNullOrEmpty(_password))
-            {
-                MessageBox.Show("No password is set for this program, so nothing can be written to the device.",
-                    "Password", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                return DialogResult.Cancel;
-            }
-
             using (var form = new Form())
             using (var textBox = new TextBox())
             using (var buttonOk = new Button())
@@ -61,9 +54,12 @@ namespace LanvoNix.Util
 
                 var result = form.ShowDialog();
                 if (result != DialogResult.OK) return result;
-                if (textBox.Text == _password) return DialogResult.OK;
+                if (!string.IsNullOrEmpty(_password) && textBox.Text == _password) return DialogResult.OK;
 
-                MessageBox.Show("The password is incorrect.", "Password", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(string.IsNullOrEmpty(_password)
+                        ? "No password is set for this program, so nothing can be written to the device."
+                        : "The password is incorrect.",
+                    "Password", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return DialogResult.Cancel;
             }
         }
