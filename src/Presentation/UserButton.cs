@@ -58,7 +58,7 @@ namespace LanvoNix.Presentation
             return base.ProcessMnemonic(charCode);
         }
 
-        protected string DisplayText => UseMnemonic ? (Text ?? string.Empty).Replace("&&", "\0").Replace("&", "").Replace("\0", "&") : Text;
+        protected string DisplayText => UseMnemonic ? WithoutMnemonic(Text) : Text;
 
         protected override void OnPaint(PaintEventArgs e)
         {

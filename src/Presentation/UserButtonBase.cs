@@ -12,6 +12,14 @@ namespace LanvoNix.Presentation
     [ToolboxItem(false)]
     public abstract class UserButtonBase : UserPaintBase
     {
+        /// <summary>
+        /// The text as a button with mnemonics shows it: "&amp;OK" shows "OK", "&amp;&amp;" one ampersand.
+        /// </summary>
+        protected static string WithoutMnemonic(string text)
+        {
+            return (text ?? string.Empty).Replace("&&", "\0").Replace("&", "").Replace("\0", "&");
+        }
+
         private bool _isHover;
         private bool _isPressed;
 

@@ -69,7 +69,7 @@ namespace LanvoNix.Presentation
                 g.DrawImage(Image, rectImage);
                 area = RectangleF.FromLTRB(rectImage.Right + ImagePadding.Right, area.Top, area.Right, area.Bottom);
             }
-            PaintText(g, Text, Font, Enabled ? ForeColor : ForeColor.BlendWith(BackColor, 50), area, Alignment, StringAlignment.Center, 1f);
+            PaintText(g, WithoutMnemonic(Text), Font, Enabled ? ForeColor : ForeColor.BlendWith(BackColor, 50), area, Alignment, StringAlignment.Center, 1f);
             PaintFocus(g);
         }
     }
