@@ -96,17 +96,17 @@ namespace LanvoNix.View.A2300.DataBackup
 			BizBinding.AddBindingWithEvents(userTextBox6, f => f.Text, _info.FirmwareVersion, i => i.Parameter, ubsShort);
 			BizBinding.AddBindingWithEvents(userTextBox9, f => f.Text, _info.KernelVersion, i => i.Parameter, ubsShort);
 
-			BizBinding.AddBindingWithEvents(userShape3, f => f.BackColor, _info.IPAddressBytes, i => i.BackColor, isReadOnly: true);
-			BizBinding.AddBindingWithEvents(userShape4, f => f.BackColor, _info.HardwareVersion, i => i.BackColor, isReadOnly: true);
-			BizBinding.AddBindingWithEvents(userShape5, f => f.BackColor, _info.ApplicationVersion, i => i.BackColor, isReadOnly: true);
-			BizBinding.AddBindingWithEvents(userShape6, f => f.BackColor, _info.FirmwareVersion, i => i.BackColor, isReadOnly: true);
-			BizBinding.AddBindingWithEvents(userShape9, f => f.BackColor, _info.KernelVersion, i => i.BackColor, isReadOnly: true);
+			BizBinding.AddBindingWithEvents(userShape3, f => f.BackColor, _info.IPAddressBytes, i => i.BackColor);
+			BizBinding.AddBindingWithEvents(userShape4, f => f.BackColor, _info.HardwareVersion, i => i.BackColor);
+			BizBinding.AddBindingWithEvents(userShape5, f => f.BackColor, _info.ApplicationVersion, i => i.BackColor);
+			BizBinding.AddBindingWithEvents(userShape6, f => f.BackColor, _info.FirmwareVersion, i => i.BackColor);
+			BizBinding.AddBindingWithEvents(userShape9, f => f.BackColor, _info.KernelVersion, i => i.BackColor);
 
-			BizBinding.AddBindingWithEvents(usCurrIPAddr, f => f.BackColor, _info.IPAddressBytes, i => i.BackColor, isReadOnly: false);
-			BizBinding.AddBindingWithEvents(userTextBox4, f => f.BackColor, _info.HardwareVersion, i => i.BackColor, isReadOnly: false);
-			BizBinding.AddBindingWithEvents(userTextBox5, f => f.BackColor, _info.ApplicationVersion, i => i.BackColor, isReadOnly: false);
-			BizBinding.AddBindingWithEvents(userTextBox6, f => f.BackColor, _info.FirmwareVersion, i => i.BackColor, isReadOnly: false);
-			BizBinding.AddBindingWithEvents(userTextBox9, f => f.BackColor, _info.KernelVersion, i => i.BackColor, isReadOnly: false);
+			BizBinding.AddBindingWithEvents(usCurrIPAddr, f => f.BackColor, _info.IPAddressBytes, i => i.BackColor);
+			BizBinding.AddBindingWithEvents(userTextBox4, f => f.BackColor, _info.HardwareVersion, i => i.BackColor);
+			BizBinding.AddBindingWithEvents(userTextBox5, f => f.BackColor, _info.ApplicationVersion, i => i.BackColor);
+			BizBinding.AddBindingWithEvents(userTextBox6, f => f.BackColor, _info.FirmwareVersion, i => i.BackColor);
+			BizBinding.AddBindingWithEvents(userTextBox9, f => f.BackColor, _info.KernelVersion, i => i.BackColor);
 
 			base.OnLoad(e);
 		}
@@ -823,7 +823,7 @@ namespace LanvoNix.View.A2300.DataBackup
 						if (src == null) continue;
 						var dst = backupItem.Module.TEMPV2.FirstOrDefault(f => f.SubunitID == src.SubunitID); if (dst == null) { continue; }
 						var name = string.Format("<{0}>", LanvoNix.Modbus.A2300.EnumsA2300Extensions.ToDisplayString(ManagedSubunitType.TEMPV2));
-						var changes_x = WatchableExA2300.GetChangesBetween(src, dst, src.SubunitID, name, src.SubunitID * base3, null, IgnoreComparisonType.BrowsableAttribute);
+						var changes_x = WatchableExA2300.GetChangesBetween(src, dst, src.SubunitID, name, src.SubunitID * base3, providers: null, IgnoreComparisonType.BrowsableAttribute);
 						changes4.AddRange(changes_x);
 						try
 						{
@@ -865,7 +865,7 @@ namespace LanvoNix.View.A2300.DataBackup
 						var dst = backupItem.Module.DCM_New.FirstOrDefault(f => f.SubunitID == src.SubunitID); if (dst == null) { continue; }
 
 						var name = string.Format("<{0}>", ManagedSubunitType.DCM);
-						var backup1 = WatchableExA2300.GetChangesBetween(src, dst, src.SubunitID, name, src.SubunitID * base3, null, IgnoreComparisonType.BrowsableAttribute | IgnoreComparisonType.NoSetterProperty);
+						var backup1 = WatchableExA2300.GetChangesBetween(src, dst, src.SubunitID, name, src.SubunitID * base3, providers: null, IgnoreComparisonType.BrowsableAttribute | IgnoreComparisonType.NoSetterProperty);
 						changes4.AddRange(backup1);
 						// A failure here drops only the channel event rows. The subunit rows from
 						// backup1 are already in changes4.
@@ -910,7 +910,7 @@ namespace LanvoNix.View.A2300.DataBackup
 						var name = string.Format("<{0}>", A2300SetupType.EnergySet.ToDisplayString());
 						// Feeder 1 keeps the plain group name. Other feeders get their feeder name
 						// added so rows of one subunit stay apart.
-						if (curr_x.FeederID != FeederID.Feeder_1) name = name + " " + curr_x.FeederID.ToDisplayString();
+						if (curr_x.FeederID != FeederType.First) name = name + " " + curr_x.FeederID.ToDisplayString();
 
 						var back_x = backupItem.EnergySet.Data.FirstOrDefault(f => f.SubunitID == curr_x.SubunitID && f.FeederID == curr_x.FeederID); if (back_x == null) { continue; }
 						// The feeder takes the 100s place, for example subunit 2 with feeder value
@@ -1034,7 +1034,7 @@ namespace LanvoNix.View.A2300.DataBackup
 
 						// User expressions have no subunit, so only the index sets the offset, for
 						// example index 5 gives 500.
-						var changes_x = WatchableExA2300.GetChangesBetween(curr_x, back_x, null, name, curr_x.Index * base2, null, IgnoreComparisonType.BrowsableAttribute);
+						var changes_x = WatchableExA2300.GetChangesBetween(curr_x, back_x, null, name, curr_x.Index * base2, providers: null, IgnoreComparisonType.BrowsableAttribute);
 						changes2.AddRange(changes_x);
 					}
 				}

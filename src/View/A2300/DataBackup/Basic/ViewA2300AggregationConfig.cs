@@ -1,0 +1,20 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace LanvoNix.View.A2300.Basic
+{
+    /// <summary>
+    /// The main-unit aggregation setup screen is not in this source. The data backup screen uses it only
+    /// to hold a backup's values in Info and compare them with the meter's.
+    /// </summary>
+    [ToolboxItem(false)]
+    public class ViewA2300AggregationConfig : UserControl
+    {
+        private readonly WatchA2300AggregationConfig _info = new WatchA2300AggregationConfig();
+
+        public WatchA2300AggregationConfig Info
+        {
+            get { return _info; }
+        }
+    }
+}
