@@ -27,12 +27,20 @@ namespace LanvoNix.Tests.A2300
             | A2300SetupType.Ethernet | A2300SetupType.Serial | A2300SetupType.Ntp | A2300SetupType.UI | A2300SetupType.General
             | A2300SetupType.DipSwell | A2300SetupType.Event | A2300SetupType.SummerTime | A2300SetupType.LedControl;
 
+        private static void WaitFor(Func<bool> done)
+        {
+            var until = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < until)
+                Application.DoEvents();
+        }
+
         [Fact]
         public void BackupIsRestoredWithTheChangedFieldsListed()
         {
-            // Wiring 3P4W and 60 Hz (2001, 2004), the Ethernet address 192.168.0.10 (2062..2063),
-            // the NTP server 10.0.0.1 (2102..2103), a time offset of -60 min (0x2D5).
-            using (var slave = new ModbusSlaveProcess("2001=3", "2004=60", "2062=0xC0A8", "2063=0x000A", "2102=0x0A00", "2103=0x0001", "725=0xFFC4"))
+            // Hardware version 1.23 (3), wiring 3P4W and 60 Hz (2001, 2004), the Ethernet address
+            // 192.168.0.10 (2062..2063), the NTP server 10.0.0.1 (2102..2103), a time offset of
+            // -60 min (0x2D5).
+            using (var slave = new ModbusSlaveProcess("3=123", "2001=3", "2004=60", "2062=0xC0A8", "2063=0x000A", "2102=0x0A00", "2103=0x0001", "725=0xFFC4"))
             {
                 var addr = "127.0.0.1:" + slave.TcpPort;
                 var file = Path.GetTempFileName();
@@ -44,11 +52,13 @@ namespace LanvoNix.Tests.A2300
                         form.Controls.Add(view);
                         form.Show();
                         view.AssignMany(addr, new List<string> { addr });
-                        typeof(ViewA2300DataBackup2).GetMethod("SaveBackupData", Private).Invoke(view, new object[] { MainUnit, file });
                         var bottom = (Control)typeof(ViewA2300DataBackup2).GetField("usBottom", Private).GetValue(view);
-                        var until = DateTime.Now.AddSeconds(10);
-                        while (!bottom.Text.StartsWith("Backup") && DateTime.Now < until)
-                            Application.DoEvents();
+                        view.RefreshMany();
+                        WaitFor(() => bottom.Text.StartsWith("Refresh"));
+                        Assert.Equal("1.23", ((Control)typeof(ViewA2300DataBackup2).GetField("userTextBox4", Private).GetValue(view)).Text);
+
+                        typeof(ViewA2300DataBackup2).GetMethod("SaveBackupData", Private).Invoke(view, new object[] { MainUnit, file });
+                        WaitFor(() => bottom.Text.StartsWith("Backup"));
                     }
                     DataA2300BackupCollection col;
                     Assert.True(XmlSerializer<DataA2300BackupCollection>.TryLoadData(file, out col));
