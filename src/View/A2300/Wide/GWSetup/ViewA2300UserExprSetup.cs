@@ -15,6 +15,7 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2300.Wide.GWSetup
@@ -377,7 +378,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
             // at 1000, the third at 2000.
             int dataIndex = 0;
             const int fetchCount = 1000;
-            foreach (ge<ushort> idx in indexList)
+            foreach (var idx in indexList)
             {
                 ItemA2300UserExpr oldItem = itemList.FirstOrDefault(f => f.Index == idx.Index);
                 // An index the device no longer reports yields no change.
