@@ -209,13 +209,19 @@ namespace LanvoNix.Modbus.A2300.UserExpr
         }
 
         /// <summary>
-        /// The bytes before the terminator (all of them when there is none).
+        /// The bytes before the terminator (all of them when there is none). A token's own bytes
+        /// (module 0, a constant's zero bytes) may be 0x00, so only a 0x00 where a token starts ends
+        /// the expression.
         /// </summary>
         private static byte[] TakeTokens(byte[] bytes)
         {
             if (bytes == null) return new byte[0];
-            int end = Array.IndexOf(bytes, TOKEN_END);
-            return end < 0 ? bytes : bytes.Take(end).ToArray();
+            int i = 0;
+            while (i < bytes.Length && bytes[i] != TOKEN_END)
+            {
+                i += bytes[i] == TOKEN_CHANNEL ? 3 : bytes[i] == TOKEN_CONSTANT ? 9 : 1;
+            }
+            return bytes.Take(i).ToArray();
         }
 
         /// <summary>

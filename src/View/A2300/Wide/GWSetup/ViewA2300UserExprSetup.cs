@@ -491,13 +491,15 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                 // Columns list, so the 15 entries must follow it exactly: IP address, index,
                 // validity, data type, flow type, unique number, gather, integrate, expression
                 // type, version, final scale, raw, formatted, result validity, result value.
+                // The flow type goes in as text, as the volumes do: the grid cannot format an enum
+                // value that has no name.
                 return new object[]
                 {
                     item.IPAddress,
                     item.Index,
                     item.Validity,
                     item.DataType,
-                    item.FlowType,
+                    item.FlowType.ToDisplayString(),
                     item.UniqueNumber,
                     item.VolumeGather.ToDisplayString(),
                     item.VolumeIntegrate.ToDisplayString(),
@@ -519,7 +521,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                     item.Index,
                     item.Validity,
                     item.DataType,
-                    item.FlowType,
+                    item.FlowType.ToDisplayString(),
                     item.UniqueNumber,
                     item.VolumeGather.ToDisplayString(),
                     item.VolumeIntegrate.ToDisplayString(),
