@@ -15,6 +15,7 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2300.Wide.GWSetup
@@ -377,7 +378,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
             // at 1000, the third at 2000.
             int dataIndex = 0;
             const int fetchCount = 1000;
-            foreach (ge<ushort> idx in indexList)
+            foreach (var idx in indexList)
             {
                 ItemA2300UserExpr oldItem = itemList.FirstOrDefault(f => f.Index == idx.Index);
                 // An index the device no longer reports yields no change.
@@ -490,13 +491,15 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                 // Columns list, so the 15 entries must follow it exactly: IP address, index,
                 // validity, data type, flow type, unique number, gather, integrate, expression
                 // type, version, final scale, raw, formatted, result validity, result value.
+                // The flow type goes in as text, as the volumes do: the grid cannot format an enum
+                // value that has no name.
                 return new object[]
                 {
                     item.IPAddress,
                     item.Index,
                     item.Validity,
                     item.DataType,
-                    item.FlowType,
+                    item.FlowType.ToDisplayString(),
                     item.UniqueNumber,
                     item.VolumeGather.ToDisplayString(),
                     item.VolumeIntegrate.ToDisplayString(),
@@ -518,7 +521,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                     item.Index,
                     item.Validity,
                     item.DataType,
-                    item.FlowType,
+                    item.FlowType.ToDisplayString(),
                     item.UniqueNumber,
                     item.VolumeGather.ToDisplayString(),
                     item.VolumeIntegrate.ToDisplayString(),
