@@ -51,7 +51,7 @@ namespace LanvoNix.Menu
             yield return new MenuConfigA2300("CT 3P/1P Setup", typeof(View.A2300.Wide.ViewA2300CT3P1PSetupVer2), MenuTypeA2300.CT3P1PSetup, MenuOption.None);
             yield return new MenuConfigA2300("CT 1P/3F Setup", typeof(View.A2300.Wide.ViewA2300CT1P3FSetup), MenuTypeA2300.CT1P3FSetup, MenuOption.None);
             yield return new MenuConfigA2300("DO Setup", typeof(View.A2300.Wide.ViewA2300DOSetup), MenuTypeA2300.DOSetup, MenuOption.None);
-            // yield return new MenuConfigA2300("TEMP Setup", typeof(View.A2300.Wide.ViewA2300TEMPSetup), MenuTypeA2300.TEMPSetup, MenuOption.None);
+            yield return new MenuConfigA2300("TEMP Setup", typeof(View.A2300.Wide.ViewA2300TEMPSetup), MenuTypeA2300.TEMPSetup, MenuOption.None);
             yield return new MenuConfigA2300("TEMP Setup (New)", typeof(View.A2300.Wide.ViewA2300TEMPNewSetup), MenuTypeA2300.TEMPNewSetup, MenuOption.None);
             yield return new MenuConfigA2300("VDC Setup", typeof(View.A2300.Wide.ViewA2300VDCSetup), MenuTypeA2300.VDCSetup, MenuOption.None);
             yield return new MenuConfigA2300("IDC Setup", typeof(View.A2300.Wide.ViewA2300IDCSetup), MenuTypeA2300.IDCSetup, MenuOption.None);

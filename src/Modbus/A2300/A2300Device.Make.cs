@@ -17,7 +17,7 @@ namespace LanvoNix.Modbus.A2300
             ret.Temperature_Difference = data.ToFloat(4);
             ret.Status = data[6];
             ret.Led_Status = data[7];
-            ret.Remote_Setup_Enable = (EnableState)data[8];
+            ret.Remote_Setup_Enable = (EnableType)data[8];
             return ret;
         }
 

@@ -16,10 +16,11 @@ namespace LanvoNix.Modbus.A2300
 		{
 			ushort[] dataA = new ushort[83];
 			_client.ReadHoldingRegisters(971, (ushort)dataA.Length, dataA);
-			// The count comes from registers 972 and 973. Types are read from index 3 and IDs from
-			// index 43, so at most 40 entries fit in the 83 read. A unit ID that appears more than
-			// once is dropped entirely, which keeps ToDictionary from seeing duplicate keys.
-			var dictUnit = Enumerable.Range(0, dataA[1] + dataA[2]).Select(f => new { UnitType = dataA[3 + f], UnitID = dataA[43 + f], })
+			// The count comes from registers 972 and 973. IDs are read from index 3 and types from
+			// index 43 (the unit table as the other readers take it), so at most 40 entries fit in
+			// the 83 read. A unit ID that appears more than once is dropped entirely, which keeps
+			// ToDictionary from seeing duplicate keys.
+			var dictUnit = Enumerable.Range(0, dataA[1] + dataA[2]).Select(f => new { UnitID = dataA[3 + f], UnitType = dataA[43 + f], })
 				.GroupBy(f => f.UnitID).Select(f => new { UnitID = f.Key, List = f.ToList() })
 				.Where(f => f.List.Count == 1).SelectMany(f => f.List).ToDictionary(f => f.UnitID, f => f.UnitType);
 
@@ -29,18 +30,20 @@ namespace LanvoNix.Modbus.A2300
 			AggregationSelection test = (AggregationSelection)data[0];
 			switch (test)
 			{
-				case AggregationSelection.PCW_VT_PT:
-				case AggregationSelection.PCW_VT_PT_Sigma:
-				case AggregationSelection.PCW_MassFlow:
-				case AggregationSelection.PCW_MassFlow_Sigma:
-				case AggregationSelection.PCW_Energy:
-				case AggregationSelection.PCW_Energy_Sigma:
-				case AggregationSelection.PCW_Energy_Difference:
-				case AggregationSelection.PCW_Energy_Difference_Sigma:
-				case AggregationSelection.PCW_Volume:
-				case AggregationSelection.PCW_Volume_Sigma:
-				case AggregationSelection.PCW_PCW_MassFlow:
-				case AggregationSelection.PCW_PCW_MassFlow_Sigma:
+				// Every aggregation selection that carries measured data, as GetMeasuredData_Func102
+				// takes them: the base aggregation, 1 to 6 and 11 to 15.
+				case AggregationSelection.BaseAggregation:
+				case AggregationSelection.Aggregation1:
+				case AggregationSelection.Aggregation2:
+				case AggregationSelection.Aggregation3:
+				case AggregationSelection.Aggregation4:
+				case AggregationSelection.Aggregation5:
+				case AggregationSelection.Aggregation6:
+				case AggregationSelection.Aggregation11:
+				case AggregationSelection.Aggregation12:
+				case AggregationSelection.Aggregation13:
+				case AggregationSelection.Aggregation14:
+				case AggregationSelection.Aggregation15:
 				case AggregationSelection.Event:
 					break;
 				default:

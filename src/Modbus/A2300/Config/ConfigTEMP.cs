@@ -16,6 +16,6 @@ namespace LanvoNix.Modbus.A2300.Config
         public short DiffTemperatureThreshold { get; set; }
         public ushort DiffTemperatureHysteresis { get; set; }
         public ushort SubunitID { get; set; }
-        public EnableState RemoteSetupEnable { get; set; }
+        public Measured.EnableType RemoteSetupEnable { get; set; }
     }
 }

@@ -7,6 +7,6 @@ namespace LanvoNix.Modbus.A2300.Measured
         public float Temperature_Difference { get; set; }
         public ushort Status { get; set; }
         public ushort Led_Status { get; set; }
-        public EnableState Remote_Setup_Enable { get; set; }
+        public EnableType Remote_Setup_Enable { get; set; }
     }
 }

@@ -14,6 +14,7 @@ using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A3700;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2300.Wide
