@@ -16,11 +16,10 @@ namespace LanvoNix.Modbus.A2300
 		{
 			ushort[] dataA = new ushort[83];
 			_client.ReadHoldingRegisters(971, (ushort)dataA.Length, dataA);
-			// The count comes from registers 972 and 973. IDs are read from index 3 and types from
-			// index 43 (the unit table as the other readers take it), so at most 40 entries fit in
-			// the 83 read. A unit ID that appears more than once is dropped entirely, which keeps
-			// ToDictionary from seeing duplicate keys.
-			var dictUnit = Enumerable.Range(0, dataA[1] + dataA[2]).Select(f => new { UnitID = dataA[3 + f], UnitType = dataA[43 + f], })
+			// The count comes from registers 972 and 973. Types are read from index 3 and IDs from
+			// index 43, so at most 40 entries fit in the 83 read. A unit ID that appears more than
+			// once is dropped entirely, which keeps ToDictionary from seeing duplicate keys.
+			var dictUnit = Enumerable.Range(0, dataA[1] + dataA[2]).Select(f => new { UnitType = dataA[3 + f], UnitID = dataA[43 + f], })
 				.GroupBy(f => f.UnitID).Select(f => new { UnitID = f.Key, List = f.ToList() })
 				.Where(f => f.List.Count == 1).SelectMany(f => f.List).ToDictionary(f => f.UnitID, f => f.UnitType);
 

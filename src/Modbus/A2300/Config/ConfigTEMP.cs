@@ -16,6 +16,10 @@ namespace LanvoNix.Modbus.A2300.Config
         public short DiffTemperatureThreshold { get; set; }
         public ushort DiffTemperatureHysteresis { get; set; }
         public ushort SubunitID { get; set; }
+        /// <summary>
+        /// Taken from the module's measured data, not a setting: hidden from the change list.
+        /// </summary>
+        [System.ComponentModel.Browsable(false)]
         public Measured.EnableType RemoteSetupEnable { get; set; }
     }
 }
