@@ -42,9 +42,27 @@ namespace LanvoNix.Modbus.A2300
             return ret;
         }
 
-        // The value layouts of the modules below are not part of this code base: they are built
-        // with the slot identity only, which GetMeasuredData_Func102 sets.
-        private MeasuredDataVDC MakeDataVDC(ushort[] data) { return new MeasuredDataVDC(); }
+        /// <summary>
+        /// VDC live data, in the 41-register slot block GetMeasuredData_Func102 reads. Registers
+        /// placed by us: the eight channel values as floats at 1, 3, ... 15 (register 0 kept apart,
+        /// as in the module's peak block).
+        /// </summary>
+        private MeasuredDataVDC MakeDataVDC(ushort[] data)
+        {
+            var ret = new MeasuredDataVDC();
+            ret.Channel_1_Port = data.ToFloat(1);
+            ret.Channel_2_Port = data.ToFloat(3);
+            ret.Channel_3_Port = data.ToFloat(5);
+            ret.Channel_4_Port = data.ToFloat(7);
+            ret.Channel_5_Port = data.ToFloat(9);
+            ret.Channel_6_Port = data.ToFloat(11);
+            ret.Channel_7_Port = data.ToFloat(13);
+            ret.Channel_8_Port = data.ToFloat(15);
+            return ret;
+        }
+
+        // No file names a live value of the modules below, and no screen or watchable reads one:
+        // they are built with the slot identity only, which GetMeasuredData_Func102 sets.
         private MeasuredDataIDC MakeDataIDC(ushort[] data) { return new MeasuredDataIDC(); }
         private MeasuredDataSMOKE MakeDataSMOKE(ushort[] data) { return new MeasuredDataSMOKE(); }
         private MeasuredDataGAS MakeDataGAS(ushort[] data) { return new MeasuredDataGAS(); }
@@ -54,7 +72,8 @@ namespace LanvoNix.Modbus.A2300
         private MeasuredDataCT1P3F MakeDataCT1P3F(ushort[] data) { return new MeasuredDataCT1P3F(); }
         private MeasuredDataCT1P2F MakeDataCT1P2F(ushort[] data) { return new MeasuredDataCT1P2F(); }
 
-        // Likewise for these peak blocks: GetMeasuredPeak sets the slot identity and the CT3P group.
+        // Likewise for these peak blocks (no file names a peak value of them, no screen reads one):
+        // GetMeasuredPeak sets the slot identity and the CT3P group.
         private MeasuredPeakCT3P MakePeakCT3P(ushort[] data) { return new MeasuredPeakCT3P(); }
         private MeasuredPeakCT1P MakePeakCT1P(ushort[] data) { return new MeasuredPeakCT1P(); }
         private MeasuredPeakCT1P3F MakePeakCT1P3F(ushort[] data) { return new MeasuredPeakCT1P3F(); }
