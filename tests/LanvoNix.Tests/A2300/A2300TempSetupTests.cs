@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Tests.Modbus;
@@ -12,13 +14,16 @@ using Xunit;
 namespace LanvoNix.Tests.A2300
 {
     /// <summary>
-    /// The old TEMP setup screen's apply path (behind the password gate) against the stand-in.
+    /// The old TEMP setup screen against the stand-in: its refresh, then its apply path (behind
+    /// the password gate).
     /// </summary>
     public class A2300TempSetupTests
     {
-        private static object Call(ViewA2300TEMPSetup view, string name, params object[] args)
+        private static object Member(ViewA2300TEMPSetup view, string name, params object[] args)
         {
-            return typeof(ViewA2300TEMPSetup).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, args);
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var method = typeof(ViewA2300TEMPSetup).GetMethod(name, flags);
+            return method != null ? method.Invoke(view, args) : typeof(ViewA2300TEMPSetup).GetField(name, flags).GetValue(view);
         }
 
         [Fact]
@@ -28,22 +33,30 @@ namespace LanvoNix.Tests.A2300
             // The measured data (base aggregation) holds slot 3 as TEMP; 11659 is its remote-setup flag.
             using (var slave = new ModbusSlaveProcess("972=1", "974=6001", "1014=3", "1112=1", "1114=3", "1154=6001", "1262=0x8000", "11049=6001"))
             using (var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort))
+            using (var form = new Form())
             using (var view = new ViewA2300TEMPSetup())
             {
                 client.Open(2000);
-                var configs = (List<ConfigTEMP>)Call(view, "GetLambda", client);
-                configs.Single().TemperatureThreshold = 55;
-                configs.Single().IPAddress = client.IpEndpoint.ToAddressString();
-                typeof(ViewA2300TEMPSetup).GetField("_configs", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(view, new BindingList<ConfigTEMP>(configs));
+                form.Controls.Add(view);
+                form.Show();
+                view.AssignMany(null, new List<string> { "127.0.0.1:" + slave.TcpPort });
+                view.RefreshMany();
+                var bottom = (Control)Member(view, "usBottom");
+                var until = DateTime.Now.AddSeconds(10);
+                while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
+                    Application.DoEvents();
+                var row = ((BindingList<ConfigTEMP>)Member(view, "_configs")).Single();
+                Assert.Equal(3, row.SubunitID);
+                row.TemperatureThreshold = 55;
 
-                var changes = (List<XChangesForA2300>)Call(view, "GetChangesLambda", client, null);
+                var changes = (List<XChangesForA2300>)Member(view, "GetChangesLambda", client, null);
                 Assert.Equal(XChangesForA2300.MODULE_REMOTE_DISABLED, changes.Single().Name);
 
                 client.WriteSingleRegister(11659, 1);
-                changes = (List<XChangesForA2300>)Call(view, "GetChangesLambda", client, null);
+                changes = (List<XChangesForA2300>)Member(view, "GetChangesLambda", client, null);
                 Assert.Equal("TemperatureThreshold", changes.Single().Name);
 
-                Call(view, "SetLambda", client);
+                Member(view, "SetLambda", client);
                 Assert.Equal(55, client.ReadHoldingRegisters(1265, 1)[0]);
             }
         }
