@@ -29,18 +29,20 @@ namespace LanvoNix.Modbus.A2300
 			AggregationSelection test = (AggregationSelection)data[0];
 			switch (test)
 			{
-				case AggregationSelection.PCW_VT_PT:
-				case AggregationSelection.PCW_VT_PT_Sigma:
-				case AggregationSelection.PCW_MassFlow:
-				case AggregationSelection.PCW_MassFlow_Sigma:
-				case AggregationSelection.PCW_Energy:
-				case AggregationSelection.PCW_Energy_Sigma:
-				case AggregationSelection.PCW_Energy_Difference:
-				case AggregationSelection.PCW_Energy_Difference_Sigma:
-				case AggregationSelection.PCW_Volume:
-				case AggregationSelection.PCW_Volume_Sigma:
-				case AggregationSelection.PCW_PCW_MassFlow:
-				case AggregationSelection.PCW_PCW_MassFlow_Sigma:
+				// Every aggregation selection that carries measured data, as GetMeasuredData_Func102
+				// takes them: the base aggregation, 1 to 6 and 11 to 15.
+				case AggregationSelection.BaseAggregation:
+				case AggregationSelection.Aggregation1:
+				case AggregationSelection.Aggregation2:
+				case AggregationSelection.Aggregation3:
+				case AggregationSelection.Aggregation4:
+				case AggregationSelection.Aggregation5:
+				case AggregationSelection.Aggregation6:
+				case AggregationSelection.Aggregation11:
+				case AggregationSelection.Aggregation12:
+				case AggregationSelection.Aggregation13:
+				case AggregationSelection.Aggregation14:
+				case AggregationSelection.Aggregation15:
 				case AggregationSelection.Event:
 					break;
 				default:
