@@ -1,4 +1,3 @@
-using System;
 using LanvoNix.Modbus.A3300EN.Measured;
 
 namespace LanvoNix.Modbus.A3300E
@@ -6,13 +5,30 @@ namespace LanvoNix.Modbus.A3300E
     /// <summary>
     /// The A3300E/A3300EN meter on one device address of an RTU port. The write locks and the
     /// device check are those of A3300ENDsp (the same registers and sequences).
+    /// Registers placed by us (holding registers, clear of the device type at 1, the locks at
+    /// 10100/10300/10800, the measured blocks at 11010, 12000 and 15000 and the print log at 50100):
+    /// - System info: 3 registers from 2 (hardware, firmware, bootloader version).
+    /// - System command: 10500, written with the SystemCommand value (1 = Reboot); FC 06, so it
+    ///   also goes out as a broadcast.
+    /// - Setup groups: one block each (SECTION_*: address, count), read whole with FC 03 and
+    ///   written whole with FC 16; the word of each field is given on the group's Stuff class.
+    ///   The wiring mode is word 0 of the measurement block, the aggregation source word 0 of the
+    ///   aggregation block.
     /// </summary>
     public class A3300EDevice : IDevice
     {
-        /// <summary>
-        /// The setup, information and command registers of this model appear nowhere in the code.
-        /// </summary>
-        private const string NO_REGISTER_MAP = "The A3300E register map for this item is not known.";
+        #region Register map
+        public const ushort SYSTEM_INFO_ADDRESS = 2;
+        public const ushort SYSTEM_COMMAND_ADDRESS = 10500;
+
+        public static readonly ushort[] SECTION_MEASUREMENT = { 20001, 7 };
+        public static readonly ushort[] SECTION_ENERGY_LEVEL = { 20101, 6 };
+        public static readonly ushort[] SECTION_MEASUREMENT_EVENT = { 20201, 5 };
+        public static readonly ushort[] SECTION_USER_INTERFACE = { 20301, 3 };
+        public static readonly ushort[] SECTION_AGGREGATION = { 20401, 3 };
+        public static readonly ushort[] SECTION_SERIAL = { 20501, 5 };
+        public static readonly ushort[] SECTION_SOURCE_SELECT = { 20601, 4 };
+        #endregion
 
         private IModbus _client;
 
@@ -94,92 +110,106 @@ namespace LanvoNix.Modbus.A3300E
         #region Information, setup and commands
         public WiringMode GetWiringMode()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            return (WiringMode)ReadWord(SECTION_MEASUREMENT[0]);
         }
 
         public AggregationSource GetAggregation()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            return (AggregationSource)ReadWord(SECTION_AGGREGATION[0]);
         }
 
         public StuffA3300ESystemInfo GetSystemInfo()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            var data = new ushort[3];
+            _client.ReadHoldingRegisters(SYSTEM_INFO_ADDRESS, 3, data);
+            return new StuffA3300ESystemInfo
+            {
+                HardwareVersion = data[0],
+                FirmwareVersion = data[1],
+                BootloaderVersion = data[2],
+            };
         }
 
         public void SetSystemCommandReboot()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            _client.WriteSingleRegister(SYSTEM_COMMAND_ADDRESS, (ushort)SystemCommand.Reboot);
         }
 
         public StuffA3300EMeasurementSetup GetMeasurementSetup()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            return _client.GetData(new StuffA3300EMeasurementSetup.Biz());
         }
 
         public void SetMeasurementSetup(StuffA3300EMeasurementSetup data)
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            _client.SetData(new StuffA3300EMeasurementSetup.Biz(), data);
         }
 
         public StuffA3300EEnergyLevelSetup GetEnergyLevelSetup()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            return _client.GetData(new StuffA3300EEnergyLevelSetup.Biz());
         }
 
         public void SetEnergyLevelSetup(StuffA3300EEnergyLevelSetup data)
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            _client.SetData(new StuffA3300EEnergyLevelSetup.Biz(), data);
         }
 
         public StuffA3300EMeasurementEventSetup GetMeasurementEventSetup()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            return _client.GetData(new StuffA3300EMeasurementEventSetup.Biz());
         }
 
         public void SetMeasurementEventSetup(StuffA3300EMeasurementEventSetup data)
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            _client.SetData(new StuffA3300EMeasurementEventSetup.Biz(), data);
         }
 
         public StuffA3300EUserInterfaceSetup GetUserInterfaceSetup()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            return _client.GetData(new StuffA3300EUserInterfaceSetup.Biz());
         }
 
         public void SetUserInterfaceSetup(StuffA3300EUserInterfaceSetup data)
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            _client.SetData(new StuffA3300EUserInterfaceSetup.Biz(), data);
         }
 
         public StuffA3300EAggregationSetup GetAggregationSetup()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            return _client.GetData(new StuffA3300EAggregationSetup.Biz());
         }
 
         public void SetAggregationSetup(StuffA3300EAggregationSetup data)
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            _client.SetData(new StuffA3300EAggregationSetup.Biz(), data);
         }
 
         public StuffA3300ESerialSetup GetSerialSetup()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            return _client.GetData(new StuffA3300ESerialSetup.Biz());
         }
 
         public void SetSerialSetup(StuffA3300ESerialSetup data)
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            _client.SetData(new StuffA3300ESerialSetup.Biz(), data);
         }
 
         public StuffA3300ESourceSelectSetup GetSourceSelectSetup()
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            return _client.GetData(new StuffA3300ESourceSelectSetup.Biz());
         }
 
         public void SetSourceSelectSetup(StuffA3300ESourceSelectSetup data)
         {
-            throw new NotSupportedException(NO_REGISTER_MAP);
+            _client.SetData(new StuffA3300ESourceSelectSetup.Biz(), data);
+        }
+
+        private ushort ReadWord(ushort address)
+        {
+            var buffer = new ushort[1];
+            _client.ReadHoldingRegisters(address, 1, buffer);
+            return buffer[0];
         }
         #endregion
     }

@@ -8,6 +8,12 @@ namespace LanvoNix.Modbus
             biz.GetBlocksRead(it);
             return biz.MakeStuff();
         }
+
+        public static void SetData<T>(this IModbus it, A3300EN.IBizSetter<T> biz, T data)
+        {
+            biz.FillData(data);
+            biz.GetRegistersWrite(it);
+        }
         #endregion
     }
 }

@@ -5,9 +5,9 @@ namespace LanvoNix.View.A3300E.Basic
     /// <summary>
     /// The setup screen itself is not in the code; backup and restore use it for its Info.
     /// </summary>
-    public class ViewA3300ESerialSetup : IBackup<Watchable<StuffA3300ESerialSetup>, StuffA3300ESerialSetup>
+    public class ViewA3300ESerialSetup : IBackup<WatchA3300ESerialSetup, StuffA3300ESerialSetup>
     {
-        public Watchable<StuffA3300ESerialSetup> Info { get; } = new Watchable<StuffA3300ESerialSetup>();
+        public WatchA3300ESerialSetup Info { get; } = new WatchA3300ESerialSetup();
 
         public void Dispose()
         {

@@ -5,9 +5,9 @@ namespace LanvoNix.View.A3300E.Basic
     /// <summary>
     /// The setup screen itself is not in the code; backup and restore use it for its Info.
     /// </summary>
-    public class ViewA3300EUserInterfaceSetup : IBackup<Watchable<StuffA3300EUserInterfaceSetup>, StuffA3300EUserInterfaceSetup>
+    public class ViewA3300EUserInterfaceSetup : IBackup<WatchA3300EUserInterfaceSetup, StuffA3300EUserInterfaceSetup>
     {
-        public Watchable<StuffA3300EUserInterfaceSetup> Info { get; } = new Watchable<StuffA3300EUserInterfaceSetup>();
+        public WatchA3300EUserInterfaceSetup Info { get; } = new WatchA3300EUserInterfaceSetup();
 
         public void Dispose()
         {
