@@ -83,7 +83,7 @@ namespace LanvoNix.Tests.A3300
             {
                 OnScreen<ViewA3300EDataBackup>(slave, (view, field) =>
                 {
-                    view.AssignMany(new List<string> { "1" });
+                    view.AssignMany(new List<string> { "1", "2" });
                     view.RefreshMany();
                     WaitFor(() => field("usBottom").Text.StartsWith("Refresh"));
                     Assert.Equal("7", field("userTextBox2").Text);
@@ -96,6 +96,8 @@ namespace LanvoNix.Tests.A3300
 
                     var device = (A3300EDevice)PortManager2.GetDevice("1");
                     device.SetMeasurementSetup(new StuffA3300EMeasurementSetup { WiringMode = 4, PtPrimary = 400, PtSecondary = 110 });
+                    var other = (A3300EDevice)PortManager2.GetDevice("2");
+                    other.SetMeasurementSetup(new StuffA3300EMeasurementSetup { PtPrimary = 400 });
 
                     // The restore lists the differences in its popup and writes once it is confirmed.
                     List<View.Handler.XChangesCore> shown = null;
@@ -109,14 +111,16 @@ namespace LanvoNix.Tests.A3300
                         popup.DialogResult = DialogResult.Yes;
                     };
                     timer.Start();
-                    Call(view, "RestorBackupData", loaded.Data);
+                    // Meter 2 is left out of the file: it gets a row saying so and is not written.
+                    Call(view, "RestorBackupData", loaded.Data.Where(f => f.DeviceAddress == 1).ToList());
                     WaitFor(() => field("usBottom").Text.StartsWith("Restore"));
                     timer.Dispose();
 
-                    Assert.Equal(new[] { "<Measurement>\r\nWiring Mode 4 3", "<Measurement>\r\nPT Primary 400 100000" },
-                        shown.Select(f => string.Format("{0} {1} {2}", f.Name, f.Prev, f.Curr)));
+                    Assert.Equal(new[] { "1 <Measurement>\r\nWiring Mode 4 3", "1 <Measurement>\r\nPT Primary 400 100000", "2 Backup data not found.  X" },
+                        shown.Select(f => string.Format("{0} {1} {2} {3}", f.Address, f.Name, f.Prev, f.Curr)));
                     Assert.Equal(100000u, device.GetMeasurementSetup().PtPrimary);
                     Assert.Equal(WiringMode.Wiring_3P4W, device.GetWiringMode());
+                    Assert.Equal(400u, other.GetMeasurementSetup().PtPrimary);
                 });
             }
         }
