@@ -59,9 +59,9 @@ namespace LanvoNix.Menu
             yield return new MenuConfigA3500E("Ring Diagram", typeof(View.A3700.Ring.ViewRingDiagram), MenuTypeA3500E.RingDiagram);
 
             yield return new MenuConfigA3500E("Setup", MenuTypeA3500E.TopSetup);
-            // yield return new MenuConfigA3500E("Event Setup", typeof(View.A3500E.Main.MainEventSetupView), MenuTypeA3500E.MainEventSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);
-            // yield return new MenuConfigA3500E("System Setup", typeof(View.A3500E.Main.MainSystemSetupView), MenuTypeA3500E.MainSystemSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);
-            // yield return new MenuConfigA3500E("User Interface Setup", typeof(View.A3500E.Main.MainUserInterfaceSetupView), MenuTypeA3500E.MainUserInterfaceSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);
+            yield return new MenuConfigA3500E("Event Setup", typeof(View.A3500E.Main.MainEventSetupView), MenuTypeA3500E.MainEventSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);
+            yield return new MenuConfigA3500E("System Setup", typeof(View.A3500E.Main.MainSystemSetupView), MenuTypeA3500E.MainSystemSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);
+            yield return new MenuConfigA3500E("User Interface Setup", typeof(View.A3500E.Main.MainUserInterfaceSetupView), MenuTypeA3500E.MainUserInterfaceSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);
         }
     }
 }

@@ -61,7 +61,7 @@ namespace LanvoNix.Menu
             yield return new MenuConfigA3700N("Ring Diagram", typeof(View.A3700.Ring.ViewRingDiagram), MenuTypeA3700N.RingDiagram);
 
             yield return new MenuConfigA3700N("Setup", MenuTypeA3700N.TopSetup);
-            // yield return new MenuConfigA3700N("Event Setup", typeof(View.A3700N.Main.MainEventSetupView), MenuTypeA3700N.MainEventSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);
+            yield return new MenuConfigA3700N("Event Setup", typeof(View.A3700N.Main.MainEventSetupView), MenuTypeA3700N.MainEventSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);
             // Custom Event Setup is indented under Event Setup but has no FixedHeight, so it sizes
             // differently from its parent.
             // yield return new MenuConfigA3700N("\u2009― Custom Event Setup", typeof(View.A3700N.Event.Custom.CustomEventSetupTable), MenuTypeA3700N.MainCustomEventSetup, MenuOption.CanPopupFixed);

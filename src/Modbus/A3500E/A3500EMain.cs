@@ -63,5 +63,25 @@ namespace LanvoNix.Modbus.A3500E
         {
             _client.SetData(new BizMainEventSetup(), data, sections);
         }
+
+        public StuffMainSystemSetup GetMainSystemSetup()
+        {
+            return _client.GetData(new BizMainSystemSetup());
+        }
+
+        public void SetMainSystemSetup(StuffMainSystemSetup data, List<SectionType> sections)
+        {
+            _client.SetData(new BizMainSystemSetup(), data, sections);
+        }
+
+        public StuffMainUserInterfaceSetup GetMainUserInterfaceSetup()
+        {
+            return _client.GetData(new BizMainUserInterfaceSetup());
+        }
+
+        public void SetMainUserInterfaceSetup(StuffMainUserInterfaceSetup data, List<SectionType> sections)
+        {
+            _client.SetData(new BizMainUserInterfaceSetup(), data, sections);
+        }
     }
 }

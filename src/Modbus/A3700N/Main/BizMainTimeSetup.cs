@@ -94,7 +94,7 @@ namespace LanvoNix.Modbus.A3700N.Main
         {
             _wTimezone.Buffer[0] = (ushort)r.TimezoneOffset;
 
-            var span = r.SystemUtc.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+            var span = r.SystemUtc - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             uint totalSeconds = (uint)span.TotalSeconds;
             uint microSeconds = (uint)((span.Ticks % TimeSpan.TicksPerSecond) / 10);
 

@@ -261,7 +261,7 @@ namespace LanvoNix.View.A3500E.Main
                     }
 
                     // Default Refresh.
-                    WatchableHandler.From(Alias, 0).Refresh<StuffMainSystemSetup>(temp, watch, GetLambda);
+                    WatchableHandler.From(Alias, 0).Refresh<StuffMainSystemSetup>(temp, watch, GetLambda, null);
 
                     // Both reports carry only the devices that succeeded, after the devices in
                     // temp have been read back into the watch.

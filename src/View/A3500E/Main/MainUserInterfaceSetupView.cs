@@ -89,12 +89,12 @@ namespace LanvoNix.View.A3500E.Main
             // Binding
             var bindings = new List<ExpressionPair<UserTextBox>>
             {
-                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, vcp: true, cvp: true),
+                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true),
                 new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor),
             };
             var bindingsCombo = new List<ExpressionPair<ComboBox>>
             {
-                new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter, vcp: true, cvp: true),
+                new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter, true, true),
                 new ExpressionPair<ComboBox>(c => c.BackColor, i => i.BackColor),
             };
             BizBinding.AddBindings(_watch.LcdBacklightDutyHigh, bindings, utbBacklightDutyHigh, uslBacklightDutyHigh,	                                usLcd.Text);
@@ -192,14 +192,14 @@ namespace LanvoNix.View.A3500E.Main
                                             // the devices now hold.
                                             WatchableHandler.From(Alias)
                                                 .Refresh<StuffMainUserInterfaceSetup>(temp, watch,
-                                                                        GetLambda);
+                                                                        GetLambda, null);
                                         }
                                     }
                                     else
                                     {
                                         WatchableHandler.From(Alias)
                                                 .Refresh<StuffMainUserInterfaceSetup>(temp, watch,
-                                                                        GetLambda);
+                                                                        GetLambda, null);
                                     }
                                 });
             }
