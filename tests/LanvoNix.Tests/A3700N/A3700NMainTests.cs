@@ -25,7 +25,7 @@ namespace LanvoNix.Tests.A3700N
         [Fact]
         public void EventSetupScreenShowsTheMeterAndWritesThroughA3700NMain()
         {
-            using (var slave = new ModbusSlaveProcess("5101=1", "5401=0", "2901=0xFFFF", "2902=0xFFFF"))
+            using (var slave = new ModbusSlaveProcess("5101=1", "5102=90", "2901=0xFFFF", "2902=0xFFFF"))
             {
                 using (var form = new Form())
                 using (var view = new MainEventSetupView { Alias = DaldadexType.A3700N })
@@ -39,6 +39,8 @@ namespace LanvoNix.Tests.A3700N
                     while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
                         Application.DoEvents();
                     Assert.Equal(EnableState.Enable, view.Watch.DipDetection.Parameter);
+                    var threshold = (Control)typeof(MainEventSetupView).GetField("utbDipThreshold", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                    Assert.Equal("90", threshold.Text);
                 }
 
                 var main = Connect(slave);
