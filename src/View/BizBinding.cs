@@ -741,7 +741,9 @@ namespace LanvoNix.View
             this Binding binding, IParseProvider converter)
         {
             binding.Format += (ss, ee) => {
-                if (converter != null)
+                // A combo box's SelectedValue takes the value itself, which its items are matched
+                // on; only shown text is formatted.
+                if (converter != null && binding.PropertyName != "SelectedValue")
                     ee.Value = converter.FormatHandler(ee.Value);
                 // Mono casts a DBNull left here to the property's type, which throws for a value type (Color): it gets the default.
                 if (ee.Value is DBNull && ee.DesiredType.IsValueType) ee.Value = Activator.CreateInstance(ee.DesiredType);

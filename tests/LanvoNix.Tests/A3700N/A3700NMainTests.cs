@@ -41,6 +41,8 @@ namespace LanvoNix.Tests.A3700N
                     Assert.Equal(EnableState.Enable, view.Watch.DipDetection.Parameter);
                     var threshold = (Control)typeof(MainEventSetupView).GetField("utbDipThreshold", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
                     Assert.Equal("90", threshold.Text);
+                    var cbo = (ComboBox)typeof(MainEventSetupView).GetField("cboDipDetection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                    Assert.Equal("Enable", cbo.Text);
                 }
 
                 var main = Connect(slave);
