@@ -9,6 +9,14 @@ namespace LanvoNix.Modbus.A3700N.Event
         Voltage = 1000,
         Current = 1001,
         Power = 1002,
+        /// <summary>
+        /// The main unit's voltage and frequency, built-in and external input (the custom event
+        /// table names them; 1003 to 1006 placed by us).
+        /// </summary>
+        VoltageBiut = 1003,
+        VoltageExt = 1004,
+        FrqBiut = 1005,
+        FrqExt = 1006,
         Etc = 1100
     }
 }

@@ -12,7 +12,8 @@ namespace LanvoNix.View.Common
     /// <summary>
     /// Drop-down filter: one check box per item in the given number of columns, and a Default
     /// button that checks them all. SelectedItems are the checked items; OnFilterChanged tells
-    /// whether any item is unchecked after each change.
+    /// whether any item is unchecked after each change. With CloseOnClick an item click closes the
+    /// drop-down.
     /// </summary>
     [ToolboxItem(false)]
     public class FilterCommon : UserControl, IMenuControl
@@ -40,9 +41,11 @@ namespace LanvoNix.View.Common
             get { return CheckBoxes.Any(f => !f.Checked); }
         }
 
-        private IEnumerable<CheckBox> CheckBoxes
+        public bool CloseOnClick { get; set; }
+
+        private IEnumerable<UserDropCheckbox> CheckBoxes
         {
-            get { return _flpItems.Controls.OfType<CheckBox>(); }
+            get { return _flpItems.Controls.OfType<UserDropCheckbox>(); }
         }
 
         public FilterCommon()
@@ -83,7 +86,7 @@ namespace LanvoNix.View.Common
             _flpItems.Controls.Clear();
             foreach (var item in _items)
             {
-                var cb = new CheckBox
+                var cb = new UserDropCheckbox
                 {
                     Text = item ?? string.Empty,
                     Tag = item,
@@ -92,6 +95,10 @@ namespace LanvoNix.View.Common
                     Margin = Padding.Empty,
                 };
                 cb.CheckedChanged += (s, e) => RaiseFilterChanged();
+                cb.Click += (s, e) =>
+                {
+                    if (CloseOnClick) Closing?.Invoke(this, new ToolStripDropDownClosingEventArgs(ToolStripDropDownCloseReason.ItemClicked));
+                };
                 _flpItems.Controls.Add(cb);
             }
             int rows = (_items.Count + columnCount - 1) / columnCount;
@@ -108,6 +115,11 @@ namespace LanvoNix.View.Common
             foreach (var cb in CheckBoxes)
                 cb.Checked = checkedItems.Contains(cb.Tag as string);
             RaiseFilterChanged();
+        }
+
+        public UserDropCheckbox GetControlFrom(string name)
+        {
+            return CheckBoxes.FirstOrDefault(f => f.Tag as string == name);
         }
 
         private void RaiseFilterChanged()

@@ -16,6 +16,7 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.Util;
+using _ConstantsEvent = LanvoNix.View.A2500.Event._ConstantsEvent;
 
 namespace LanvoNix.View.A3700N.Event
 {
