@@ -54,7 +54,7 @@ namespace LanvoNix.Menu
             // yield return new MenuConfigA3700N("Measured Data", typeof(View.A3500E.Measure.MeasView), MenuTypeA3700N.MeasuredData);
             // Power Quality Event appears only in the A3700N menu; the A3500E menu has no matching
             // entry.
-            // yield return new MenuConfigA3700N("Power Quality Event", typeof(View.A3700N.Event.EventPowerQualityView3), MenuTypeA3700N.MainPQEvent);
+            yield return new MenuConfigA3700N("Power Quality Event", typeof(View.A3700N.Event.EventPowerQualityView3), MenuTypeA3700N.MainPQEvent);
 
             yield return new MenuConfigA3700N("Information", MenuTypeA3700N.TopInfo);
             yield return new MenuConfigA3700N("Module Information", typeof(View.A3700N.Module.ModuleInfoTable2), MenuTypeA3700N.ModuleInfo);
@@ -64,7 +64,7 @@ namespace LanvoNix.Menu
             yield return new MenuConfigA3700N("Event Setup", typeof(View.A3700N.Main.MainEventSetupView), MenuTypeA3700N.MainEventSetup, MenuOption.FixedHeight | MenuOption.CanPopupFixed);
             // Custom Event Setup is indented under Event Setup but has no FixedHeight, so it sizes
             // differently from its parent.
-            // yield return new MenuConfigA3700N("\u2009― Custom Event Setup", typeof(View.A3700N.Event.Custom.CustomEventSetupTable), MenuTypeA3700N.MainCustomEventSetup, MenuOption.CanPopupFixed);
+            yield return new MenuConfigA3700N("\u2009― Custom Event Setup", typeof(View.A3700N.Event.Custom.CustomEventSetupTable), MenuTypeA3700N.MainCustomEventSetup, MenuOption.CanPopupFixed);
         }
     }
 }

@@ -557,7 +557,6 @@ namespace LanvoNix.View.A3700N.Event
                 {
                     var row = new DataGridViewRow();
                     row.CreateCells(dvEvent);
-                    row.Selected = false;
 
                     // The meter's time offset is in minutes. With no shared data or converter, the
                     // offset is 0 and UTC is shown as is.

@@ -17,6 +17,7 @@ using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using PopupDitto = LanvoNix.View.A2500.Popups.PopupDitto;
 
 
 namespace LanvoNix.View.A3700N.Event.Custom
@@ -147,7 +148,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
                 }).RunSynchronously();
 
                 WatchableHandler.From(Alias, 0).ApplyChanges(ipAddressApply, GetChangesLambda, SetLambda, false,
-                    doneAll: (ts, result, isChanged) =>
+                    onComplete: (ts, result, isChanged) =>
                     {
                         // The counter is shared by apply, refresh and the module poll. A line
                         // reads like "Apply | #3 | 09:15:02 | 412 ms".
@@ -195,7 +196,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
                 }).RunSynchronously();
 
                 WatchableHandler.From(Alias, 0).Refresh<StuffCustomEventSetupCollection>(ipAddressApply, GetLambda, CancellationToken.None,
-                    done: (ts, data) =>
+                    onComplete: (ts, data) =>
                     {
                         usBottom.Text = string.Format("Refresh | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, ts.TotalMilliseconds);
                         // Only the first result is used, since a single address is refreshed.
@@ -1440,7 +1441,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
                 new Task(() => userLoading.Visible = true).RunSynchronously();
 
                 WatchableHandler.From(Alias, 0).Refresh<StuffCustomEventModuleCollection>(ipAddressApply, GetStuffModule, CancellationToken.None,
-                    done: (ts, data) =>
+                    onComplete: (ts, data) =>
                     {
                         usBottom.Text = string.Format("Check Modules | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, ts.TotalMilliseconds);
 
