@@ -113,14 +113,14 @@ namespace LanvoNix.Tests.A3700N
         [Fact]
         public void CustomEventScreenShowsTheActiveEvents()
         {
-            using (var slave = new ModbusSlaveProcess("32065=1000", "32068=1", "32075=0x437a"))
+            using (var slave = new ModbusSlaveProcess("32065=1003", "32068=1", "32075=0x437a"))
             using (var view = new CustomEventSetupTable { Alias = DaldadexType.A3700N })
             {
                 Poll(slave, view, (ip, list) => view.AssignMany(ip, list), view.RefreshMany, () =>
                 {
                     var rows = Field<DataGridView>(view, "dvMain").Rows.OfType<DataGridViewRow>().ToList();
                     var row = (CustomEventSetupWatch)Assert.Single(rows).DataBoundItem;
-                    Assert.Equal(((ushort)2, CustomEventSourceType.Voltage, 250f), ((ushort)row.Index.Parameter, (CustomEventSourceType)row.SourceType.Parameter, (float)row.Threshold.Parameter));
+                    Assert.Equal(((ushort)2, CustomEventSourceType.VoltageBiut, 250f), ((ushort)row.Index.Parameter, (CustomEventSourceType)row.SourceType.Parameter, (float)row.Threshold.Parameter));
                     Assert.True(Field<UserButton>(view, "ubAddEvent").Enabled);
                 });
             }
