@@ -16,6 +16,7 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.Util;
+using _ConstantsEvent = LanvoNix.View.A2500.Event._ConstantsEvent;
 
 namespace LanvoNix.View.A3700N.Event
 {
@@ -556,7 +557,6 @@ namespace LanvoNix.View.A3700N.Event
                 {
                     var row = new DataGridViewRow();
                     row.CreateCells(dvEvent);
-                    row.Selected = false;
 
                     // The meter's time offset is in minutes. With no shared data or converter, the
                     // offset is 0 and UTC is shown as is.
