@@ -52,7 +52,7 @@ namespace LanvoNix.Menu
             // comes in (uncommented) once its screen is in the build, since one missing screen type
             // keeps the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA3500E("Measurement", MenuTypeA3500E.TopMeasure);
-            // yield return new MenuConfigA3500E("Measured Data", typeof(View.A3500E.Measure.MeasView), MenuTypeA3500E.MeasuredData);
+            yield return new MenuConfigA3500E("Measured Data", typeof(View.A3500E.Measure.MeasView), MenuTypeA3500E.MeasuredData);
 
             yield return new MenuConfigA3500E("Information", MenuTypeA3500E.TopInfo);
             yield return new MenuConfigA3500E("Module Information", typeof(View.A3700N.Module.ModuleInfoTable2), MenuTypeA3500E.ModuleInfo);

@@ -51,7 +51,7 @@ namespace LanvoNix.Menu
             // comes in (uncommented) once its screen is in the build, since one missing screen type
             // keeps the whole list, and so the window's menu, out of the build.
             yield return new MenuConfigA3700N("Measurement", MenuTypeA3700N.TopMeasure);
-            // yield return new MenuConfigA3700N("Measured Data", typeof(View.A3500E.Measure.MeasView), MenuTypeA3700N.MeasuredData);
+            yield return new MenuConfigA3700N("Measured Data", typeof(View.A3500E.Measure.MeasView), MenuTypeA3700N.MeasuredData);
             // Power Quality Event appears only in the A3700N menu; the A3500E menu has no matching
             // entry.
             // yield return new MenuConfigA3700N("Power Quality Event", typeof(View.A3700N.Event.EventPowerQualityView3), MenuTypeA3700N.MainPQEvent);

@@ -299,7 +299,7 @@ namespace LanvoNix.View.A3500E.Measure
             cboAggr.DataSource = match.ToList();
             cboAggr.SelectedValue = AggregationType.Aggregation1;
 
-            _watch.Aggregation.AddBindings(f=>f.Text, utbAggr,(f)=>f.ToDisplayString());
+            _watch.Aggregation.AddBindings(f=>f.Text, utbAggr,(AggregationType f) => f.ToDisplayString());
             _watch.FetchedIndex.AddBindings(f => f.Text, utbIndex);
             _watch.StartUtc.AddBindings(f => f.Text, utbStime, _providerUtc);
             _watch.EndUtc.AddBindings(f => f.Text, utbEtime, _providerUtc);
