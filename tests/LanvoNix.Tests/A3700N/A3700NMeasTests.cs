@@ -9,7 +9,9 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.Tests.Modbus;
+using LanvoNix.Modbus.A3700N.Measure.Peak;
 using LanvoNix.View.A3700N.Measure;
+using LanvoNix.View.A3700N.Measure.Peak;
 using Xunit;
 using MeasView = LanvoNix.View.A3500E.Measure.MeasView;
 
@@ -68,6 +70,24 @@ namespace LanvoNix.Tests.A3700N
                 var temp = (StuffMeasTEMP)data.Modules[1];
                 Assert.Equal((EnergyUnit.Wh, TempUnit.Fahrenheit), (main.EnergyUnit, main.TemperatureUnit));
                 Assert.Equal((TempUnit.Fahrenheit, 25.5f), (temp.Unit, temp.Temperature1));
+            }
+        }
+
+        // The main peak panel (its layout copied from the A3500E one): a current ratio of 1 or
+        // less shows currents in milliamperes; a unit of 1 shows the temperature in Fahrenheit.
+        [Fact]
+        public void PeakPanelShowsMilliamperesAtRatioOneAndTheTemperatureUnit()
+        {
+            using (var form = new Form())
+            using (var panel = new MeasMainSubviewPeak2())
+            {
+                form.Controls.Add(panel);
+                form.Show();
+                panel.Apply(new StuffMeasPeakMain { ModuleType = ModuleType.Main, IA_Max = 0.5f, CurrentRatio = 1f, TemperatureUnit = TempUnit.Fahrenheit });
+                Application.DoEvents();
+
+                Assert.Equal("Temperature [°F]", Field<Control>(panel, "ulTemp_Max").Text);
+                Assert.StartsWith("500", Field<UserLabelQuintupleMulti>(panel, "ulI_Max").Text1);
             }
         }
     }
