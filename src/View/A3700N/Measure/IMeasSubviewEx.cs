@@ -1,5 +1,6 @@
 using System.Windows.Forms;
     using LanvoNix.Modbus.A3700N.Measure;
+    using LanvoNix.View.A3500E.Measure;
         
 namespace LanvoNix.View.A3700N.Measure
 {
