@@ -24,12 +24,19 @@ namespace LanvoNix.Tests.A3700N
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        private static string Row(IMeasSubview panel, string name)
+        {
+            var values = ((Control)panel).Controls.OfType<ListView>().Single();
+            return values.Items.Cast<ListViewItem>().Single(f => f.Text == name).SubItems[1].Text;
+        }
+
         // Measured Data (both menus): the main unit's VLNA at 10001, a DO module in slot 2 (its
-        // window from 11201, pulse count 1 at offset 12) and the fetched index at 9903.
+        // window from 11201, pulse count 1 at offset 12), a TEMP module in slot 5 (window from
+        // 13001, shown through its watch) and the fetched index at 9903.
         [Fact]
         public void MeasuredDataScreenShowsTheMainUnitAndTheModules()
         {
-            using (var slave = new ModbusSlaveProcess("10001=0x4366", "10002=0x8000", "9903=5", "74=3", "11213=7"))
+            using (var slave = new ModbusSlaveProcess("10001=0x4366", "10002=0x8000", "9903=5", "74=3", "11213=7", "104=11", "13008=0x41CC"))
             using (var form = new Form())
             using (var view = new MeasView { Alias = DaldadexType.A3700N })
             {
@@ -43,10 +50,10 @@ namespace LanvoNix.Tests.A3700N
                     Application.DoEvents();
 
                 var panels = Field<Control>(view, "flpSubunits").Controls.OfType<IMeasSubview>().ToList();
-                Assert.Equal(new[] { ModuleType.Main, ModuleType.DO }, panels.Select(f => f.ModuleType).ToArray());
+                Assert.Equal(new[] { ModuleType.Main, ModuleType.DO, ModuleType.TEMP }, panels.Select(f => f.ModuleType).ToArray());
                 Assert.StartsWith("230.5", Field<UserLabelQuintuple>(panels[0], "ulVLN").Text1);
-                var doValues = ((Control)panels[1]).Controls.OfType<ListView>().Single();
-                Assert.Equal("7", doValues.Items.Cast<ListViewItem>().Single(f => f.Text == "PulseCount1").SubItems[1].Text);
+                Assert.Equal("7", Row(panels[1], "PulseCount1"));
+                Assert.Equal("25.5", Row(panels[2], "Temperature1"));
                 Assert.Equal("5", Field<Control>(view, "utbIndex").Text);
             }
         }

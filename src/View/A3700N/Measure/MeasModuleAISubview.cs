@@ -6,7 +6,7 @@ namespace LanvoNix.View.A3700N.Measure
     [ToolboxItem(false)]
     public class MeasModuleAISubview : MeasModuleSubviewPlain
     {
-        public MeasModuleAISubview() : base(ModuleType.AI)
+        public MeasModuleAISubview() : base(ModuleType.AI, new MeasModuleAIWatch())
         {
         }
     }

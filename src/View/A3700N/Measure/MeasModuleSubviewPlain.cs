@@ -2,6 +2,7 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -12,13 +13,15 @@ namespace LanvoNix.View.A3700N.Measure
 {
     /// <summary>
     /// Module panel of the measured-data screen for the module types that have no panel of their
-    /// own: a title bar (double-click collapses or expands it) over one row per value of the
-    /// module's record, name and value.
+    /// own: a title bar (double-click collapses or expands it) over one row per value, name and
+    /// value. A module that has a watch shows the watch's values through its converters; the
+    /// others show the values of their record as they are.
     /// </summary>
     [ToolboxItem(false)]
     public class MeasModuleSubviewPlain : UserControl, IMeasSubview, IMeasStuff
     {
         private readonly ModuleType _moduleType;
+        private readonly object _watch;
         private readonly Label _title;
         private readonly ListView _values;
         private bool _shrinking;
@@ -41,9 +44,10 @@ namespace LanvoNix.View.A3700N.Measure
 
         public event EventHandler ShrinkingChanged;
 
-        public MeasModuleSubviewPlain(ModuleType moduleType)
+        public MeasModuleSubviewPlain(ModuleType moduleType, object watch = null)
         {
             _moduleType = moduleType;
+            _watch = watch;
 
             _values = new ListView
             {
@@ -84,10 +88,7 @@ namespace LanvoNix.View.A3700N.Measure
             if (data == null)
                 return;
 
-            var rows = data.GetType().GetProperties()
-                .Where(f => f.DeclaringType != typeof(StuffMeas))
-                .Select(f => new { f.Name, Value = Format(f.GetValue(data, null)) })
-                .ToList();
+            var rows = (_watch == null ? RowsOf(data) : RowsOf(_watch, data)).ToList();
 
             _values.BeginUpdate();
             while (_values.Items.Count > rows.Count) _values.Items.RemoveAt(_values.Items.Count - 1);
@@ -111,10 +112,34 @@ namespace LanvoNix.View.A3700N.Measure
         {
         }
 
+        private static IEnumerable<(string Name, string Value)> RowsOf(StuffMeas data)
+        {
+            return data.GetType().GetProperties()
+                .Where(f => f.DeclaringType != typeof(StuffMeas))
+                .Select(f => (f.Name, Format(f.GetValue(data, null))));
+        }
+
+        /// <summary>
+        /// The watch takes the record through its own ApplyChanges; each XObject but the module
+        /// ID is shown through its converter.
+        /// </summary>
+        private static IEnumerable<(string Name, string Value)> RowsOf(object watch, StuffMeas data)
+        {
+            watch.GetType().GetMethod("ApplyChanges", new[] { data.GetType() }).Invoke(watch, new object[] { data });
+
+            return watch.GetType().GetProperties()
+                .Where(f => f.PropertyType == typeof(XObject) && f.Name != nameof(ModuleID))
+                .Select(f =>
+                {
+                    var x = (XObject)f.GetValue(watch, null);
+                    return (f.Name, Format(x.Converter == null ? x.Parameter : x.Converter.FormatHandler(x.Parameter)));
+                });
+        }
+
         /// <summary>
         /// Floats with up to three decimals, other values as they print.
         /// </summary>
-        internal static string Format(object value)
+        private static string Format(object value)
         {
             if (value is float f) return f.ToString("0.###", CultureInfo.InvariantCulture);
             return value?.ToString() ?? string.Empty;

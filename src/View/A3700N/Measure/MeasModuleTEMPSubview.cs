@@ -6,7 +6,7 @@ namespace LanvoNix.View.A3700N.Measure
     [ToolboxItem(false)]
     public class MeasModuleTEMPSubview : MeasModuleSubviewPlain
     {
-        public MeasModuleTEMPSubview() : base(ModuleType.TEMP)
+        public MeasModuleTEMPSubview() : base(ModuleType.TEMP, new MeasModuleTEMPWatch())
         {
         }
     }
