@@ -96,7 +96,7 @@ namespace LanvoNix.View.A3700N.Measure.Abbr {
 
 			// Closed, Holding and Error show red, and any other value of those three types shows
 			// green. A null or a value of any other type matches no case and shows gray.
-			var cvtBoolForeColor = new View.Parsers.ProviderViaMethod {
+			var cvtBoolForeColor = new Parsers.ProviderViaMethod {
 				MethodFormat = src => {
 					switch (src) {
 						case ContactStatus status:
