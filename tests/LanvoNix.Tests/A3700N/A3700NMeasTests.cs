@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using LanvoNix.Modbus;
+using LanvoNix.Modbus.A3700N;
+using LanvoNix.Modbus.A3700N.Measure;
+using LanvoNix.Presentation;
+using LanvoNix.Tests.Modbus;
+using LanvoNix.Modbus.A3700N.Measure.Abbr;
+using LanvoNix.Modbus.A3700N.Measure.Peak;
+using LanvoNix.View.A3700N.Measure;
+using LanvoNix.View.A3700N.Measure.Abbr;
+using LanvoNix.View.A3700N.Measure.Peak;
+using Xunit;
+using MeasView = LanvoNix.View.A3500E.Measure.MeasView;
+
+namespace LanvoNix.Tests.A3700N
+{
+    public class A3700NMeasTests
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static string Row(IMeasSubview panel, string name)
+        {
+            var values = ((Control)panel).Controls.OfType<ListView>().Single();
+            return values.Items.Cast<ListViewItem>().Single(f => f.Text == name).SubItems[1].Text;
+        }
+
+        // Measured Data (both menus): the main unit's VLNA at 10001, a DO module in slot 2 (its
+        // window from 11201, pulse count 1 at offset 12), a TEMP module in slot 5 (window from
+        // 13001, shown through its watch) and the fetched index at 9903.
+        [Fact]
+        public void MeasuredDataScreenShowsTheMainUnitAndTheModules()
+        {
+            using (var slave = new ModbusSlaveProcess("10001=0x4366", "10002=0x8000", "9903=5", "74=3", "11213=7", "104=11", "13008=0x41CC"))
+            using (var form = new Form())
+            using (var view = new MeasView { Alias = DaldadexType.A3700N })
+            {
+                form.Controls.Add(view);
+                form.Show();
+                view.AssignMany("127.0.0.1:" + slave.TcpPort, null);
+                view.RefreshMany();
+                var bottom = Field<Control>(view, "usBottom");
+                var until = DateTime.Now.AddSeconds(10);
+                while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
+                    Application.DoEvents();
+
+                var panels = Field<Control>(view, "flpSubunits").Controls.OfType<IMeasSubview>().ToList();
+                Assert.Equal(new[] { ModuleType.Main, ModuleType.DO, ModuleType.TEMP }, panels.Select(f => f.ModuleType).ToArray());
+                Assert.StartsWith("230.5", Field<UserLabelQuintuple>(panels[0], "ulVLN").Text1);
+                Assert.Equal("7", Row(panels[1], "PulseCount1"));
+                Assert.Equal("25.5", Row(panels[2], "Temperature1"));
+                Assert.Equal("5", Field<Control>(view, "utbIndex").Text);
+            }
+        }
+
+        // The reader: an unchanged index gives nothing; empty slots (type Main) and unknown types
+        // are not read; the temperature unit at 3023 reaches the TEMP record.
+        [Fact]
+        public void ReaderSkipsEmptySlotsAndRepeatsAndSetsTheUnits()
+        {
+            using (var slave = new ModbusSlaveProcess("9903=4", "64=11", "94=12", "3022=1", "3023=1", "10608=0x41CC"))
+            {
+                var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
+                client.Open(2000);
+                A3700NMeasure measure = new TamperedModbus(DaldadexType.A3700N, client);
+
+                Assert.Null(measure.GetMeasuredData(AggregationType.Aggregation1, 4, IndexUpdateType.Newest, CancellationToken.None));
+                var data = measure.GetMeasuredData(AggregationType.Aggregation1, null, IndexUpdateType.Newest, CancellationToken.None);
+
+                Assert.Equal(new[] { ModuleType.Main, ModuleType.TEMP }, data.Modules.Select(f => f.ModuleType).ToArray());
+                var main = (StuffMeasMain)data.Modules[0];
+                var temp = (StuffMeasTEMP)data.Modules[1];
+                Assert.Equal((EnergyUnit.Wh, TempUnit.Fahrenheit), (main.EnergyUnit, main.TemperatureUnit));
+                Assert.Equal((TempUnit.Fahrenheit, 25.5f), (temp.Unit, temp.Temperature1));
+            }
+        }
+
+        // The main peak panel (its layout copied from the A3500E one): a current ratio of 1 or
+        // less shows currents in milliamperes; a unit of 1 shows the temperature in Fahrenheit.
+        [Fact]
+        public void PeakPanelShowsMilliamperesAtRatioOneAndTheTemperatureUnit()
+        {
+            using (var form = new Form())
+            using (var panel = new MeasMainSubviewPeak2())
+            {
+                form.Controls.Add(panel);
+                form.Show();
+                panel.Apply(new StuffMeasPeakMain { ModuleType = ModuleType.Main, IA_Max = 0.5f, CurrentRatio = 1f, TemperatureUnit = TempUnit.Fahrenheit });
+                Application.DoEvents();
+
+                Assert.Equal("Temperature [°F]", Field<Control>(panel, "ulTemp_Max").Text);
+                Assert.StartsWith("500", Field<UserLabelQuintupleMulti>(panel, "ulI_Max").Text1);
+            }
+        }
+
+        // The DI abbreviation panel: the decoded block (contact bits in word 1) shows closed
+        // inputs in red; confirming the clear menu on the falling hold of input 2 asks to clear
+        // contact 2 of the panel's module.
+        [Fact]
+        public void DiAbbreviationPanelShowsTheContactsAndClearsTheClickedChannel()
+        {
+            var buffer = new ushort[15];
+            buffer[1] = 0x0001;
+            var data = StuffMeasAbbrDI.MakeStuff(buffer, 0);
+            data.ModuleID = 4;
+            data.ModuleType = ModuleType.DI;
+
+            using (var form = new Form())
+            using (var panel = new MeasModuleDISubviewAbbr())
+            {
+                form.Controls.Add(panel);
+                form.Show();
+                panel.Apply(data);
+                Application.DoEvents();
+                Assert.Equal(("Closed", System.Drawing.Color.Red), (Field<Control>(panel, "usStatusDI1").Text, Field<Control>(panel, "usStatusDI1").ForeColor));
+                Assert.Equal("Open", Field<Control>(panel, "usStatusDI2").Text);
+
+                (ushort, ushort)? sent = null;
+                panel.SendClear = (id, contact) => sent = (id, contact);
+                var menu = Field<ContextMenu<LanvoNix.View.A3700N.Popups.PopupClear>>(panel, "_menuClear");
+                menu.InnerControl.Value = DialogResult.OK;
+                menu.InnerControl.Source = Field<Control>(panel, "usFallingHoldDI2");
+                typeof(MeasModuleDISubviewAbbr).GetMethod("MenuClear_Closing", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(panel, new object[] { menu, new ToolStripDropDownClosingEventArgs(ToolStripDropDownCloseReason.ItemClicked) });
+                Assert.Equal(((ushort)4, (ushort)2), sent);
+            }
+        }
+    }
+}
