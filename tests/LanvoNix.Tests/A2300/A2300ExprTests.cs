@@ -6,6 +6,7 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.UserExpr;
 using LanvoNix.Tests.Modbus;
+using LanvoNix.View.A2300;
 using LanvoNix.View.A2300.Wide.GWSetup;
 using Xunit;
 
@@ -103,6 +104,19 @@ namespace LanvoNix.Tests.A2300
             byte[] bytes;
             Assert.True(ItemA2300UserExpr.TrySetExpression_Alter(string.Join("+", new string('1', 20).ToCharArray()), out bytes));
             Assert.False(ItemA2300UserExpr.TrySetExpression_Alter(string.Join("+", new string('1', 21).ToCharArray()), out bytes));
+        }
+
+        [Fact]
+        public void ChangeListsCompareTheExpressionBytesByContent()
+        {
+            byte[] a, b, c;
+            ItemA2300UserExpr.TrySetExpression_Alter("G1.T2 + 1", out a);
+            ItemA2300UserExpr.TrySetExpression_Alter("G1.T2 + 1", out b);
+            ItemA2300UserExpr.TrySetExpression_Alter("G1.T2 + 2", out c);
+            var old = new ItemA2300UserExpr { Index = 1, BytesExpression = a };
+            Assert.Empty(WatchableExA2300.GetChangesBetween(old, new ItemA2300UserExpr { Index = 1, BytesExpression = b }, null, "01", 0, providers: null, IgnoreComparisonType.BrowsableAttribute));
+            var change = Assert.Single(WatchableExA2300.GetChangesBetween(old, new ItemA2300UserExpr { Index = 1, BytesExpression = c }, null, "01", 0, providers: null, IgnoreComparisonType.BrowsableAttribute));
+            Assert.Equal("01 Expression", change.Name);
         }
     }
 }

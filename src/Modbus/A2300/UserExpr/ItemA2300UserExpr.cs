@@ -51,9 +51,19 @@ namespace LanvoNix.Modbus.A2300.UserExpr
         public UserExpressionType ExpressionType { get; set; }
         public byte Version { get; set; }
         public EnableState Validity { get; set; }
-        public byte[] BytesDescription { get; set; }
-        public byte[] BytesFinalScale { get; set; }
-        public byte[] BytesExpression { get; set; }
+        [Browsable(false)] public byte[] BytesDescription { get; set; }
+        [Browsable(false)] public byte[] BytesFinalScale { get; set; }
+        [Browsable(false)] public byte[] BytesExpression { get; set; }
+        // The change lists compare property values with Equals, which an array fails by
+        // reference, so they compare the three byte blocks as hex text.
+        [DisplayName("Description")] public string DescriptionHex { get { return ToHex(BytesDescription); } }
+        [DisplayName("Final Scale")] public string FinalScaleHex { get { return ToHex(BytesFinalScale); } }
+        [DisplayName("Expression")] public string ExpressionHex { get { return ToHex(BytesExpression); } }
+
+        private static string ToHex(byte[] bytes)
+        {
+            return bytes == null ? string.Empty : BitConverter.ToString(bytes);
+        }
 
         /// <summary>
         /// The meter the row was read from; stamped by the screen.
