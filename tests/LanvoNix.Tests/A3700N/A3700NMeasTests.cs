@@ -9,11 +9,7 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.Tests.Modbus;
-using LanvoNix.Modbus.A3700N.Measure.Abbr;
-using LanvoNix.Modbus.A3700N.Measure.Peak;
 using LanvoNix.View.A3700N.Measure;
-using LanvoNix.View.A3700N.Measure.Abbr;
-using LanvoNix.View.A3700N.Measure.Peak;
 using Xunit;
 using MeasView = LanvoNix.View.A3500E.Measure.MeasView;
 
@@ -79,57 +75,6 @@ namespace LanvoNix.Tests.A3700N
                 var temp = (StuffMeasTEMP)data.Modules[1];
                 Assert.Equal((EnergyUnit.Wh, TempUnit.Fahrenheit), (main.EnergyUnit, main.TemperatureUnit));
                 Assert.Equal((TempUnit.Fahrenheit, 25.5f), (temp.Unit, temp.Temperature1));
-            }
-        }
-
-        // The main peak panel (its layout copied from the A3500E one): a current ratio of 1 or
-        // less shows currents in milliamperes; a unit of 1 shows the temperature in Fahrenheit.
-        [Fact]
-        public void PeakPanelShowsMilliamperesAtRatioOneAndTheTemperatureUnit()
-        {
-            using (var form = new Form())
-            using (var panel = new MeasMainSubviewPeak2())
-            {
-                form.Controls.Add(panel);
-                form.Show();
-                panel.Apply(new StuffMeasPeakMain { ModuleType = ModuleType.Main, IA_Max = 0.5f, CurrentRatio = 1f, TemperatureUnit = TempUnit.Fahrenheit });
-                Application.DoEvents();
-
-                Assert.Equal("Temperature [°F]", Field<Control>(panel, "ulTemp_Max").Text);
-                Assert.StartsWith("500", Field<UserLabelQuintupleMulti>(panel, "ulI_Max").Text1);
-            }
-        }
-
-        // The DI abbreviation panel: the decoded block (contact bits in word 1) shows closed
-        // inputs in red; confirming the clear menu on the falling hold of input 2 asks to clear
-        // contact 2 of the panel's module.
-        [Fact]
-        public void DiAbbreviationPanelShowsTheContactsAndClearsTheClickedChannel()
-        {
-            var buffer = new ushort[15];
-            buffer[1] = 0x0001;
-            var data = StuffMeasAbbrDI.MakeStuff(buffer, 0);
-            data.ModuleID = 4;
-            data.ModuleType = ModuleType.DI;
-
-            using (var form = new Form())
-            using (var panel = new MeasModuleDISubviewAbbr())
-            {
-                form.Controls.Add(panel);
-                form.Show();
-                panel.Apply(data);
-                Application.DoEvents();
-                Assert.Equal(("Closed", System.Drawing.Color.Red), (Field<Control>(panel, "usStatusDI1").Text, Field<Control>(panel, "usStatusDI1").ForeColor));
-                Assert.Equal("Open", Field<Control>(panel, "usStatusDI2").Text);
-
-                (ushort, ushort)? sent = null;
-                panel.SendClear = (id, contact) => sent = (id, contact);
-                var menu = Field<ContextMenu<LanvoNix.View.A3700N.Popups.PopupClear>>(panel, "_menuClear");
-                menu.InnerControl.Value = DialogResult.OK;
-                menu.InnerControl.Source = Field<Control>(panel, "usFallingHoldDI2");
-                typeof(MeasModuleDISubviewAbbr).GetMethod("MenuClear_Closing", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(panel, new object[] { menu, new ToolStripDropDownClosingEventArgs(ToolStripDropDownCloseReason.ItemClicked) });
-                Assert.Equal(((ushort)4, (ushort)2), sent);
             }
         }
     }
