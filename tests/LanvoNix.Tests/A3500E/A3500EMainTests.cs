@@ -42,6 +42,25 @@ namespace LanvoNix.Tests.A3500E
             }
         }
 
+        // Event Setup screen: a refresh shows the blackout detection of register 5401; its apply
+        // path (unlock, then SetMainEventSetup4 through A3500EMain) writes the chosen section.
+        [Fact]
+        public void EventSetupScreenShowsTheMeterAndWritesTheChosenSection()
+        {
+            using (var slave = new ModbusSlaveProcess("5401=1", "2901=0xFFFF", "2902=0xFFFF"))
+            {
+                ShowRefreshed(new MainEventSetupView { Alias = DaldadexType.A3500E }, slave, field =>
+                    Assert.Equal("Enable", field("cboBlackoutDetection").Text));
+
+                var main = Connect(slave);
+                main.UnlockControl();
+                main.UnlockSetup();
+                main.SetMainEventSetup4(new StuffMainEventSetup { FuseFailDetection = EnableState.Enable }, new List<SectionType> { SectionType.Main_FuseFail });
+                var read = main.GetMainEventSetup();
+                Assert.Equal((EnableState.Enable, EnableState.Enable), (read.FuseFailDetection, read.BlackoutDetection));
+            }
+        }
+
         // System Setup screen: a refresh shows the name and timezone; its apply path (unlock, then
         // SetMainSystemSetup) writes only the chosen section.
         [Fact]
