@@ -58,7 +58,7 @@ namespace LanvoNix.Menu
             yield return new MenuConfigA2300("SM Setup", typeof(View.A2300.Wide.ViewA2300SMSetup), MenuTypeA2300.SMSetup, MenuOption.None);
             yield return new MenuConfigA2300("GAS Setup", typeof(View.A2300.Wide.ViewA2300GASSetup), MenuTypeA2300.GASSetup, MenuOption.None);
             yield return new MenuConfigA2300("GW Setup", typeof(View.A2300.Wide.GWSetup.ViewA2300GWSetup), MenuTypeA2300.GWSetup, MenuOption.None);
-            // yield return new MenuConfigA2300("GW Setup Flow", typeof(View.A2300.Wide.GWSetup.ViewA2300GWSetupFlow), MenuTypeA2300.GWSetupFlow, MenuOption.None);
+            yield return new MenuConfigA2300("GW Setup Flow", typeof(View.A2300.Wide.GWSetup.ViewA2300GWSetupFlow), MenuTypeA2300.GWSetupFlow, MenuOption.None);
             yield return new MenuConfigA2300("User Expression Setup", typeof(View.A2300.Wide.GWSetup.ViewA2300UserExprSetup), MenuTypeA2300.UserExprSetup, MenuOption.None);
             yield return new MenuConfigA2300("Subunit Group Config", typeof(View.A2300.Wide.ViewA2300SubunitGroupConfig), MenuTypeA2300.SubunitGroupConfig, MenuOption.None);
             yield return new MenuConfigA2300("Setup Data Backup", typeof(View.A2300.DataBackup.ViewA2300DataBackup2), MenuTypeA2300.DataBackup, MenuOption.FixedHeight | MenuOption.Administrator | MenuOption.Developer);

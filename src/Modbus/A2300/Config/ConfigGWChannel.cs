@@ -14,5 +14,17 @@ namespace LanvoNix.Modbus.A2300.Config
         public ushort SubunitID { get; set; }
         public uint RequestAddress { get; set; }
         public EnableState Validity { get; set; }
+
+        /// <summary>
+        /// Clears the channel (disabled, every setting 0) but keeps which channel of which module it is.
+        /// </summary>
+        public void Nullify()
+        {
+            DeviceID = 0;
+            FuncCode = 0;
+            Value = 0;
+            RequestAddress = 0;
+            Validity = EnableState.Disable;
+        }
     }
 }

@@ -39,8 +39,9 @@ namespace LanvoNix.Modbus.A2300.UserExpr
         [System.Xml.Serialization.XmlIgnore] public UserExprScaleType ScaleIntegrate { get; set; }
         public UserExprVolumeType VolumeIntegrate { get; set; }
         [System.Xml.Serialization.XmlIgnore] public UserExprScaleType ScaleGather { get; set; }
-        // The flow and scale enums name no members, which XmlSerializer refuses, so a backup file
-        // holds their register values under the same element names.
+        // The scale enum names no members and a flow value may be none of the named ones, which
+        // XmlSerializer refuses, so a backup file holds their register values under the same
+        // element names.
         [System.ComponentModel.Browsable(false), System.Xml.Serialization.XmlElement("FlowType")]
         public ushort FlowTypeValue { get { return (ushort)FlowType; } set { FlowType = (UserExprFlowType)value; } }
         [System.ComponentModel.Browsable(false), System.Xml.Serialization.XmlElement("ScaleIntegrate")]

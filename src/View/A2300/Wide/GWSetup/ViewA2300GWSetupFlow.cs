@@ -9,6 +9,8 @@ using System.Windows.Forms;
 
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
+using LanvoNix.Modbus.A2300.UserExpr;
+using LanvoNix.View.A3700;
 
 namespace LanvoNix.View.A2300.Wide.GWSetup {
 	/// <summary>
@@ -519,10 +521,10 @@ namespace LanvoNix.View.A2300.Wide.GWSetup {
 		/// </summary>
 		private InnerConfigFlow GetLambda(Modbus.ModbusTcpClient d) {
 			Modbus.A2300.A2300Device device = (Modbus.A2300.A2300Device)d;
-			Modbus.A2300.UserExpr.AnnotationGlobal global = device.GetAnnotationGlobal();
-			List<Modbus.A2300.UserExpr.ItemA2300UserExprAlter> listExpr = device.GetUserExprAlterList();
-			List<Modbus.A2300.Measured.MeasuredUserExpr> listExprMeasured = device.GetMeasuredUserExprList();
-			List<Modbus.A2300.UserExpr.MeasuredGWChannel> listChnlMeasured = device.GetMeasuredDataGWChannels();
+			Modbus.A2300.AnnotationGlobal global = device.GetAnnotationGlobal();
+			List<Modbus.A2300.ItemA2300UserExprAlter> listExpr = device.GetUserExprAlterList();
+			List<Modbus.A2300.MeasuredUserExpr> listExprMeasured = device.GetMeasuredUserExprList();
+			List<Modbus.A2300.MeasuredGWChannel> listChnlMeasured = device.GetMeasuredDataGWChannels();
 			List<ushort> listID1 = listExpr.SelectMany(f => f.GetListPair()).Select(f => f.GWModuleID).Distinct().OrderBy(f => f).ToList();
 			List<ushort> listID2 = device.GetSubunitStateInfoList()
 				.Where(f => f.UnitType.GetProductType() == Modbus.A2300.ManagedSubunitType.GW)
@@ -618,7 +620,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup {
 				device.SetConfigGWChannel(subunitID, configs);
 			}
 
-			device.SetAnnotationGlobal(new Modbus.A2300.UserExpr.AnnotationGlobal());
+			device.SetAnnotationGlobal(new Modbus.A2300.AnnotationGlobal());
 		}
 		#endregion
 
