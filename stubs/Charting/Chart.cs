@@ -414,7 +414,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 foreach (double v in axis.CustomLabels.Count > 0 ? new double[0] : Steps(min, max, labelInterval, labelOffset))
                 {
                     double value = axis.IsLogarithmic ? Math.Pow(10, v) : v;
-                    string text = Math.Round(value, 9).ToString(format);
+                    // A format with braces is a composite one ("{0:F0}"), the others a plain one ("F3").
+                    string text = format.Contains("{") ? string.Format(format, Math.Round(value, 9)) : Math.Round(value, 9).ToString(format);
                     float p = pos(v);
                     if (side == Docking.Bottom && p - g.MeasureString(text, font).Width / 2 < lastRight)
                         continue;
