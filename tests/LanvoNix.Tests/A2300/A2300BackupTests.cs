@@ -11,6 +11,7 @@ using LanvoNix.Util;
 using LanvoNix.View.A2300;
 using LanvoNix.View.A2300.DataBackup;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A2300
 {
@@ -27,12 +28,6 @@ namespace LanvoNix.Tests.A2300
             | A2300SetupType.Ethernet | A2300SetupType.Serial | A2300SetupType.Ntp | A2300SetupType.UI | A2300SetupType.General
             | A2300SetupType.DipSwell | A2300SetupType.Event | A2300SetupType.SummerTime | A2300SetupType.LedControl;
 
-        private static void WaitFor(Func<bool> done)
-        {
-            var until = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < until)
-                Application.DoEvents();
-        }
 
         [Fact]
         public void BackupIsRestoredWithTheChangedFieldsListed()
@@ -65,8 +60,7 @@ namespace LanvoNix.Tests.A2300
                     var backup = col.Data.Single();
                     Assert.Equal(new object[] { WiringMode.Wiring_3P4W, (ushort)60, (short)-60 }, new object[] { backup.Measurement.WiringMode, backup.Measurement.NominalFrequency, backup.General.TimeOffset });
 
-                    var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
-                    client.Open(2000);
+                    var client = slave.Connect();
                     using (client)
                     {
                         A2300Device device = client;

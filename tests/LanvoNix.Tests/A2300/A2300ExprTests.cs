@@ -9,6 +9,7 @@ using LanvoNix.Tests.Modbus;
 using LanvoNix.View.A2300;
 using LanvoNix.View.A2300.Wide.GWSetup;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A2300
 {
@@ -17,10 +18,6 @@ namespace LanvoNix.Tests.A2300
     /// </summary>
     public class A2300ExprTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
 
         [Fact]
         public void UserExprSetupShowsWhatWasAppliedAndItsResult()
@@ -32,9 +29,8 @@ namespace LanvoNix.Tests.A2300
                 Assert.True(ItemA2300UserExpr.TrySetExpression_Alter("(G2.T5 + 0.5) * G2.T6", out expr));
                 var item = new ItemA2300UserExpr { Index = 1, Validity = EnableState.Enable, GWModuleID = 2, BytesExpression = expr };
                 item.SetFinalScale(UserExprVolumeType.Millilitre.ToUnitRatio() / UserExprVolumeType.Litre.ToUnitRatio());
-                using (var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort))
+                using (var client = slave.Connect())
                 {
-                    client.Open(2000);
                     ((A2300Device)client).SetUserDefinedExpression(item);
                 }
 
@@ -49,9 +45,7 @@ namespace LanvoNix.Tests.A2300
                         view.AssignMany(address, new List<string> { address });
                         view.RefreshMany();
                         var bottom = Field<Control>(view, "usBottom");
-                        var until = DateTime.Now.AddSeconds(20);
-                        while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
-                            Application.DoEvents();
+                        WaitFor(() => bottom.Text.StartsWith("Refresh"));
 
                         var grid = Field<DataGridView>(view, "dvSetup");
                         var row = grid.Rows[0];

@@ -10,6 +10,7 @@ using LanvoNix.Modbus.A2300.UserExpr;
 using LanvoNix.Tests.Modbus;
 using LanvoNix.View.A2300.Wide.GWSetup;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A2300
 {
@@ -18,10 +19,6 @@ namespace LanvoNix.Tests.A2300
     /// </summary>
     public class A2300FlowTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
 
         [Fact]
         public void FlowScreenGroupsChannelsPerExpressionAndAppliesThem()
@@ -32,9 +29,8 @@ namespace LanvoNix.Tests.A2300
                 string address = "127.0.0.1:" + slave.TcpPort;
                 try
                 {
-                    using (var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort))
+                    using (var client = slave.Connect())
                     {
-                        client.Open(2000);
                         var device = (A2300Device)client;
                         byte[] expr;
                         Assert.True(ItemA2300UserExpr.TrySetExpression_Alter("G2.T5 + G2.T6", out expr));
@@ -58,9 +54,7 @@ namespace LanvoNix.Tests.A2300
                             view.AssignMany(address, new List<string> { address });
                             view.RefreshMany();
                             var bottom = Field<Control>(view, "usBottom");
-                            var until = DateTime.Now.AddSeconds(30);
-                            while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
-                                Application.DoEvents();
+                            WaitFor(() => bottom.Text.StartsWith("Refresh"));
 
                             // The stand-in keeps one register set for all 60 slots, so each slot reads
                             // the same expression: rows come two per slot, T5 on top of T6.

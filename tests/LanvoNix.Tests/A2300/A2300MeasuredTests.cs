@@ -19,9 +19,8 @@ namespace LanvoNix.Tests.A2300
             // Base aggregation; slot 2 is a VDC module (5005), its block at 11201 + 2 * 150 = 11501;
             // channel 1 holds 230.0 and channel 8 holds 2.0.
             using (var slave = new ModbusSlaveProcess("11048=5005", "11502=0x4366", "11516=0x4000"))
-            using (var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort))
+            using (var client = slave.Connect())
             {
-                client.Open(2000);
                 var vdc = ((A2300Device)client).GetMeasuredData_Func102().Subunits.OfType<MeasuredDataVDC>().Single();
                 Assert.Equal(new[] { 2f, 5005f, 230f, 2f }, new[] { vdc.SubunitID, (float)vdc.SubunitType, vdc.Channel_1_Port, vdc.Channel_8_Port });
 

@@ -10,6 +10,7 @@ using LanvoNix.Tests.Modbus;
 using LanvoNix.View.A2300;
 using LanvoNix.View.A2300.Wide;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A2300
 {
@@ -42,9 +43,7 @@ namespace LanvoNix.Tests.A2300
                 view.AssignMany(null, new List<string> { "127.0.0.1:" + slave.TcpPort });
                 view.RefreshMany();
                 var bottom = (Control)Member(view, "usBottom");
-                var until = DateTime.Now.AddSeconds(10);
-                while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
-                    Application.DoEvents();
+                WaitFor(() => bottom.Text.StartsWith("Refresh"));
                 var row = ((BindingList<ConfigTEMP>)Member(view, "_configs")).Single();
                 Assert.Equal(3, row.SubunitID);
                 row.TemperatureThreshold = 55;

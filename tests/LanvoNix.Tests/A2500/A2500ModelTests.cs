@@ -21,8 +21,7 @@ namespace LanvoNix.Tests.A2500
     {
         private static TamperedModbus Connect(ModbusSlaveProcess slave)
         {
-            var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
-            client.Open(2000);
+            var client = slave.Connect();
             return new TamperedModbus(DaldadexType.A2500, client);
         }
 
@@ -141,8 +140,7 @@ namespace LanvoNix.Tests.A2500
         {
             using (var slave = new ModbusSlaveProcess())
             {
-                var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
-                client.Open(2000);
+                var client = slave.Connect();
                 var events = new A2500Event(client);
 
                 var current = new StuffCustomEventSetup { Index = 3, SourceType = CustomEventSourceType.Current, ModuleID = 4, ModuleType = CustomEventModuleType.CM1P, DataPhase = CustomEventPhaseType.B, ValueStart = 12.5f, Description = new byte[20] };

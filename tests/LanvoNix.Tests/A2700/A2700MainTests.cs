@@ -13,8 +13,7 @@ namespace LanvoNix.Tests.A2700
     {
         private static ModbusTcpClient Connect(ModbusSlaveProcess slave)
         {
-            var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
-            client.Open(2000);
+            var client = slave.Connect();
             return client;
         }
 

@@ -7,6 +7,7 @@ using LanvoNix.View.A3300E;
 using LanvoNix.View.A3300E.DataBackup;
 using LanvoNix.View.Borderless;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A3300
 {
@@ -26,9 +27,7 @@ namespace LanvoNix.Tests.A3300
             {
                 popup.Show();
                 var grid = (DataGridView)typeof(PanelBackupRestoreComparison).GetField("dvComparison", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
-                var until = DateTime.Now.AddSeconds(10);
-                while (grid.Rows.Count == 0 && DateTime.Now < until)
-                    Application.DoEvents();
+                WaitFor(() => grid.Rows.Count > 0);
 
                 // Title and Name come first, then one column per device address.
                 var cells = grid.Rows[0].Cells;

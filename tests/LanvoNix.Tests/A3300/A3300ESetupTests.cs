@@ -13,6 +13,7 @@ using LanvoNix.View.A3300E.Basic;
 using LanvoNix.View.A3300E.DataBackup;
 using LanvoNix.View.Borderless;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A3300
 {
@@ -42,12 +43,6 @@ namespace LanvoNix.Tests.A3300
             }
         }
 
-        private static void WaitFor(Func<bool> done)
-        {
-            var until = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < until)
-                Application.DoEvents();
-        }
 
         private static void Call(object view, string method, params object[] args)
         {

@@ -7,6 +7,7 @@ using LanvoNix.Presentation;
 using LanvoNix.Tests.Modbus;
 using LanvoNix.View.A3300EN.Measure;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A3300
 {
@@ -46,9 +47,7 @@ namespace LanvoNix.Tests.A3300
                         view.AssignMany(new List<string> { "1" });
                         view.RefreshMany();
                         var bottom = (Control)typeof(MeasBaseView).GetField("usBottom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
-                        var until = DateTime.Now.AddSeconds(10);
-                        while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
-                            Application.DoEvents();
+                        WaitFor(() => bottom.Text.StartsWith("Refresh"));
                         var vln = (UserLabelQuintuple)typeof(MeasBaseView).GetField("ulVLN", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
                         Assert.StartsWith("230.5", vln.Text1);
                     }

@@ -11,6 +11,7 @@ using LanvoNix.Presentation;
 using LanvoNix.Tests.Modbus;
 using LanvoNix.View.A3500E.Main;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A3500E
 {
@@ -18,8 +19,7 @@ namespace LanvoNix.Tests.A3500E
     {
         private static A3500EMain Connect(ModbusSlaveProcess slave)
         {
-            var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
-            client.Open(2000);
+            var client = slave.Connect();
             return new TamperedModbus(DaldadexType.A3500E, client);
         }
 
@@ -34,9 +34,7 @@ namespace LanvoNix.Tests.A3500E
                 var pollable = (View.IPollable)view;
                 pollable.AssignMany(null, new List<string> { "127.0.0.1:" + slave.TcpPort });
                 pollable.RefreshMany();
-                var until = DateTime.Now.AddSeconds(10);
-                while (!field("usBottom").Text.StartsWith("Refresh") && DateTime.Now < until)
-                    Application.DoEvents();
+                WaitFor(() => field("usBottom").Text.StartsWith("Refresh"));
                 check(field);
                 view.Dispose();
             }

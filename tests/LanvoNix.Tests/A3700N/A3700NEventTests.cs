@@ -11,6 +11,7 @@ using LanvoNix.Tests.Modbus;
 using LanvoNix.View.A3700N.Event;
 using LanvoNix.View.A3700N.Event.Custom;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A3700N
 {
@@ -18,15 +19,10 @@ namespace LanvoNix.Tests.A3700N
     {
         private static TamperedModbus Connect(ModbusSlaveProcess slave)
         {
-            var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
-            client.Open(2000);
+            var client = slave.Connect();
             return new TamperedModbus(DaldadexType.A3700N, client);
         }
 
-        private static T Field<T>(object view, string name)
-        {
-            return (T)view.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
-        }
 
         /// <summary>
         /// Shows the screen on a form, assigns the stand-in's address, refreshes, waits for the
@@ -42,9 +38,7 @@ namespace LanvoNix.Tests.A3700N
                 assign(ip, new List<string> { ip });
                 refresh();
                 var bottom = Field<Control>(view, "usBottom");
-                var until = DateTime.Now.AddSeconds(10);
-                while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
-                    Application.DoEvents();
+                WaitFor(() => bottom.Text.StartsWith("Refresh"));
                 Application.DoEvents();
                 Assert.StartsWith("Refresh", bottom.Text);
                 check();

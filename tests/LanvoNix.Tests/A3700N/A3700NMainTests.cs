@@ -8,6 +8,7 @@ using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.Tests.Modbus;
 using LanvoNix.View.A3700N.Main;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A3700N
 {
@@ -15,8 +16,7 @@ namespace LanvoNix.Tests.A3700N
     {
         private static A3700NMain Connect(ModbusSlaveProcess slave)
         {
-            var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
-            client.Open(2000);
+            var client = slave.Connect();
             return new TamperedModbus(DaldadexType.A3700N, client);
         }
 
@@ -35,9 +35,7 @@ namespace LanvoNix.Tests.A3700N
                     view.AssignMany(null, new List<string> { "127.0.0.1:" + slave.TcpPort });
                     view.RefreshMany();
                     var bottom = (Control)typeof(MainEventSetupView).GetField("usBottom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
-                    var until = DateTime.Now.AddSeconds(10);
-                    while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
-                        Application.DoEvents();
+                    WaitFor(() => bottom.Text.StartsWith("Refresh"));
                     Assert.Equal(EnableState.Enable, view.Watch.DipDetection.Parameter);
                     var threshold = (Control)typeof(MainEventSetupView).GetField("utbDipThreshold", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
                     Assert.Equal("90", threshold.Text);

@@ -11,16 +11,13 @@ using LanvoNix.Presentation;
 using LanvoNix.Tests.Modbus;
 using LanvoNix.View.A3700N.Measure;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 using MeasView = LanvoNix.View.A3500E.Measure.MeasView;
 
 namespace LanvoNix.Tests.A3700N
 {
     public class A3700NMeasTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
 
         private static string Row(IMeasSubview panel, string name)
         {
@@ -43,9 +40,7 @@ namespace LanvoNix.Tests.A3700N
                 view.AssignMany("127.0.0.1:" + slave.TcpPort, null);
                 view.RefreshMany();
                 var bottom = Field<Control>(view, "usBottom");
-                var until = DateTime.Now.AddSeconds(10);
-                while (!bottom.Text.StartsWith("Refresh") && DateTime.Now < until)
-                    Application.DoEvents();
+                WaitFor(() => bottom.Text.StartsWith("Refresh"));
 
                 var panels = Field<Control>(view, "flpSubunits").Controls.OfType<IMeasSubview>().ToList();
                 Assert.Equal(new[] { ModuleType.Main, ModuleType.DO, ModuleType.TEMP }, panels.Select(f => f.ModuleType).ToArray());
@@ -63,8 +58,7 @@ namespace LanvoNix.Tests.A3700N
         {
             using (var slave = new ModbusSlaveProcess("9903=4", "64=11", "94=12", "3022=1", "3023=1", "10608=0x41CC"))
             {
-                var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
-                client.Open(2000);
+                var client = slave.Connect();
                 A3700NMeasure measure = new TamperedModbus(DaldadexType.A3700N, client);
 
                 Assert.Null(measure.GetMeasuredData(AggregationType.Aggregation1, 4, IndexUpdateType.Newest, CancellationToken.None));

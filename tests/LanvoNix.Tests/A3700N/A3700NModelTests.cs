@@ -15,8 +15,7 @@ namespace LanvoNix.Tests.A3700N
     {
         private static TamperedModbus Connect(ModbusSlaveProcess slave, DaldadexType alias)
         {
-            var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort);
-            client.Open(2000);
+            var client = slave.Connect();
             return new TamperedModbus(alias, client);
         }
 

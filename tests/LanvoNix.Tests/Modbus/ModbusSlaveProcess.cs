@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text.RegularExpressions;
+using LanvoNix.Modbus;
 
 namespace LanvoNix.Tests.Modbus
 {
@@ -49,6 +50,16 @@ namespace LanvoNix.Tests.Modbus
                     return exe;
             }
             throw new FileNotFoundException("ModbusSlave.exe (build stubs/ModbusSlave first)");
+        }
+
+        /// <summary>
+        /// A Modbus TCP client opened on the stand-in's TCP port.
+        /// </summary>
+        public ModbusTcpClient Connect()
+        {
+            var client = ModbusTcpClient.Create("127.0.0.1", TcpPort);
+            client.Open(2000);
+            return client;
         }
 
         public void Dispose()
