@@ -33,20 +33,20 @@ namespace LanvoNix.Modbus.A2300.UserExpr
 
         public ushort Index { get; set; }
         public UserExprDataType DataType { get; set; }
-        [System.Xml.Serialization.XmlIgnore] public UserExprFlowType FlowType { get; set; }
+        [XmlIgnore] public UserExprFlowType FlowType { get; set; }
         public ushort GWModuleID { get; set; }
         public ushort UniqueNumber { get; set; }
-        [System.Xml.Serialization.XmlIgnore] public UserExprScaleType ScaleIntegrate { get; set; }
+        [XmlIgnore] public UserExprScaleType ScaleIntegrate { get; set; }
         public UserExprVolumeType VolumeIntegrate { get; set; }
-        [System.Xml.Serialization.XmlIgnore] public UserExprScaleType ScaleGather { get; set; }
+        [XmlIgnore] public UserExprScaleType ScaleGather { get; set; }
         // The scale enum names no members and a flow value may be none of the named ones, which
         // XmlSerializer refuses, so a backup file holds their register values under the same
         // element names.
-        [System.ComponentModel.Browsable(false), System.Xml.Serialization.XmlElement("FlowType")]
+        [Browsable(false), XmlElement("FlowType")]
         public ushort FlowTypeValue { get { return (ushort)FlowType; } set { FlowType = (UserExprFlowType)value; } }
-        [System.ComponentModel.Browsable(false), System.Xml.Serialization.XmlElement("ScaleIntegrate")]
+        [Browsable(false), XmlElement("ScaleIntegrate")]
         public ushort ScaleIntegrateValue { get { return (ushort)ScaleIntegrate; } set { ScaleIntegrate = (UserExprScaleType)value; } }
-        [System.ComponentModel.Browsable(false), System.Xml.Serialization.XmlElement("ScaleGather")]
+        [Browsable(false), XmlElement("ScaleGather")]
         public ushort ScaleGatherValue { get { return (ushort)ScaleGather; } set { ScaleGather = (UserExprScaleType)value; } }
         public UserExprVolumeType VolumeGather { get; set; }
         public UserExpressionType ExpressionType { get; set; }
