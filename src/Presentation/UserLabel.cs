@@ -5,8 +5,9 @@ using System.Windows.Forms;
 namespace LanvoNix.Presentation
 {
     /// <summary>
-    /// A label plate. With IsSplit the plate ends after the text and a rule in BackColor runs
-    /// from there to the right edge over BackColorAlternative (a section heading).
+    /// A label plate in BackColorAlternative (BackColor where that is empty). With IsSplit the plate
+    /// ends after the text and a rule in BackColor runs from there to the right edge over
+    /// BackColorAlternative (a section heading).
     /// </summary>
     public class UserLabel : UserPaintBase
     {
@@ -34,22 +35,23 @@ namespace LanvoNix.Presentation
         protected override void OnPaint(PaintEventArgs e)
         {
             var g = e.Graphics;
+            var plate = BackColorAlternative.IsEmpty ? BackColor : BackColorAlternative;
             if (!IsSplit)
             {
-                PaintBody(g, ClientRectangle, BackColor, Color.Empty, 0);
+                PaintBody(g, ClientRectangle, plate, Color.Empty, 0);
                 PaintText(g, Text, Font, TextColor(ForeColor), TextArea, Alignment, StringAlignment.Center, MaximumRatio);
                 return;
             }
-            PaintBody(g, ClientRectangle, BackColorAlternative.IsEmpty ? BackColor : BackColorAlternative, Color.Empty, 0);
+            PaintBody(g, ClientRectangle, plate, Color.Empty, 0);
             var area = TextArea;
             var textWidth = string.IsNullOrEmpty(Text) ? 0 : g.MeasureString(Text, Font).Width;
-            var plate = new RectangleF(0, 0, System.Math.Min(Width, Padding.Left + Offset.X + textWidth + 4), Height);
+            var textPlate = new RectangleF(0, 0, System.Math.Min(Width, Padding.Left + Offset.X + textWidth + 4), Height);
             using (var brush = new SolidBrush(BackColor))
             using (var pen = new Pen(BackColor))
             {
-                g.FillRectangle(brush, plate);
+                g.FillRectangle(brush, textPlate);
                 var y = Height / 2;
-                g.DrawLine(pen, plate.Right, y, Width, y);
+                g.DrawLine(pen, textPlate.Right, y, Width, y);
             }
             PaintText(g, Text, Font, TextColor(ForeColor), area, StringAlignment.Near, StringAlignment.Center, MaximumRatio);
         }

@@ -58,8 +58,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         internal void Attach(ChartNamedElement element)
         {
-            if (element is Series series)
-                series.Chart = this;
+            element.Chart = this;
             Invalidate();
         }
 

@@ -9,6 +9,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string Name { get; set; } = "";
 
         public object Tag { get; set; }
+
+        /// <summary>The chart whose collection holds the element.</summary>
+        internal Chart Chart;
     }
 
     /// <summary>Elements by position or by name (chart.Series["name"]); any change repaints the owning chart.</summary>
@@ -305,8 +308,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Points = new DataPointCollection(this);
         }
 
-        internal Chart Chart;
-
         public DataPointCollection Points { get; }
         public string ChartArea { get; set; } = "";
         public string Legend { get; set; } = "";
@@ -387,7 +388,47 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string DockedToChartArea { get; set; } = "NotSet";
         public int ItemColumnSpacing { get; set; } = 50;
         public Collection<LegendCellColumn> CellColumns { get; } = new Collection<LegendCellColumn>();
-        public Collection<LegendItem> CustomItems { get; } = new Collection<LegendItem>();
+        public LegendItemsCollection CustomItems { get; }
+
+        public Legend()
+        {
+            CustomItems = new LegendItemsCollection(this);
+        }
+    }
+
+    /// <summary>A legend's custom items: an added item repaints the chart, and so does a change of what it shows.</summary>
+    public class LegendItemsCollection : Collection<LegendItem>
+    {
+        private readonly Legend _legend;
+
+        internal LegendItemsCollection(Legend legend)
+        {
+            _legend = legend;
+        }
+
+        protected override void InsertItem(int index, LegendItem item)
+        {
+            base.InsertItem(index, item);
+            item.Legend = _legend;
+            item.Repaint();
+        }
+    }
+
+    public class LegendCellCollection : Collection<LegendCell>
+    {
+        private readonly LegendItem _item;
+
+        internal LegendCellCollection(LegendItem item)
+        {
+            _item = item;
+        }
+
+        protected override void InsertItem(int index, LegendCell cell)
+        {
+            base.InsertItem(index, cell);
+            cell.Item = _item;
+            _item.Repaint();
+        }
     }
 
     public class LegendCellColumn
@@ -405,25 +446,45 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class LegendItem
     {
+        private bool _enabled = true;
+
+        internal Legend Legend;
+
+        public LegendItem()
+        {
+            Cells = new LegendCellCollection(this);
+        }
+
         public string Name { get; set; } = "";
         public Color Color { get; set; }
         public int BorderWidth { get; set; } = 1;
         public LegendImageStyle ImageStyle { get; set; }
-        public bool Enabled { get; set; } = true;
+        public bool Enabled { get => _enabled; set { _enabled = value; Repaint(); } }
         public object Tag { get; set; }
-        public Collection<LegendCell> Cells { get; } = new Collection<LegendCell>();
+        public LegendCellCollection Cells { get; }
+
+        internal void Repaint()
+        {
+            Legend?.Chart?.Invalidate();
+        }
     }
 
     public class LegendCell
     {
+        private string _text = "";
+
+        internal LegendItem Item;
+
         public LegendCellType CellType { get; set; }
-        public string Text { get; set; } = "";
+        public string Text { get => _text; set { _text = value; Item?.Repaint(); } }
         public ContentAlignment Alignment { get; set; } = ContentAlignment.MiddleCenter;
     }
 
     public class Title : ChartNamedElement
     {
-        public string Text { get; set; } = "";
+        private string _text = "";
+
+        public string Text { get => _text; set { _text = value; Chart?.Invalidate(); } }
         public Font Font { get; set; } = new Font("Microsoft Sans Serif", 8F);
         public Color ForeColor { get; set; } = Color.Black;
         public Docking Docking { get; set; } = Docking.Top;

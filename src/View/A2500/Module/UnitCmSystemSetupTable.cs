@@ -816,6 +816,7 @@ namespace LanvoNix.View.A2500.Module
             // 
             this.usBottom.Alignment = StringAlignment.Far;
             this.usBottom.AllowNarrowSetWidth = true;
+            this.usBottom.BackColor = Color.FromArgb(88, 115, 144);
             this.usBottom.BorderCorner = 0;
             this.usBottom.CustomObject = null;
             this.usBottom.DefaultText = "";

@@ -153,6 +153,7 @@ namespace LanvoNix.View.A3300EN.DSP
             // 
             this.usBottom.Alignment = System.Drawing.StringAlignment.Far;
             this.usBottom.AllowNarrowSetWidth = true;
+            this.usBottom.BackColor = System.Drawing.Color.FromArgb(88, 115, 144);
             this.usBottom.BorderCorner = 0;
             this.usBottom.CustomObject = null;
             this.usBottom.DefaultText = "";

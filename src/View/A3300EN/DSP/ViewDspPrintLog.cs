@@ -505,6 +505,7 @@ namespace LanvoNix.View.A3300EN.DSP
             // 
             usBottom.Alignment = StringAlignment.Far;
             usBottom.AllowNarrowSetWidth = true;
+            usBottom.BackColor = Color.FromArgb(88, 115, 144);
             usBottom.BorderCorner = 0;
             usBottom.CustomObject = null;
             usBottom.DefaultText = "";

@@ -2258,6 +2258,7 @@ namespace LanvoNix.View.A3300EN.Measure
             //
             this.usBottom.Alignment = StringAlignment.Far;
             this.usBottom.AllowNarrowSetWidth = true;
+            this.usBottom.BackColor = Color.FromArgb(88, 115, 144);
             this.usBottom.BorderCorner = 0;
             this.usBottom.CustomObject = null;
             this.usBottom.DefaultText = "";

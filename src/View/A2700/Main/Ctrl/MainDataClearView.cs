@@ -242,6 +242,7 @@ namespace LanvoNix.View.A2700.Main.Ctrl
             // 
             this.usBottom.Alignment = System.Drawing.StringAlignment.Far;
             this.usBottom.AllowNarrowSetWidth = true;
+            this.usBottom.BackColor = System.Drawing.Color.FromArgb(88, 115, 144);
             this.usBottom.BorderCorner = 0;
             this.usBottom.CustomObject = null;
             this.usBottom.DefaultText = "";

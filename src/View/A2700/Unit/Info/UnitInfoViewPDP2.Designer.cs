@@ -227,6 +227,7 @@ namespace LanvoNix.View.A2700.Unit.Info
 			// 
 			this.usBottom.Alignment = global::System.Drawing.StringAlignment.Far;
 			this.usBottom.AllowNarrowSetWidth = true;
+			this.usBottom.BackColor = global::System.Drawing.Color.FromArgb(88, 115, 144);
 			this.usBottom.BorderCorner = 0;
 			this.usBottom.CustomObject = null;
 			this.usBottom.DefaultText = "";
