@@ -43,10 +43,7 @@ namespace LanvoNix.Modbus
 
             // A plain address takes the standard port; one that carries ":port" (a stand-in, a
             // forwarded port) keeps it.
-            var pair = (AddressPair)ipAddress;
-            var device = pair != null
-                ? ModbusTcpClient.Create(pair.Address.ToString(), pair.Port)
-                : ModbusTcpClient.Create(ipAddress, AddressPair.PortNumber);
+            var device = ModbusTcpClient.Create(ipAddress, AddressPair.PortNumber);
             device.Open(ConnectTimeout);
             return Add(ipAddress, device);
         }

@@ -26,6 +26,10 @@ namespace LanvoNix.Modbus
 
         public static ModbusTcpClient Create(string host, int port)
         {
+            // An address that carries its own port ("a.b.c.d:port") keeps that port.
+            AddressPair pair = host;
+            if (pair != null && host.Contains(":"))
+                return new ModbusTcpClient(new IPEndPoint(pair.Address, pair.Port));
             IPAddress address;
             if (!IPAddress.TryParse(host, out address))
                 address = Dns.GetHostAddresses(host)[0];
@@ -73,7 +77,25 @@ namespace LanvoNix.Modbus
             return page == 0 ? (byte)1 : (byte)page;
         }
 
+        /// <summary>
+        /// A failed exchange (the device closed the connection, as on a restart, or did not
+        /// answer) drops the connection, so IsConnected is false and the next operation connects
+        /// again.
+        /// </summary>
         protected override byte[] Transact(byte unit, byte[] pdu)
+        {
+            try
+            {
+                return Exchange(unit, pdu);
+            }
+            catch (IOException)
+            {
+                Dispose();
+                throw;
+            }
+        }
+
+        private byte[] Exchange(byte unit, byte[] pdu)
         {
             if (_stream == null)
                 throw new InvalidOperationException("Modbus TCP client is not open");

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using LanvoNix.Modbus;
@@ -74,6 +75,33 @@ namespace LanvoNix.Tests.Modbus
             listener.Stop();
             var client = ModbusTcpClient.Create("127.0.0.1", port);
             Assert.Throws<SocketException>(() => client.Open(2000));
+        }
+
+        [Fact]
+        public void AfterTheDeviceRestartsOnlyOneOperationFails()
+        {
+            AddressPair addr;
+            using (var slave = new ModbusSlaveProcess("100=1"))
+            {
+                addr = "127.0.0.1:" + slave.TcpPort;
+                ManagerTcpClientWithPort.GetDevice(addr).Device.ReadHoldingRegisters(100, 1);
+            }
+            using (new ModbusSlaveProcess(addr.Port, "100=2"))
+            {
+                Assert.ThrowsAny<IOException>(() => ManagerTcpClientWithPort.GetDevice(addr).Device.ReadHoldingRegisters(100, 1));
+                Assert.Equal(new ushort[] { 2 }, ManagerTcpClientWithPort.GetDevice(addr).Device.ReadHoldingRegisters(100, 1));
+            }
+        }
+
+        [Fact]
+        public void CreateKeepsThePortTheAddressCarries()
+        {
+            using (var slave = new ModbusSlaveProcess("100=7"))
+            using (var client = ModbusTcpClient.Create("127.0.0.1:" + slave.TcpPort, 502))
+            {
+                client.Open(2000);
+                Assert.Equal(new ushort[] { 7 }, client.ReadHoldingRegisters(100, 1));
+            }
         }
 
         [Fact]

@@ -19,11 +19,17 @@ namespace LanvoNix.Tests.Modbus
         public int RtuPort { get; private set; }
 
         public ModbusSlaveProcess(params string[] registers)
+            : this(0, registers)
+        {
+        }
+
+        /// <summary> On the given TCP port (0: a free one), as a device restarted on its port. </summary>
+        public ModbusSlaveProcess(int tcpPort, params string[] registers)
         {
             _registers = Path.GetTempFileName();
             File.WriteAllLines(_registers, registers);
 
-            var info = new ProcessStartInfo("mono", string.Format("\"{0}\" 0 --rtu 0 \"{1}\"", FindExe(), _registers))
+            var info = new ProcessStartInfo("mono", string.Format("\"{0}\" {1} --rtu 0 \"{2}\"", FindExe(), tcpPort, _registers))
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,
