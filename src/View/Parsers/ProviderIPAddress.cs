@@ -4,8 +4,9 @@ using System.Linq;
 namespace LanvoNix.View.Parsers
 {
     /// <summary>
-    /// Shows a 4-byte address as "a.b.c.d" and parses that text back into 4 bytes; other values
-    /// pass through.
+    /// Shows a 4-byte address as "a.b.c.d" and parses that text back into 4 bytes; an address
+    /// followed by four port bytes (most significant first, IPEndPointEx.ToAddressBytes) shows as
+    /// "a.b.c.d:port". Other values pass through.
     /// </summary>
     public class ProviderIPAddress : IParseProvider
     {
@@ -29,9 +30,12 @@ namespace LanvoNix.View.Parsers
         public object FormatHandler(object value)
         {
             var bytes = value as byte[];
-            if (bytes == null || bytes.Length != 4)
+            if (bytes == null || (bytes.Length != 4 && bytes.Length != 8))
                 return value;
-            return string.Join(".", bytes.Select(f => f.ToString()));
+            var text = string.Join(".", bytes.Take(4).Select(f => f.ToString()));
+            if (bytes.Length == 8)
+                text += ":" + (bytes[4] << 24 | bytes[5] << 16 | bytes[6] << 8 | bytes[7]);
+            return text;
         }
     }
 }

@@ -51,6 +51,8 @@ namespace LanvoNix.Tests.A2300
                         view.RefreshMany();
                         WaitFor(() => bottom.Text.StartsWith("Refresh"));
                         Assert.Equal("1.23", ((Control)typeof(ViewA2300DataBackup2).GetField("userTextBox4", Private).GetValue(view)).Text);
+                        // The address carries its port, so it is the 8-byte form.
+                        Assert.Equal(addr, Field<Control>(view, "usCurrIPAddr").Text);
 
                         typeof(ViewA2300DataBackup2).GetMethod("SaveBackupData", Private).Invoke(view, new object[] { MainUnit, file });
                         WaitFor(() => bottom.Text.StartsWith("Backup"));
