@@ -32,7 +32,6 @@ namespace LanvoNix.Main
         private readonly CheckBox _cbSaveAlways;
         private readonly ComboBox _cbAuthority;
         private readonly Button _btnFavorites;
-        private readonly Timer _timer;
 
         private List<AMenuConfig<TType>> _configs = new List<AMenuConfig<TType>>();
         private Func<TType, bool> _isMenuTitle = f => false;
@@ -63,7 +62,8 @@ namespace LanvoNix.Main
             var btnApply = new Button { Text = "Apply", AutoSize = true };
             var btnCloseAll = new Button { Text = "Close All", AutoSize = true };
             _btnFavorites = new Button { Text = "Favorites", AutoSize = true, Visible = false };
-            _cbAutoRefresh = new CheckBox { Text = "Auto Refresh", AutoSize = true, Margin = new Padding(8, 6, 3, 3) };
+            // Checked as the models' settings start; the windows without settings keep it so.
+            _cbAutoRefresh = new CheckBox { Text = "Auto Refresh", AutoSize = true, Checked = true, Margin = new Padding(8, 6, 3, 3) };
             _cbSaveAlways = new CheckBox { Text = "Save Settings on Exit", AutoSize = true, Margin = new Padding(8, 6, 3, 3) };
             _cbAuthority = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 110 };
             _cbAuthority.Items.AddRange(Enum.GetValues(typeof(AuthorityLevel)).Cast<object>().ToArray());
@@ -71,7 +71,6 @@ namespace LanvoNix.Main
             btnApply.Click += (s, e) => ApplyViews();
             btnCloseAll.Click += (s, e) => CloseViews();
             _btnFavorites.Click += (s, e) => EditFavorites();
-            _cbAutoRefresh.CheckedChanged += (s, e) => _timer.Enabled = _cbAutoRefresh.Checked;
             _cbSaveAlways.CheckedChanged += (s, e) => OnSaveAlwaysChanged();
             _cbAuthority.SelectionChangeCommitted += (s, e) => ChangeAuthority((AuthorityLevel)_cbAuthority.SelectedItem);
             bar.Controls.AddRange(new Control[] { btnRefresh, btnApply, btnCloseAll, _btnFavorites, _cbAutoRefresh, _cbSaveAlways, _cbAuthority });
@@ -96,14 +95,6 @@ namespace LanvoNix.Main
             Controls.Add(_views);
             Controls.Add(_side);
             Controls.Add(bar);
-
-            _timer = new Timer { Interval = 1000 };
-            _timer.Tick += (s, e) =>
-            {
-                _timer.Stop();
-                try { RefreshViews(); }
-                finally { _timer.Enabled = _cbAutoRefresh.Checked; }
-            };
         }
 
         #region Menu
@@ -243,7 +234,7 @@ namespace LanvoNix.Main
             _views.Controls.Add(view);
             LayoutViews();
             Assign(view);
-            RefreshView(view);
+            if (_cbAutoRefresh.Checked) RefreshView(view);
             _views.ScrollControlIntoView(view);
             return view;
         }
@@ -318,7 +309,7 @@ namespace LanvoNix.Main
         private void AssignViews()
         {
             foreach (var view in Views)
-                if (AResult.Try(() => Assign(view), true).Data)
+                if (AResult.Try(() => Assign(view), true).Data && _cbAutoRefresh.Checked)
                     RefreshView(view);
         }
 
@@ -337,6 +328,9 @@ namespace LanvoNix.Main
 
         private void ApplyViews()
         {
+            // The same warning and password gate as the screens' own Apply buttons.
+            if (MessageBox2.ShowWarning() != DialogResult.Yes) return;
+            if (UserAuthority.CheckPassword() != DialogResult.OK) return;
             foreach (var view in Views)
             {
                 var pollable = view as IPollable;
@@ -407,6 +401,10 @@ namespace LanvoNix.Main
 
         #region Settings
 
+        /// <summary>
+        /// Reads a screen when it opens and when the address selection changes; no timer re-reads
+        /// them, so edits stay until Refresh or Apply. The measuring screens poll by their own timers.
+        /// </summary>
         protected bool AutoRefresh
         {
             get { return _cbAutoRefresh.Checked; }
@@ -590,7 +588,6 @@ namespace LanvoNix.Main
                     var config = _configs.FirstOrDefault(f => f.Control != null && ToUInt(f.Menu) == v);
                     if (config != null && IsVisibleAt(config.Options, UserAuthority.Level)) OpenView(config);
                 }
-                _timer.Enabled = _cbAutoRefresh.Checked;
             }
             finally
             {
@@ -601,7 +598,6 @@ namespace LanvoNix.Main
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            _timer.Stop();
             if (_cbSaveAlways.Checked) AResult.Try(() => WriteSettings());
             base.OnFormClosing(e);
         }

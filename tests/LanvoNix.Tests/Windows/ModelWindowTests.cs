@@ -1,12 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using LanvoNix.Main;
 using LanvoNix.Menu;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.Shared;
+using LanvoNix.Tests.Modbus;
 using LanvoNix.Util;
 using LanvoNix.View;
+using LanvoNix.View.A2700.Hull.Setup;
+using LanvoNix.View.A2700.Main.Ctrl;
 using Xunit;
 
 namespace LanvoNix.Tests.Windows
@@ -112,6 +116,73 @@ namespace LanvoNix.Tests.Windows
             finally
             {
                 UserAuthority.SetLevel(AuthorityLevel.Zero);
+            }
+        }
+
+        [Fact]
+        public void ToolbarApplyAsksTheWarningAndIsRefusedWithoutThePassword()
+        {
+            // The control lock is set, so an apply of Data Clear would send the unlock sequence.
+            using (var slave = new ModbusSlaveProcess("2902=5"))
+            using (var form = new FormA2700())
+            {
+                form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
+                form.Show();
+                var view = form.OpenView(form.MenuEntries.First(f => f.Control == typeof(MainDataClearView)));
+
+                // The warning is confirmed and the password box answered; its refusal is acknowledged.
+                var asked = new List<string>();
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var dialog in Application.OpenForms.OfType<Form>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToList())
+                        {
+                            asked.Add(dialog.Text);
+                            dialog.DialogResult = dialog.Text == "Warning" ? DialogResult.Yes : DialogResult.OK;
+                        }
+                    };
+                    timer.Start();
+                    form.Controls.OfType<FlowLayoutPanel>().SelectMany(f => f.Controls.OfType<Button>()).First(f => f.Text == "Apply").PerformClick();
+                }
+                Screens.WaitFor(() => Screens.Field<Control>(view, "usBottom").Text.StartsWith("Apply"), 3);
+
+                Assert.Equal(new[] { "Warning", "Password", "Password" }, asked);
+                using (var client = slave.Connect())
+                    Assert.Equal(5, client.ReadHoldingRegisters(2902, 1)[0]);
+            }
+        }
+
+        [Fact]
+        public void SetupEditStaysWithAutoRefreshOnAndTheScreenIsReadOnOpen()
+        {
+            var ext = SettingsA2700H.SettingFileExtension;
+            SettingsA2700H.SettingFileExtension = $".{Guid.NewGuid():N}.xml";
+            try
+            {
+                SettingsA2700H.LoadSettings();
+                using (var slave = new ModbusSlaveProcess("3401=17"))
+                using (var form = new FormA2700H())
+                {
+                    form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
+                    form.Show();
+                    var view = (LMainRS485SetupView)form.OpenView(form.MenuEntries.First(f => f.Control == typeof(LMainRS485SetupView)));
+                    var box = Screens.Field<Control>(view, "userTextBox1");
+                    Screens.WaitFor(() => box.Text == "17");
+                    Assert.Equal("17", box.Text);
+
+                    view.ViewSource.DeviceAddr.Parameter = (ushort)33;
+                    var until = DateTime.Now.AddSeconds(2.5);
+                    Screens.WaitFor(() => DateTime.Now > until);
+
+                    Assert.Equal("33", box.Text);
+                }
+            }
+            finally
+            {
+                SettingsA2700H.RemoveSettings();
+                SettingsA2700H.SettingFileExtension = ext;
+                SettingsA2700H.LoadSettings();
             }
         }
 
