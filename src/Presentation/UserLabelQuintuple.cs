@@ -44,7 +44,7 @@ namespace LanvoNix.Presentation
         private readonly string[] _texts = new string[MaxColCount];
         private readonly Color[] _backColors = new Color[MaxColCount];
         private readonly Color[] _foreColors = new Color[MaxColCount];
-        private int _colCount = 4;
+        private int _colCount = MaxColCount;
         private int _colHeaderWidth;
         private bool _isSplit;
         private float _maxRatio = 1f;
@@ -76,7 +76,7 @@ namespace LanvoNix.Presentation
         /// <summary>
         /// Number of value cells (0..5).
         /// </summary>
-        [DefaultValue(4)]
+        [DefaultValue(MaxColCount)]
         public int ColCount { get => _colCount; set => Set(ref _colCount, Math.Max(0, Math.Min(MaxColCount, value))); }
 
         [DefaultValue(0)]
