@@ -51,6 +51,7 @@ namespace LanvoNix.Menu
             yield return new MenuConfigA2500("Setup", MenuTypeA2500.TopSetup);
             yield return new MenuConfigA2500("Custom Event Setup", typeof(View.A2500.Event.CustomEventSetupTable), MenuTypeA2500.CustomEventSetup, MenuOption.CanPopupFixed);
             yield return new MenuConfigA2500("TEMP Digital I/O Setup", typeof(View.A2500.Module.UnitTempDigitalIOSetupTable), MenuTypeA2500.UnitTempDigitalIOSetup, MenuOption.None);
+            yield return new MenuConfigA2500("CM System Setup", typeof(View.A2500.Module.UnitCmSystemSetupTable), MenuTypeA2500.UnitCmSystemSetup, MenuOption.None);
         }
     }
 

@@ -23,5 +23,6 @@ namespace LanvoNix.Menu
 
         CustomEventSetup = 200,
         UnitTempDigitalIOSetup = 210,
+        UnitCmSystemSetup = 220,
     }
 }

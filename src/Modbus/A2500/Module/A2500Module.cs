@@ -212,6 +212,35 @@ namespace LanvoNix.Modbus.A2500.Module
         }
         #endregion 3CM Measurements setup
 
+        #region System Setup
+
+        /// <summary>
+        /// The CM modules whose description is the 47-word block at 3361. The feeder modules
+        /// (CM1P3F, CM1P2F) keep theirs in the feeder block at 3441 (GetUnitTypicalSystemSetup), so
+        /// they are left out.
+        /// </summary>
+        public List<StuffUnitCmSystemSetup> GetUnitCmSystemSetup()
+        {
+            var block = new ModbusBlockRead(0, 4201, 2);
+            var data = _client.GetData(i => new BizStuffUnitInfo(i), 0, 40, new IModbusBlock[] { block })
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
+                .Where(f => listCm.Contains(f.ModuleType) && f.ModuleType != ModuleType.CM1P3F && f.ModuleType != ModuleType.CM1P2F)
+                .Select(f => new { f.ModuleID, f.ModuleType })
+                .ToList();
+
+            var moduleVoltage = (VoltageType)(byte)block.Buffer[1];
+            var result = _client.GetData(i => new BizUnitCmSystemSetup(i.ModuleID, i.ModuleType, moduleVoltage), data);
+
+            return result;
+        }
+
+        public void SetUnitCmSystemSetup(List<Applicable<StuffUnitCmSystemSetup>> list)
+        {
+            _client.SetData(i => new BizUnitCmSystemSetup(i.Stuff.ModuleID, i.Stuff.ModuleType, i.Stuff.ModuleVoltage), list);
+        }
+
+        #endregion System Setup
+
         #endregion Module CM
 
         #region DCM

@@ -11,6 +11,7 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
+using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.A2500.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;
@@ -84,7 +85,7 @@ namespace LanvoNix.View.A2500.Module
 
                 if (result.Fail.Count > 0)
                 {
-                    var ctrl = new PanelRetryAlter { BatchResult = result };
+                    var ctrl = new A3700.PanelRetry { BatchResult = result };
                     var form = new FormPopupBox();
                     form.Ctrl = ctrl;
                     form.StartPosition = FormStartPosition.CenterParent;
@@ -266,7 +267,7 @@ namespace LanvoNix.View.A2500.Module
 
         List<StuffUnitCmSystemSetup> GetLambda(ModbusTcpClient d, CancellationToken token)
         {
-            var module = new A2500Module(d);
+            var module = (A2500Module)new TamperedModbus(DaldadexType.A2500, d);
             return module.GetUnitCmSystemSetup();
         }
 
@@ -283,7 +284,7 @@ namespace LanvoNix.View.A2500.Module
             provider = provider ?? new List<IParseProvider>();
 
             var listPrev = GetLambda(d, CancellationToken.None);
-            var ipCurr = d.IpEndpoint.Address.ToString();
+            var ipCurr = IPEndPointEx.ToAddressString(d.IpEndpoint);
             var configs = _configs.ToList().Where(
                  f => f.IPAddress.Parameter.Equals(ipCurr)).ToList();
 
@@ -315,8 +316,8 @@ namespace LanvoNix.View.A2500.Module
 
         void SetLambda(ModbusTcpClient d)
         {
-            var module = new A2500Module(d);
-            var ipCurr = d.IpEndpoint.Address.ToString();
+            var module = (A2500Module)new TamperedModbus(DaldadexType.A2500, d);
+            var ipCurr = IPEndPointEx.ToAddressString(d.IpEndpoint);
             var listPrev = module.GetUnitCmSystemSetup();
             var listCurr = this._configs.ToList()
                 .Where(f1 => f1.IPAddress.Parameter.Equals(ipCurr)).ToList()
