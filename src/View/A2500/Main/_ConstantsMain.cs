@@ -13,40 +13,40 @@ namespace LanvoNix.View.A2500.Main {
 			new ExpressionPair<UserTextBox>(
 				c => c.Text,
 				i => i.Parameter,
-				isTranslator: true,
-				isDataProp: true
+				isConvertible: true,
+				useTooltip: true
 			),
 			new ExpressionPair<UserTextBox>(
 				c => c.BackColor,
 				i => i.BackColor,
-				isTranslator: false,
-				isDataProp: false
+				isConvertible: false,
+				useTooltip: false
 			)
 		};
 		public static readonly List<ExpressionPair<ComboBox>> ExprCbo = new List<ExpressionPair<ComboBox>> {
 			new ExpressionPair<ComboBox>(
 				c => c.SelectedValue,
 				i => i.Parameter,
-				isTranslator: true,
-				isDataProp: true
+				isConvertible: true,
+				useTooltip: true
 			),
 			new ExpressionPair<ComboBox>(
 				c => c.BackColor,
 				i => i.BackColor,
-				isTranslator: false,
-				isDataProp: false
+				isConvertible: false,
+				useTooltip: false
 			)
 		};
 		/// <summary>
-		/// General controls show the parameter only through ForeColor, translated but not treated
-		/// as data.
+		/// General controls show the parameter only through ForeColor, through the converter and
+		/// without a tooltip.
 		/// </summary>
 		public static readonly List<ExpressionPair<Control>> ExprCtrl = new List<ExpressionPair<Control>> {
 			new ExpressionPair<Control>(
 				c => c.ForeColor,
 				i => i.Parameter,
-				isTranslator: true,
-				isDataProp: false
+				isConvertible: true,
+				useTooltip: false
 			)
 		};
 	}

@@ -72,7 +72,7 @@ namespace LanvoNix.View.A2500.Module
 
             // One provider instance is shared by all eleven energy counters so they are all shown
             // as whole numbers the same way.
-            var provider = new View.Parsers.ProviderLong();
+            var provider = new View.Parsers.ProviderLongForEnergyV2();
             AcEnergyPRec.Converter = provider;
             AcEnergyPDel.Converter = provider;
             AcEnergyQ1.Converter = provider;
