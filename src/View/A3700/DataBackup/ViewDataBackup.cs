@@ -786,7 +786,7 @@ namespace LanvoNix.View.A3700.DataBackup
                     var prevEnum = ((System.Collections.IEnumerable)prevData).OfType<object>();
                     // Zip stops at the shorter sequence. Items past the end of the shorter
                     // collection produce no rows.
-                    var t = currEnum.Zip(prevEnum, (p, c) => new { Curr = p, Prev = c }).ToList();
+                    var t = currEnum.Zip(prevEnum, (p, c) => new { Curr = c, Prev = p }).ToList();
 
                     for (int i = 0; i < t.Count; i++)
                     {

@@ -11,5 +11,16 @@ namespace LanvoNix.Modbus.A3700.Module.Setup
         [XmlAttribute]
         [DisplayName("Sense Type")]
         public SenseType Type { get; set; }
+
+        public override bool Equals(object obj)
+        {
+            var other = obj as SenseRTD;
+            return other != null && other.Type == Type;
+        }
+
+        public override int GetHashCode()
+        {
+            return Type.GetHashCode();
+        }
     }
 }

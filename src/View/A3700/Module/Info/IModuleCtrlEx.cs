@@ -1,17 +1,19 @@
 using System.Windows.Forms;
 using LanvoNix.Modbus.A3700.Module.Ctrl;
+using LanvoNix.View.A3700.Module.Ctrl;
 
 namespace LanvoNix.View.A3700.Module.Info
 {
     public static class IModuleCtrlEx
     {
         /// <summary>
-        /// The control panel of a module. No module type has one yet, so every module gives null,
-        /// which ViewModuleCtrl skips.
+        /// The control panel of a module. A module without control channels gives null, which
+        /// ViewModuleCtrl skips.
         /// </summary>
         public static Control CreateControl(CtrlModule module)
         {
-            return null;
+            if (module.Channels.Count == 0) return null;
+            return new ViewSubCtrl();
         }
     }
 }

@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanvoNix.Modbus;
+using LanvoNix.Modbus.A3700;
+using LanvoNix.Modbus.A3700.Module.Ctrl;
+using LanvoNix.Tests.Modbus;
+using LanvoNix.View.A3700;
+using LanvoNix.View.A3700.DataBackup;
+using LanvoNix.View.A3700.Module.Ctrl;
+using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
+
+namespace LanvoNix.Tests.A3700
+{
+    public class A3700ScreenTests
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        // Module Control: the DO module of slot 1 and the DIO module of slot 2 each get a panel of
+        // their channels; a value typed into a channel goes through the view's apply path (the
+        // one behind the panel's password gate) and reads back from the device.
+        [Fact]
+        public void ModuleControlShowsTheChannelsAndAppliesAnEditedOne()
+        {
+            using (var slave = new ModbusSlaveProcess("62020=0x13", "62035=0x11", "7001=1", "7002=1", "7052=1"))
+            using (var form = new Form())
+            using (var view = new ViewModuleCtrl())
+            {
+                form.Controls.Add(view);
+                form.Show();
+                var address = "127.0.0.1:" + slave.TcpPort;
+                view.AssignMany(address, new List<string> { address });
+                view.RefreshMany();
+                var bottom = Field<Control>(view, "usBottom");
+                WaitFor(() => bottom.Text.StartsWith("Refresh"));
+
+                var panels = Field<FlowLayoutPanel>(view, "flpModules").Controls.OfType<ViewSubCtrl>().ToList();
+                Assert.Equal(new[] { "DO Module [1]", "DIO Module [2]" }, panels.Select(f => Field<Control>(f, "usTop").Text));
+                var grids = panels.Select(f => Field<DataGridView>(f, "dvCtrl")).ToList();
+                Assert.Equal(new[] { 6, 2 }, grids.Select(f => f.Rows.Count));
+                Assert.Equal(new object[] { ControlChannelType.DO, 1, EnableState.Enable, HighLowType.High }, grids[0].Rows[0].Cells.Cast<DataGridViewCell>().Select(f => f.Value));
+                Assert.Equal(HighLowType.High, grids[1].Rows[0].Cells[3].Value);
+
+                var grid = grids[0];
+                grid.CurrentCell = grid.Rows[1].Cells[3];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "high";
+                grid.EndEdit();
+                Assert.Equal(HighLowType.High, grid.Rows[1].Cells[3].Value);
+
+                panels[0].ApplyModuleData((CtrlModule)typeof(ViewSubCtrl).GetMethod("MakeData", Private).Invoke(panels[0], null));
+                WaitFor(() => bottom.Text.StartsWith("Apply"));
+                Assert.Equal(HighLowType.High, ((A3700Device)slave.Connect()).GetModuleControlState(1).Channels[1].Value);
+            }
+        }
+
+        // Setup Data Backup restore: after a backup and a change on the device, a module's
+        // channel row reads device -> backup as a section row does, and the RTD module, which did
+        // not change, gives no row.
+        [Fact]
+        public void RestoreComparisonReadsDeviceToBackupAndSkipsUnchangedModules()
+        {
+            using (var slave = new ModbusSlaveProcess("3001=11", "62020=0x12", "6004=123", "62035=0x10"))
+            using (var client = slave.Connect())
+            using (var view = new ViewDataBackup())
+            {
+                A3700Device device = client;
+                var backup = new DataBackup { IPAddressBytes = new byte[] { 127, 0, 0, 1 }, Measurement = device.GetMeasurementSetup(), Module = device.GetSetupModule().Modules };
+                client.WriteSingleRegister(3001, 12);
+                client.WriteSingleRegister(6004, 77);
+
+                var changes = (List<XChangesForA3700>)typeof(ViewDataBackup).GetMethod("RestorBackupData_GetChanges", Private).Invoke(view, new object[] { client, new List<DataBackup> { backup } });
+                // One row for the section and one for DI channel 1 (module 1), none for the RTD
+                // module (2); Prev is the device's value, Curr the backup's, in both.
+                var section = changes.Single(f => f.SubunitID == null);
+                var channel = changes.Single(f => f.SubunitID != null);
+                Assert.StartsWith("000C", (string)section.Prev);
+                Assert.StartsWith("000B", (string)section.Curr);
+                Assert.Equal(new object[] { (ushort)1, (ushort)77, (ushort)123 }, new[] { channel.SubunitID, channel.Prev, channel.Curr });
+            }
+        }
+    }
+}
