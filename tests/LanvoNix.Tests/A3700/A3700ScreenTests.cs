@@ -25,6 +25,7 @@ namespace LanvoNix.Tests.A3700
         public void ModuleControlShowsTheChannelsAndAppliesAnEditedOne()
         {
             using (var slave = new ModbusSlaveProcess("62020=0x13", "62035=0x11", "7001=1", "7002=1", "7052=1"))
+            using (var client = slave.Connect())
             using (var form = new Form())
             using (var view = new ViewModuleCtrl())
             {
@@ -43,6 +44,7 @@ namespace LanvoNix.Tests.A3700
                 Assert.Equal(new object[] { ControlChannelType.DO, 1, EnableState.Enable, HighLowType.High }, grids[0].Rows[0].Cells.Cast<DataGridViewCell>().Select(f => f.Value));
                 Assert.Equal(HighLowType.High, grids[1].Rows[0].Cells[3].Value);
 
+                // Typed as a user would: the text is parsed to the type of the cell's value.
                 var grid = grids[0];
                 grid.CurrentCell = grid.Rows[1].Cells[3];
                 grid.BeginEdit(true);
@@ -52,7 +54,7 @@ namespace LanvoNix.Tests.A3700
 
                 panels[0].ApplyModuleData((CtrlModule)typeof(ViewSubCtrl).GetMethod("MakeData", Private).Invoke(panels[0], null));
                 WaitFor(() => bottom.Text.StartsWith("Apply"));
-                Assert.Equal(HighLowType.High, ((A3700Device)slave.Connect()).GetModuleControlState(1).Channels[1].Value);
+                Assert.Equal(HighLowType.High, ((A3700Device)client).GetModuleControlState(1).Channels[1].Value);
             }
         }
 
