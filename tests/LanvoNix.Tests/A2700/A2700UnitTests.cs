@@ -1,11 +1,20 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit;
+using LanvoNix.Presentation;
 using LanvoNix.Tests.Modbus;
+using LanvoNix.View;
 using LanvoNix.View.A2700;
+using LanvoNix.View.A2700.Unit.Info;
+using LanvoNix.View.A2700.Unit.Setup;
+using LanvoNix.View.Borderless;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A2700
 {
@@ -73,6 +82,79 @@ namespace LanvoNix.Tests.A2700
                 Assert.Equal(EnableState.Enable, read[0].LoRe_StartDI);
                 Assert.Equal(new[] { EnableState.Enable, EnableState.Enable }, read.Select(f => f.ReRe_StopNET).ToArray());
                 Assert.Equal((ushort?)55, read[0].Variable_0);
+            }
+        }
+
+        // Units 1, 3 and 5 connected; unit 5 has a PC power module and an A2750DCH display module.
+        private static readonly string[] Panel = { "9002=21", "10161=4", "10166=1", "10167=200", "10169=20304",
+            "10175=4", "10179=2", "10180=30405", "20161=1", "20180=30", "20189=2" };
+
+        // Shows the screen on a form, as the window does, refreshed from the stand-in.
+        private static void OnScreen<TView>(ModbusSlaveProcess slave, Action<TView> run) where TView : UserControl, IPollable, new()
+        {
+            using (var form = new Form())
+            using (var view = new TView())
+            {
+                form.Controls.Add(view);
+                form.Show();
+                view.AssignMany("127.0.0.1:" + slave.TcpPort, null);
+                view.RefreshMany();
+                WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Refresh"));
+                run(view);
+            }
+        }
+
+        [Fact]
+        public void UnitInformationShowsTheModulesOfEachUnit()
+        {
+            using (var slave = new ModbusSlaveProcess(Panel))
+            {
+                OnScreen<UnitInfoViewPDP2>(slave, view =>
+                {
+                    var pages = Field<FlowLayoutPanel>(view, "flpSubunits").Controls.OfType<UnitInfoSubviewPDP2>().ToList();
+                    Assert.Equal(new ushort[] { 1, 3, 5 }, pages.Select(f => f.SubunitID).ToArray());
+                    Func<string, string> text = name => Field<UserTextBox>(pages[2], name).Text;
+                    Assert.Equal(("Stable", "PC", "200", "2.0.304"), (text("utbOperationStateP"), text("utbModuleTypeP"), text("utbRatingCurrentP"), text("utbFirmwareVersionP")));
+                    Assert.Equal(("A2750DCH", "3.0.405"), (text("utbModuleTypeDComplex"), text("utbFirmwareVersionD")));
+                });
+            }
+        }
+
+        // The DCH page shows its unit's control setup; an edit on it goes through the screen's apply
+        // path (what Apply runs once the password gate has passed): listed, confirmed, written.
+        [Fact]
+        public void DchControlPageEditIsAppliedToItsUnit()
+        {
+            using (var slave = new ModbusSlaveProcess(Panel))
+            {
+                OnScreen<UnitMotorCtrlView>(slave, view =>
+                {
+                    var page = Field<FlowLayoutPanel>(view, "flpSubunits").Controls.OfType<UnitMotorCtrlSubviewDCH>().Single();
+                    Assert.Equal(5, page.SubunitID);
+                    var delay = page.Controls.OfType<UserTextBox>().Single(f => f.DataBindings["Text"].DataSource == page.ViewSource.AutoRestartTimeDelay);
+                    Assert.Equal("30", delay.Text);
+                    delay.Text = "45";
+                    delay.DataBindings["Text"].WriteValue();
+
+                    List<View.Handler.XChangesCore> shown = null;
+                    var timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        var popup = Application.OpenForms.OfType<FormPopupBox>().FirstOrDefault(f => f.Ctrl is PanelChangesForList);
+                        if (popup == null) return;
+                        timer.Stop();
+                        shown = ((PanelChangesForList)popup.Ctrl).Changes;
+                        popup.DialogResult = DialogResult.Yes;
+                    };
+                    timer.Start();
+                    typeof(UnitMotorCtrlView).GetMethod("UpdateReservedConfigs", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, null);
+                    view.ApplyMany();
+                    WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Apply"));
+
+                    Assert.Equal("Auto Restart Delay Time [s]", shown.Single().Name);
+                    using (var client = Connect(slave))
+                        Assert.Equal(45, new A2700Unit(client).GetUnitMotorControlSetupList().Single(f => f.SubunitID == 5).AutoRestartTimeDelay);
+                });
             }
         }
     }

@@ -17,5 +17,11 @@ namespace LanvoNix.View.A2700.Main.Info
         public XObject HwRevisionNumber { get; set; }
         public XObject PcbVersion { get; set; }
         public XObject IsValid { get; set; }
+
+        public MainInfoWatchLCG()
+        {
+            // Drives the dimming only (its converter gives a colour): not a compared value.
+            IsValid.ShowComparison = false;
+        }
     }
 }

@@ -218,7 +218,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             return modes.Contains((e as MotorControlMode?).GetValueOrDefault()) ? alter : @base;
         }
 
-        private static object FormatUserButtonToggle(object e)
+        internal static object FormatUserButtonToggle(object e)
         {
             if (e is EnableState)
             {
@@ -229,7 +229,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             return CheckState.Indeterminate;
         }
 
-        private static object ParseUserButtonToggle(object e)
+        internal static object ParseUserButtonToggle(object e)
         {
             if (e is CheckState)
             {
