@@ -1,8 +1,13 @@
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Tests.Modbus;
+using LanvoNix.View;
+using LanvoNix.View.A2700.Main.Info;
 using LanvoNix.View.A2700.Main.Ctrl;
 using LanvoNix.View.A2700.Main.Setup;
 using Xunit;
@@ -31,6 +36,25 @@ namespace LanvoNix.Tests.A2700
                 Assert.Equal(12345, info.LCG1st.FirmwareVersion);
                 Assert.True(info.LCG1st.IsValid);
                 Assert.False(info.LCG2nd.IsValid);
+            }
+        }
+
+        // Compare lists the values of both modules, each under its name; the validity flag that
+        // dims them (bound as a colour) is not one of them.
+        [Fact]
+        public void InfoCompareListsOnlyNamedValues()
+        {
+            using (var slave = new ModbusSlaveProcess("4501=4", "4505=12345"))
+            using (var client = Connect(slave))
+            using (var form = new Form())
+            using (var view = new MainInfoViewLCG())
+            {
+                form.Controls.Add(view);
+                form.Show();
+                var rows = (List<XNameValue>)typeof(MainInfoViewLCG).GetMethod("GetNameValueLambda", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(view, new object[] { client, null });
+                Assert.Equal(18, rows.Count);
+                Assert.DoesNotContain(rows, f => string.IsNullOrEmpty(f.Name));
             }
         }
 
