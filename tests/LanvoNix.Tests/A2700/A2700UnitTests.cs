@@ -12,7 +12,6 @@ using LanvoNix.View;
 using LanvoNix.View.A2700;
 using LanvoNix.View.A2700.Unit.Info;
 using LanvoNix.View.A2700.Unit.Setup;
-using LanvoNix.View.Borderless;
 using Xunit;
 using static LanvoNix.Tests.Windows.Screens;
 
@@ -136,17 +135,7 @@ namespace LanvoNix.Tests.A2700
                     delay.Text = "45";
                     delay.DataBindings["Text"].WriteValue();
 
-                    List<View.Handler.XChangesCore> shown = null;
-                    var timer = new Timer { Interval = 50 };
-                    timer.Tick += (s, e) =>
-                    {
-                        var popup = Application.OpenForms.OfType<FormPopupBox>().FirstOrDefault(f => f.Ctrl is PanelChangesForList);
-                        if (popup == null) return;
-                        timer.Stop();
-                        shown = ((PanelChangesForList)popup.Ctrl).Changes;
-                        popup.DialogResult = DialogResult.Yes;
-                    };
-                    timer.Start();
+                    var shown = ConfirmNextChanges();
                     typeof(UnitMotorCtrlView).GetMethod("UpdateReservedConfigs", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, null);
                     view.ApplyMany();
                     WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Apply"));

@@ -8,10 +8,8 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.Tests.Modbus;
 using LanvoNix.Util;
-using LanvoNix.View;
 using LanvoNix.View.A3300E.Basic;
 using LanvoNix.View.A3300E.DataBackup;
-using LanvoNix.View.Borderless;
 using Xunit;
 using static LanvoNix.Tests.Windows.Screens;
 
@@ -95,21 +93,10 @@ namespace LanvoNix.Tests.A3300
                     other.SetMeasurementSetup(new StuffA3300EMeasurementSetup { PtPrimary = 400 });
 
                     // The restore lists the differences in its popup and writes once it is confirmed.
-                    List<View.Handler.XChangesCore> shown = null;
-                    var timer = new Timer { Interval = 50 };
-                    timer.Tick += (s, e) =>
-                    {
-                        var popup = Application.OpenForms.OfType<FormPopupBox>().FirstOrDefault(f => f.Ctrl is PanelChangesForList);
-                        if (popup == null) return;
-                        timer.Stop();
-                        shown = ((PanelChangesForList)popup.Ctrl).Changes;
-                        popup.DialogResult = DialogResult.Yes;
-                    };
-                    timer.Start();
+                    var shown = ConfirmNextChanges();
                     // Meter 2 is left out of the file: it gets a row saying so and is not written.
                     Call(view, "RestorBackupData", loaded.Data.Where(f => f.DeviceAddress == 1).ToList());
                     WaitFor(() => field("usBottom").Text.StartsWith("Restore"));
-                    timer.Dispose();
 
                     Assert.Equal(new[] { "1 <Measurement>\r\nWiring Mode 4 3", "1 <Measurement>\r\nPT Primary 400 100000", "2 Backup data not found.  X" },
                         shown.Select(f => string.Format("{0} {1} {2} {3}", f.Address, f.Name, f.Prev, f.Curr)));

@@ -1,12 +1,18 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using LanvoNix.View;
+using LanvoNix.View.Borderless;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.Tests.Windows
 {
     /// <summary>
-    /// What the screen tests share: a screen's private member by name, and waiting, with the
-    /// message loop running, until the screen has done what it was asked.
+    /// What the screen tests share: a screen's private member by name, waiting, with the message
+    /// loop running, until the screen has done what it was asked, and confirming the change list
+    /// a screen shows before it writes.
     /// </summary>
     internal static class Screens
     {
@@ -20,6 +26,25 @@ namespace LanvoNix.Tests.Windows
             var until = DateTime.Now.AddSeconds(seconds);
             while (!done() && DateTime.Now < until)
                 Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Answers the next change list popup with Yes; the returned list gets the changes it showed.
+        /// </summary>
+        public static List<XChangesCore> ConfirmNextChanges()
+        {
+            var shown = new List<XChangesCore>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var popup = Application.OpenForms.OfType<FormPopupBox>().FirstOrDefault(f => f.Ctrl is PanelChangesForList);
+                if (popup == null) return;
+                timer.Dispose();
+                shown.AddRange(((PanelChangesForList)popup.Ctrl).Changes);
+                popup.DialogResult = DialogResult.Yes;
+            };
+            timer.Start();
+            return shown;
         }
     }
 }
