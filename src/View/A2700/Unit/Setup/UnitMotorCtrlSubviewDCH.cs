@@ -20,11 +20,11 @@ namespace LanvoNix.View.A2700.Unit.Setup
     [ToolboxItem(false)]
     public class UnitMotorCtrlSubviewDCH : UserControl, IView<StuffUnitMotorControlSetup, UnitMotorCtrlWatch>
     {
-        private List<StuffUnitMotorControlSetup> _lastConfigItem = new List<StuffUnitMotorControlSetup>();
-        private UnitMotorCtrlWatch _viewSource = new UnitMotorCtrlWatch();
         private static readonly string[] Sources = { "DI", "HMI1", "HMI2", "LC", "NET" };
         private static readonly string[] Commands = { "Start", "Stop" };
 
+        private List<StuffUnitMotorControlSetup> _lastConfigItem = new List<StuffUnitMotorControlSetup>();
+        private UnitMotorCtrlWatch _viewSource = new UnitMotorCtrlWatch();
         private readonly UserButtonExit ubClose = new UserButtonExit();
         private string _group;
         private int _y;
