@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
@@ -77,6 +78,26 @@ namespace LanvoNix.Tests.A2500
 
                 peak.Apply((StuffMeasPeak)measure.GetMeasuredPeak(AggregationType.Aggregation1, null, CancellationToken.None).Modules.Single(f => f.ModuleID == 0));
                 Assert.Equal("2.250", ((UserLabelQuintupleMulti)peak.Controls.Find("ulI_Max", true).Single()).Text1);
+            }
+        }
+
+        // Measured Data, AC 3P4W (4503 = 0): the screen's panel factory gives the main unit its
+        // three-phase panel, which shows the phase and line voltages read from 10001.
+        [Fact]
+        public void MainUnit3P4WPanelShowsTheVoltagesRead()
+        {
+            using (var slave = new ModbusSlaveProcess("4503=0", "9906=1", "10001=0x4366", "10005=0x4367", "10011=0x43C8"))
+            {
+                A2500Measure measure = Connect(slave);
+
+                var mcu = measure.GetMeasuredData(AggregationType.Aggregation1, null, IndexUpdateType.Newest, CancellationToken.None).Modules[0];
+                var create = typeof(IMeasSubviewEx).GetMethod("CreateControl", BindingFlags.Static | BindingFlags.NonPublic);
+                using (var panel = Assert.IsType<MeasMcuAcSubview>(create.Invoke(null, new object[] { mcu })))
+                {
+                    var vln = (UserLabelQuintuple)panel.Controls.Find("ulVLN", true).Single();
+                    Assert.Equal(new[] { "230.0", "231.0" }, new[] { vln.Text1, vln.Text3 });
+                    Assert.Equal("400.0", ((UserLabelQuintuple)panel.Controls.Find("ulVLL", true).Single()).Text1);
+                }
             }
         }
 

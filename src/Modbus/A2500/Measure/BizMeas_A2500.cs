@@ -82,8 +82,9 @@ namespace LanvoNix.Modbus.A2500.Measure
 		}
 
 		/// <summary>
-		/// Returns null for any type and voltage pair without a layout. DCM, TEMP and GW ignore
-		/// voltage, and any voltage other than AC or DC yields null for the remaining types.
+		/// Returns null for any type and voltage pair without a layout. The three-phase-wired types
+		/// are AC only; the 1P3F type has no DC layout. DCM, TEMP and GW ignore voltage,
+		/// and any voltage other than AC or DC yields null for the remaining types.
 		/// </summary>
 		private static InfoMeasCtor GetInfo(MeasModuleType type, VoltageType voltage)
 		{
@@ -105,7 +106,20 @@ namespace LanvoNix.Modbus.A2500.Measure
 					else if (isDc)
 						return new InfoMeasCtor(StuffMeasCm1PDc.MakeWords, StuffMeasCm1PDc.MakeStuff);
 					break;
-				// The CM3P, CMS and DC CM3P records are not in the code: these types get no layout.
+				case MeasModuleType.CM3P_ThreePhase:
+				case MeasModuleType.CMZ3P_ThreePhase:
+				case MeasModuleType.CMS3P4W_ThreePhase:
+					if (isAc)
+						return new InfoMeasCtor(StuffMeasCm3PAc3Phase.MakeWords, StuffMeasCm3PAc3Phase.MakeStuff);
+					break;
+				// The one-phase CM3P records (three-feeder AC, DC) and the CMS 1P2F record are not
+				// in the code: these types get no layout.
+				case MeasModuleType.CMS1P3F_OnePhase:
+					if (isAc)
+						return new InfoMeasCtor(StuffMeasCm1P3FAc.MakeWords, StuffMeasCm1P3FAc.MakeStuff);
+					else if (isDc)
+						return null;
+					break;
 				case MeasModuleType.DCM:
 					return new InfoMeasCtor(StuffMeasDcm.MakeWords, StuffMeasDcm.MakeStuff);
 				case MeasModuleType.TEMP:

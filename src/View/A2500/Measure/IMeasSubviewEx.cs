@@ -18,7 +18,7 @@ namespace LanvoNix.View.A2500.Measure {
             bool isModuleVoltageInAc = data.ModuleVoltage == VoltageType.AC;
             bool isModuleVoltageInDc = data.ModuleVoltage == VoltageType.DC;
             // ushort.MaxValue marks "wiring unknown" for data that does not implement IMeasWiring;
-            // it never equals 2.
+            // it never equals 2, so such data always falls through to the general wiring panel.
             ushort moduleWiringValue = ushort.MaxValue;
 
             var isDuality = (data as IMeasWiring);
@@ -27,7 +27,9 @@ namespace LanvoNix.View.A2500.Measure {
             switch (data.ModuleType) {
                 case MeasModuleType.MCU:
                     if (isModuleVoltageInAc) {
-                        // Only wiring value 2 has a panel; other AC wirings get null.
+                        // Wiring value 2 gets its own panel; every other value, including the
+                        // unknown marker, goes to the general panel below, which receives the
+                        // value through ModuleWiringValue.
                         if (moduleWiringValue == 2) {
                             var m = new MeasMcuAcSubview1P2W();
                             // The "as" cast yields null when data is not the matching StuffMeas
@@ -36,6 +38,13 @@ namespace LanvoNix.View.A2500.Measure {
                             m.Apply(data as StuffMeasMcuAc);
                             return m;
                         }
+                    }
+                    // Reached for AC when the wiring is not 2; the order matters, because testing
+                    // this first would hide the 1P2W panel.
+                    if (isModuleVoltageInAc) {
+                        var m = new MeasMcuAcSubview() { ModuleWiringValue = moduleWiringValue };
+                        m.Apply(data as StuffMeasMcuAc);
+                        return m;
                     }
                     if (isModuleVoltageInDc) {
                         var m = new MeasMcuDcSubview();
@@ -70,7 +79,8 @@ namespace LanvoNix.View.A2500.Measure {
                     }
                     break;
 
-                // The CM3P, CMS, TEMP and DC CM1P panels are not in the code: these get null.
+                // The DC panels of CM1P and CM3P, the three-feeder CM3P panel, the general
+                // three-phase CM3P panel and the CMS panels are not in the code: these get null.
                 case MeasModuleType.CM3P_OnePhase:
                     break;
                 case MeasModuleType.CMD3P_OnePhase:
@@ -78,9 +88,25 @@ namespace LanvoNix.View.A2500.Measure {
                 case MeasModuleType.CMZ3P_OnePhase:
                     break;
 
+                // Three-phase CM3P has no DC branch, so a DC module of this type leaves the switch
+                // and gets null.
                 case MeasModuleType.CM3P_ThreePhase:
+                    if (isModuleVoltageInAc) {
+                        if (moduleWiringValue == 2) {
+                            var m = new MeasCm3PAc3PhaseSubview1P2W();
+                            m.Apply(data as StuffMeasCm3PAc3Phase);
+                            return m;
+                        }
+                    }
                     break;
                 case MeasModuleType.CMZ3P_ThreePhase:
+                    if (isModuleVoltageInAc) {
+                        if (moduleWiringValue == 2) {
+                            var m = new MeasCm3PAc3PhaseSubview1P2W();
+                            m.Apply(data as StuffMeasCm3PAc3Phase);
+                            return m;
+                        }
+                    }
                     break;
 
                 case MeasModuleType.CMS1P3F_OnePhase:
@@ -90,7 +116,7 @@ namespace LanvoNix.View.A2500.Measure {
                 case MeasModuleType.CMS3P4W_ThreePhase:
                     break;
 
-                // DCM and GW build their panel without checking ModuleVoltage, so AC and DC
+                // DCM, TEMP and GW build their panel without checking ModuleVoltage, so AC and DC
                 // supplies get the same panel.
                 case MeasModuleType.DCM:
                     var dcm = new MeasDcmSubview();
@@ -98,7 +124,9 @@ namespace LanvoNix.View.A2500.Measure {
                     return dcm;
 
                 case MeasModuleType.TEMP:
-                    break;
+                    var temp = new MeasTempSubview();
+                    temp.Apply(data as StuffMeasTemp);
+                    return temp;
 
                 case MeasModuleType.GW:
                     var gw = new MeasGwSubviewV2();

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
+using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2500.Measure
 {
@@ -169,7 +170,7 @@ namespace LanvoNix.View.A2500.Measure
                 this.usbPf, null);
             // In the summary, the power-factor status is shown next to the PF value through its
             // own summary formatter.
-            BizBinding.AddBindings(_watch.PfStatusA, f => f.Text3rd,
+            BizBinding.AddBindings<UserBoardAlter, PfStatus, string>(_watch.PfStatusA, f => f.Text3rd,
                 this.usbPf, f => f.ToDisplayStringForSummary());
 
             // Energy

@@ -1,0 +1,169 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using LanvoNix.Modbus.A2500.Measure;
+using LanvoNix.Presentation;
+
+namespace LanvoNix.View.A2500.Measure
+{
+    /// <summary>
+    /// The TEMP module's panel: the six sensors (validity, inside temperature, difference), the
+    /// outside temperature and the digital input and output words.
+    /// </summary>
+    [ToolboxItem(false)]
+    public partial class MeasTempSubview : UserControl, IMeasSubview, IMeasStuff
+    {
+        readonly int _hMain;
+        readonly int _hSummary;
+        bool _shrinking;
+
+        public MeasTempSubview()
+        {
+            InitializeComponent();
+            InitializeBindings();
+
+            _hMain = pMain.Height;
+            _hSummary = pSummary.Height;
+
+            Shrinking = false;
+            this.SetStyleRoundedBorder(_ConstantsMeas.Boarder, false, false, false, false);
+        }
+
+        readonly MeasTempWatch _watch = new MeasTempWatch();
+
+        void InitializeBindings()
+        {
+            ulTsen1.Bind(_watch.Tsen1Validity, _watch.Tsen1TempInside, _watch.Tsen1TempDiff);
+            ulTsen2.Bind(_watch.Tsen2Validity, _watch.Tsen2TempInside, _watch.Tsen2TempDiff);
+            ulTsen3.Bind(_watch.Tsen3Validity, _watch.Tsen3TempInside, _watch.Tsen3TempDiff);
+            ulTsen4.Bind(_watch.Tsen4Validity, _watch.Tsen4TempInside, _watch.Tsen4TempDiff);
+            ulTsen5.Bind(_watch.Tsen5Validity, _watch.Tsen5TempInside, _watch.Tsen5TempDiff);
+            ulTsen6.Bind(_watch.Tsen6Validity, _watch.Tsen6TempInside, _watch.Tsen6TempDiff);
+
+            ulTempOutside.Bind(_watch.TempOutside);
+            BizBinding.AddBindings(_watch.TempUnit, f => f.Text, ulTempOutside, _ConstantsMeas.ConvTemp);
+            ulNumberOfTsen.Bind(_watch.NumberOfTsen);
+
+            ulDIState.Bind(_watch.DIState);
+            ulDIOnHold.Bind(_watch.DIOnHold);
+            ulDIOffHold.Bind(_watch.DIOffHold);
+            ulDINumberOfPulse.Bind(_watch.DINumberOfPulse);
+            ulDOState.Bind(_watch.DOState);
+            ulDONumberOfPulse.Bind(_watch.DONumberOfPulse);
+
+            BizBinding.AddBindings(_watch.TempOutside, f => f.Text, usbTempOutside, null);
+            BizBinding.AddBindings(_watch.TempUnit, f => f.Text, userShape3, _ConstantsMeas.ConvTemp);
+        }
+
+        public ushort ModuleID { get; set; }
+
+        public MeasModuleType ModuleType => MeasModuleType.TEMP;
+
+        /// <summary>
+        /// TEMP gets this panel whatever the supply, so the supply is taken from the data.
+        /// </summary>
+        public Modbus.A2500.VoltageType ModuleVoltage { get; set; }
+
+        public void Apply(StuffMeas data)
+        {
+            var target = data as StuffMeasTemp;
+            ModuleID = target?.ModuleID ?? ushort.MaxValue;
+            ModuleVoltage = target?.ModuleVoltage ?? (Modbus.A2500.VoltageType)ushort.MaxValue;
+
+            string title = _ConstantsMeas.GetTitle(data);
+            if (!string.IsNullOrWhiteSpace(title))
+            {
+                usTopMax.Text = title;
+                usTopMin.Text = title;
+            }
+
+            _watch.ApplyChanges(target);
+        }
+
+        #region Library
+
+        public bool Shrinking
+        {
+            get { return _shrinking; }
+            set
+            {
+                _shrinking = value;
+                DoShrink();
+            }
+        }
+
+        void DoShrink()
+        {
+            if (_shrinking)
+            {
+                pMain.Visible = false;
+
+                pMain.Dock = DockStyle.Bottom;
+                pSummary.Dock = DockStyle.Fill;
+
+                pSummary.Visible = true;
+
+                Height = _hSummary + Padding.Vertical;
+
+                Margin = new Padding(0, 0, 0, 5);
+            }
+            else
+            {
+                pSummary.Visible = false;
+
+                pSummary.Dock = DockStyle.Bottom;
+                pMain.Dock = DockStyle.Fill;
+
+                pMain.Visible = true;
+
+                Height = _hMain + Padding.Vertical;
+
+                Margin = new Padding(0, 0, 0, 5);
+            }
+
+            if (ShrinkingChanged != null) ShrinkingChanged(this, EventArgs.Empty);
+        }
+
+        #endregion
+
+        #region Event
+
+        public event EventHandler ShrinkingChanged;
+
+        // Event handlers must accept sender and EventArgs e.
+        // ReSharper disable UnusedParameter.Local
+
+        void UbMaximize_Click(object sender, EventArgs e)
+        {
+            Shrinking = false;
+        }
+
+        void UbMinimize_Click(object sender, EventArgs e)
+        {
+            Shrinking = true;
+        }
+
+        void UsTopMax_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left) Shrinking = true;
+        }
+
+        void UsTopMin_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left) Shrinking = false;
+        }
+
+        void UbClose_Click(object sender, EventArgs e)
+        {
+            Visible = false;
+        }
+
+        void UbCloseAlter_Click(object sender, EventArgs e)
+        {
+            Visible = false;
+        }
+
+        // ReSharper restore UnusedParameter.Local
+        #endregion
+    }
+}
