@@ -781,7 +781,7 @@ namespace LanvoNix.View.A2500.Measure
             this.usbTempOutside.Text = "0.000";
             this.usbTempOutside.Text1st = null;
             this.usbTempOutside.Text2nd = "Outside";
-            this.usbTempOutside.Text3rd = null;
+            this.usbTempOutside.Text3rd = "°C";
             this.usbTempOutside.UseGraphicPath = true;
             this.usbTempOutside.UseGraphicPath1st = true;
             // 

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
 
@@ -52,7 +53,7 @@ namespace LanvoNix.View.A2500.Measure
             ulDONumberOfPulse.Bind(_watch.DONumberOfPulse);
 
             BizBinding.AddBindings(_watch.TempOutside, f => f.Text, usbTempOutside, null);
-            BizBinding.AddBindings(_watch.TempUnit, f => f.Text, userShape3, _ConstantsMeas.ConvTemp);
+            BizBinding.AddBindings<UserBoardAlter, TempUnit, string>(_watch.TempUnit, f => f.Text3rd, usbTempOutside, f => f.GetUnit());
         }
 
         public ushort ModuleID { get; set; }
@@ -62,13 +63,13 @@ namespace LanvoNix.View.A2500.Measure
         /// <summary>
         /// TEMP gets this panel whatever the supply, so the supply is taken from the data.
         /// </summary>
-        public Modbus.A2500.VoltageType ModuleVoltage { get; set; }
+        public VoltageType ModuleVoltage { get; set; }
 
         public void Apply(StuffMeas data)
         {
             var target = data as StuffMeasTemp;
             ModuleID = target?.ModuleID ?? ushort.MaxValue;
-            ModuleVoltage = target?.ModuleVoltage ?? (Modbus.A2500.VoltageType)ushort.MaxValue;
+            ModuleVoltage = target?.ModuleVoltage ?? (VoltageType)ushort.MaxValue;
 
             string title = _ConstantsMeas.GetTitle(data);
             if (!string.IsNullOrWhiteSpace(title))
