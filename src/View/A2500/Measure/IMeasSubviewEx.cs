@@ -80,7 +80,8 @@ namespace LanvoNix.View.A2500.Measure {
                     break;
 
                 // The DC panels of CM1P and CM3P, the three-feeder CM3P panel, the general
-                // three-phase CM3P panel and the CMS panels are not in the code: these get null.
+                // three-phase CM3P panel and the CMS 1P2F and 3P4W panels are not in the code:
+                // these get null.
                 case MeasModuleType.CM3P_OnePhase:
                     break;
                 case MeasModuleType.CMD3P_OnePhase:
@@ -109,7 +110,13 @@ namespace LanvoNix.View.A2500.Measure {
                     }
                     break;
 
+                // The CMS types are AC only; a DC supply returns null.
                 case MeasModuleType.CMS1P3F_OnePhase:
+                    if (isModuleVoltageInAc) {
+                        var m = new MeasCm1P3FAcSubview();
+                        m.Apply(data as StuffMeasCm1P3FAc);
+                        return m;
+                    }
                     break;
                 case MeasModuleType.CMS1P2F_OnePhase:
                     break;
