@@ -1,6 +1,4 @@
-using System;
 using System.ComponentModel;
-using System.Windows.Forms;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
 
@@ -11,22 +9,13 @@ namespace LanvoNix.View.A2500.Measure
     /// line-to-neutral and line-to-line voltages of all phases, and the frequency.
     /// </summary>
     [ToolboxItem(false)]
-    public partial class MeasMcuAcSubview : UserControl, IMeasSubview, IMeasStuff, Modbus.A2500.IMeasWiring
+    public partial class MeasMcuAcSubview : MeasSubviewCollapsible, IMeasSubview, IMeasStuff, Modbus.A2500.IMeasWiring
     {
-        readonly int _hMain;
-        readonly int _hSummary;
-        bool _shrinking;
-
         public MeasMcuAcSubview()
         {
             InitializeComponent();
             InitializeBindings();
-
-            _hMain = pMain.Height;
-            _hSummary = pSummary.Height;
-
-            Shrinking = false;
-            this.SetStyleRoundedBorder(_ConstantsMeas.Boarder, false, false, false, false);
+            InitializeCollapse(pMain, pSummary);
         }
 
         readonly MeasMcuAcWatch _watch = new MeasMcuAcWatch();
@@ -87,91 +76,5 @@ namespace LanvoNix.View.A2500.Measure
             _watch.ResetFormat();
             _watch.ApplyChanges(summary);
         }
-
-        #region Library
-
-        public bool Shrinking
-        {
-            get { return _shrinking; }
-            set
-            {
-                _shrinking = value;
-                DoShrink();
-            }
-        }
-
-        void DoShrink()
-        {
-            if (_shrinking)
-            {
-                pMain.Visible = false;
-
-                pMain.Dock = DockStyle.Bottom;
-                pSummary.Dock = DockStyle.Fill;
-
-                pSummary.Visible = true;
-
-                Height = _hSummary + Padding.Vertical;
-
-                Margin = new Padding(0, 0, 0, 5);
-            }
-            else
-            {
-                pSummary.Visible = false;
-
-                pSummary.Dock = DockStyle.Bottom;
-                pMain.Dock = DockStyle.Fill;
-
-                pMain.Visible = true;
-
-                Height = _hMain + Padding.Vertical;
-
-                Margin = new Padding(0, 0, 0, 5);
-            }
-
-            if (ShrinkingChanged != null) ShrinkingChanged(this, EventArgs.Empty);
-        }
-
-        #endregion
-
-        #region Event
-
-        public event EventHandler ShrinkingChanged;
-
-        // Event handlers must accept sender and EventArgs e.
-        // ReSharper disable UnusedParameter.Local
-
-        void UbMaximize_Click(object sender, EventArgs e)
-        {
-            Shrinking = false;
-        }
-
-        void UbMinimize_Click(object sender, EventArgs e)
-        {
-            Shrinking = true;
-        }
-
-        void UsTopMax_MouseDoubleClick(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left) Shrinking = true;
-        }
-
-        void UsTopMin_MouseDoubleClick(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left) Shrinking = false;
-        }
-
-        void UbClose_Click(object sender, EventArgs e)
-        {
-            Visible = false;
-        }
-
-        void UbCloseAlter_Click(object sender, EventArgs e)
-        {
-            Visible = false;
-        }
-
-        // ReSharper restore UnusedParameter.Local
-        #endregion
     }
 }
