@@ -59,6 +59,11 @@ namespace LanvoNix.View.A2500.Measure {
                         m.Apply(data as StuffMeasCm1PAc);
                         return m;
                     }
+                    if (isModuleVoltageInDc) {
+                        var m = new MeasCm1PDcSubview();
+                        m.Apply(data as StuffMeasCm1PDc);
+                        return m;
+                    }
                     break;
 
                 // CMD1P and CMZ1P share the CM1P panels and data types with CM1P; only the module
@@ -69,6 +74,11 @@ namespace LanvoNix.View.A2500.Measure {
                         m.Apply(data as StuffMeasCm1PAc);
                         return m;
                     }
+                    if (isModuleVoltageInDc) {
+                        var m = new MeasCm1PDcSubview();
+                        m.Apply(data as StuffMeasCm1PDc);
+                        return m;
+                    }
                     break;
 
                 case MeasModuleType.CMZ1P_OnePhase:
@@ -77,11 +87,15 @@ namespace LanvoNix.View.A2500.Measure {
                         m.Apply(data as StuffMeasCm1PAc);
                         return m;
                     }
+                    if (isModuleVoltageInDc) {
+                        var m = new MeasCm1PDcSubview();
+                        m.Apply(data as StuffMeasCm1PDc);
+                        return m;
+                    }
                     break;
 
-                // The DC panels of CM1P and CM3P, the three-feeder CM3P panel, the general
-                // three-phase CM3P panel and the CMS 1P2F and 3P4W panels are not in the code:
-                // these get null.
+                // The CM3P DC panel, the three-feeder CM3P panel, the general three-phase CM3P
+                // panel and the CMS 1P2F and 3P4W panels are not in the code: these get null.
                 case MeasModuleType.CM3P_OnePhase:
                     break;
                 case MeasModuleType.CMD3P_OnePhase:
