@@ -18,7 +18,7 @@ namespace LanvoNix.View.A2500.Measure {
             bool isModuleVoltageInAc = data.ModuleVoltage == VoltageType.AC;
             bool isModuleVoltageInDc = data.ModuleVoltage == VoltageType.DC;
             // ushort.MaxValue marks "wiring unknown" for data that does not implement IMeasWiring;
-            // it never equals 2.
+            // it never equals 2, so such data always falls through to the general wiring panel.
             ushort moduleWiringValue = ushort.MaxValue;
 
             var isDuality = (data as IMeasWiring);
@@ -27,7 +27,9 @@ namespace LanvoNix.View.A2500.Measure {
             switch (data.ModuleType) {
                 case MeasModuleType.MCU:
                     if (isModuleVoltageInAc) {
-                        // Only wiring value 2 has a panel; other AC wirings get null.
+                        // Wiring value 2 gets its own panel; every other value, including the
+                        // unknown marker, goes to the general panel below, which receives the
+                        // value through ModuleWiringValue.
                         if (moduleWiringValue == 2) {
                             var m = new MeasMcuAcSubview1P2W();
                             // The "as" cast yields null when data is not the matching StuffMeas
@@ -36,6 +38,13 @@ namespace LanvoNix.View.A2500.Measure {
                             m.Apply(data as StuffMeasMcuAc);
                             return m;
                         }
+                    }
+                    // Reached for AC when the wiring is not 2; the order matters, because testing
+                    // this first would hide the 1P2W panel.
+                    if (isModuleVoltageInAc) {
+                        var m = new MeasMcuAcSubview() { ModuleWiringValue = moduleWiringValue };
+                        m.Apply(data as StuffMeasMcuAc);
+                        return m;
                     }
                     if (isModuleVoltageInDc) {
                         var m = new MeasMcuDcSubview();
@@ -50,6 +59,11 @@ namespace LanvoNix.View.A2500.Measure {
                         m.Apply(data as StuffMeasCm1PAc);
                         return m;
                     }
+                    if (isModuleVoltageInDc) {
+                        var m = new MeasCm1PDcSubview();
+                        m.Apply(data as StuffMeasCm1PDc);
+                        return m;
+                    }
                     break;
 
                 // CMD1P and CMZ1P share the CM1P panels and data types with CM1P; only the module
@@ -60,6 +74,11 @@ namespace LanvoNix.View.A2500.Measure {
                         m.Apply(data as StuffMeasCm1PAc);
                         return m;
                     }
+                    if (isModuleVoltageInDc) {
+                        var m = new MeasCm1PDcSubview();
+                        m.Apply(data as StuffMeasCm1PDc);
+                        return m;
+                    }
                     break;
 
                 case MeasModuleType.CMZ1P_OnePhase:
@@ -68,9 +87,15 @@ namespace LanvoNix.View.A2500.Measure {
                         m.Apply(data as StuffMeasCm1PAc);
                         return m;
                     }
+                    if (isModuleVoltageInDc) {
+                        var m = new MeasCm1PDcSubview();
+                        m.Apply(data as StuffMeasCm1PDc);
+                        return m;
+                    }
                     break;
 
-                // The CM3P, CMS, TEMP and DC CM1P panels are not in the code: these get null.
+                // The CM3P DC panel, the three-feeder CM3P panel, the general three-phase CM3P
+                // panel and the CMS 1P2F and 3P4W panels are not in the code: these get null.
                 case MeasModuleType.CM3P_OnePhase:
                     break;
                 case MeasModuleType.CMD3P_OnePhase:
@@ -78,19 +103,41 @@ namespace LanvoNix.View.A2500.Measure {
                 case MeasModuleType.CMZ3P_OnePhase:
                     break;
 
+                // Three-phase CM3P has no DC branch, so a DC module of this type leaves the switch
+                // and gets null.
                 case MeasModuleType.CM3P_ThreePhase:
+                    if (isModuleVoltageInAc) {
+                        if (moduleWiringValue == 2) {
+                            var m = new MeasCm3PAc3PhaseSubview1P2W();
+                            m.Apply(data as StuffMeasCm3PAc3Phase);
+                            return m;
+                        }
+                    }
                     break;
                 case MeasModuleType.CMZ3P_ThreePhase:
+                    if (isModuleVoltageInAc) {
+                        if (moduleWiringValue == 2) {
+                            var m = new MeasCm3PAc3PhaseSubview1P2W();
+                            m.Apply(data as StuffMeasCm3PAc3Phase);
+                            return m;
+                        }
+                    }
                     break;
 
+                // The CMS types are AC only; a DC supply returns null.
                 case MeasModuleType.CMS1P3F_OnePhase:
+                    if (isModuleVoltageInAc) {
+                        var m = new MeasCm1P3FAcSubview();
+                        m.Apply(data as StuffMeasCm1P3FAc);
+                        return m;
+                    }
                     break;
                 case MeasModuleType.CMS1P2F_OnePhase:
                     break;
                 case MeasModuleType.CMS3P4W_ThreePhase:
                     break;
 
-                // DCM and GW build their panel without checking ModuleVoltage, so AC and DC
+                // DCM, TEMP and GW build their panel without checking ModuleVoltage, so AC and DC
                 // supplies get the same panel.
                 case MeasModuleType.DCM:
                     var dcm = new MeasDcmSubview();
@@ -98,7 +145,9 @@ namespace LanvoNix.View.A2500.Measure {
                     return dcm;
 
                 case MeasModuleType.TEMP:
-                    break;
+                    var temp = new MeasTempSubview();
+                    temp.Apply(data as StuffMeasTemp);
+                    return temp;
 
                 case MeasModuleType.GW:
                     var gw = new MeasGwSubviewV2();
