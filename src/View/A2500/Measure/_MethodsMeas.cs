@@ -212,7 +212,7 @@ namespace LanvoNix.View.A2500.Measure
         }
 
         internal static void BindUpper(UserLabelQuintupleMulti uq,
-                                       XObject xo1, XObject xo2, XObject xo3, XObject xo4,
+                                       XObject xo1, XObject xo2, XObject xo3, XObject xo4 = null,
                                        IParseProvider conv = null)
         {
             if (xo1 != null)

@@ -140,6 +140,8 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
             {
                 // MCU
                 case MeasModuleType.MCU:
+                    if (isAC)
+                        return new InfoMeasCtor(StuffMeasMcuAcPeak.MakeWords, StuffMeasMcuAcPeak.MakeStuff);
                     if (isDC)
                         return new InfoMeasCtor(StuffMeasMcuDcPeak.MakeWords, StuffMeasMcuDcPeak.MakeStuff);
                     break;
@@ -154,8 +156,8 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
                         return new InfoMeasCtor(StuffMeasCm1PDcPeak.MakeWords, StuffMeasCm1PDcPeak.MakeStuff);
                     break;
 
-                // The AC MCU, CM3P, CMS 1P3F/3P4W, GW and DCM peak records are not in the code:
-                // these types get no layout.
+                // The CM3P three-phase (and CMS 3P4W), CM3P DC and DCM peak records exist
+                // nowhere: these types get no layout.
 
                 // CM 3P AC 3phase
                 case MeasModuleType.CM3P_ThreePhase:
@@ -167,10 +169,14 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
                 case MeasModuleType.CM3P_OnePhase:
                 case MeasModuleType.CMD3P_OnePhase:
                 case MeasModuleType.CMZ3P_OnePhase:
+                    if (isAC)
+                        return new InfoMeasCtor(StuffMeasCm3PAc3FeederPeak.MakeWords, StuffMeasCm3PAc3FeederPeak.MakeStuff);
                     break;
 
                 // CM 1P 3F combined
                 case MeasModuleType.CMS1P3F_OnePhase:
+                    if (isAC)
+                        return new InfoMeasCtor(StuffMeasCm1P3FAcPeak.MakeWords, StuffMeasCm1P3FAcPeak.MakeStuff);
                     break;
 
                 // CM 1P 2F combined
@@ -178,6 +184,10 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
                     if (isAC)
                         return new InfoMeasCtor(StuffMeasCm1P2FAcPeak.MakeWords, StuffMeasCm1P2FAcPeak.MakeStuff);
                     break;
+
+                // GW
+                case MeasModuleType.GW:
+                    return new InfoMeasCtor(StuffMeasGwPeak.MakeWords, StuffMeasGwPeak.MakeStuff);
 
                 // TEMP
                 case MeasModuleType.TEMP:

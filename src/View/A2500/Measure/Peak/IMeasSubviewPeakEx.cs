@@ -17,41 +17,53 @@ namespace LanvoNix.View.A2500.Measure.Peak
             bool isAc = (data.ModuleVoltage == VoltageType.AC);
             bool isDc = (data.ModuleVoltage == VoltageType.DC);
 
-            // Data without IMeasWiring keeps ushort.MaxValue.
+            // Data without IMeasWiring keeps ushort.MaxValue. That never equals 2, so such AC data
+            // gets the general panel.
             ushort wiring = ushort.MaxValue;
             var info = data as IMeasWiring; if (info != null) wiring = info.ModuleWiringValue;
 
 
             switch (data.ModuleType)
             {
-                // Only the CM1P AC and CMS 1P2F peak panels and records are in the code; the other
-                // types get null. If the data's runtime type differs, the as-cast passes null to
-                // Apply.
-                case MeasModuleType.MCU:
+                // The wiring == 2 test must come before the plain isAc branch, which would also
+                // match. If the data's runtime type differs, the as-cast passes null to Apply.
+                // The CM3P three-phase, CM3P DC, CMS 3P4W and DCM peak panels and records exist
+                // nowhere: those types get null.
+                case MeasModuleType.MCU: if (isAc && wiring == 2) { var c = new MeasMcuAcSubviewPeak1P2W(); c.Apply(data as StuffMeasMcuAcPeak); return c; }
+                                         if (isAc             ) { var c = new MeasMcuAcSubviewPeak   () { WiringValue = wiring }; c.Apply(data as StuffMeasMcuAcPeak); return c; }
+                                         if (isDc             ) { var c = new MeasMcuDcSubviewPeak   (); c.Apply(data as StuffMeasMcuDcPeak); return c; }
                                          break;
                 case MeasModuleType.CMZ1P_OnePhase: if (isAc) { var c = new MeasCm1PAcSubviewPeak(); c.Apply(data as StuffMeasCm1PAcPeak); return c; }
+                                                    if (isDc) { var c = new MeasCm1PDcSubviewPeak(); c.Apply(data as StuffMeasCm1PDcPeak); return c; }
                                                     break;
                 case MeasModuleType.CMD1P_OnePhase: if (isAc) { var c = new MeasCm1PAcSubviewPeak(); c.Apply(data as StuffMeasCm1PAcPeak); return c; }
+                                                    if (isDc) { var c = new MeasCm1PDcSubviewPeak(); c.Apply(data as StuffMeasCm1PDcPeak); return c; }
                                                     break;
                 case MeasModuleType.CM1P_OnePhase: if (isAc) { var c = new MeasCm1PAcSubviewPeak(); c.Apply(data as StuffMeasCm1PAcPeak); return c; }
+                                                   if (isDc) { var c = new MeasCm1PDcSubviewPeak(); c.Apply(data as StuffMeasCm1PDcPeak); return c; }
                                                    break;
-                case MeasModuleType.CM3P_OnePhase:
+                case MeasModuleType.CM3P_OnePhase: if (isAc) { var c = new MeasCm3PAc3FeederSubviewPeak(); c.Apply(data as StuffMeasCm3PAc3FeederPeak); return c; }
                                                    break;
-                case MeasModuleType.CMD3P_OnePhase:
+                case MeasModuleType.CMD3P_OnePhase: if (isAc) { var c = new MeasCm3PAc3FeederSubviewPeak(); c.Apply(data as StuffMeasCm3PAc3FeederPeak); return c; }
                                                     break;
-                case MeasModuleType.CMZ3P_OnePhase:
+                case MeasModuleType.CMZ3P_OnePhase: if (isAc) { var c = new MeasCm3PAc3FeederSubviewPeak(); c.Apply(data as StuffMeasCm3PAc3FeederPeak); return c; }
                                                     break;
                 case MeasModuleType.CM3P_ThreePhase:
                                                      break;
                 case MeasModuleType.CMZ3P_ThreePhase:
                                                       break;
 
-                case MeasModuleType.CMS1P3F_OnePhase:
+                case MeasModuleType.CMS1P3F_OnePhase: if (isAc) { var c = new MeasCm1P3FAcSubviewPeak(); c.Apply(data as StuffMeasCm1P3FAcPeak); return c; }
                                                       break;
                 case MeasModuleType.CMS1P2F_OnePhase: if (isAc) { var c = new MeasCm1P2FAcSubviewPeak(); c.Apply(data as StuffMeasCm1P2FAcPeak); return c; }
                                                       break;
                 case MeasModuleType.CMS3P4W_ThreePhase:
                                                         break;
+                
+                //ac or dc
+                case MeasModuleType.GW:   { var c = new MeasGwSubviewPeak  (); c.Apply(data as StuffMeasGwPeak  ); return c; }
+                // Like GW above, TEMP gets a panel regardless of voltage.
+                case MeasModuleType.TEMP: { var c = new MeasTempSubviewPeak(); c.Apply(data as StuffMeasTempPeak); return c; }
             }
 
             return null;
