@@ -4,7 +4,8 @@ using LanvoNix.View.Parsers;
 namespace LanvoNix.View.A2500.Measure.Peak
 {
     /// <summary>
-    /// Highest and lowest readings of a CM module's three single-phase feeders, each with its timestamp, and each feeder's phase.
+    /// Highest and lowest readings of a CM module's three single-phase feeders, each with its
+    /// timestamp, and each feeder's phase.
     /// </summary>
     public class MeasCm3PAc3FeederWatchPeak : Watchable<StuffMeasCm3PAc3FeederPeak>
     {
