@@ -5,6 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 
 using LanvoNix.Main.Meas;
+using LanvoNix.View.A3700N.Measure.Recorder;
 
 namespace LanvoNix.View.A2500.Measure.Recorder
 {
