@@ -120,7 +120,7 @@ namespace LanvoNix.View.A2500.Measure
             this.usTopMax.Offset = new System.Drawing.Point(13, 0);
             this.usTopMax.Size = new System.Drawing.Size(852, 17);
             this.usTopMax.TabIndex = 0;
-            this.usTopMax.Text = "Accura 2500 Main";
+            this.usTopMax.Text = "A2500 Main";
             this.usTopMax.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.UsTopMax_MouseDoubleClick);
             // 
             // usTitleVLN
@@ -631,7 +631,7 @@ namespace LanvoNix.View.A2500.Measure
             this.usTopMin.Offset = new System.Drawing.Point(13, 0);
             this.usTopMin.Size = new System.Drawing.Size(303, 17);
             this.usTopMin.TabIndex = 0;
-            this.usTopMin.Text = "Accura 2500 Main";
+            this.usTopMin.Text = "A2500 Main";
             this.usTopMin.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.UsTopMin_MouseDoubleClick);
             // 
             // ubCloseAlter
