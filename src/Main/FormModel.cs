@@ -220,7 +220,7 @@ namespace LanvoNix.Main
 
         /// <summary>
         /// Creates the entry's screen from its type, hands it the addresses and the authority, and
-        /// shows it in the views area.
+        /// shows it in the views area; under Mono its grids get the CellParsing of their commits.
         /// </summary>
         public Control OpenView(AMenuConfig<TType> config)
         {
@@ -240,6 +240,7 @@ namespace LanvoNix.Main
             if (auth != null) auth.Transform(UserAuthority.Level != AuthorityLevel.Zero, UserAuthority.Level == AuthorityLevel.Developer);
 
             BindReporter(view);
+            view.AddEventCellParsing_Mono();
             _views.Controls.Add(view);
             LayoutViews();
             Assign(view);

@@ -735,6 +735,48 @@ namespace LanvoNix.View
             };
         }
 
+        /// <summary>
+        /// Mono's DataGridView never raises CellParsing: its commit converts the typed text
+        /// itself, raises CellValidating and then stores what it converted. Under Mono the grids
+        /// in the control, and in controls added to it later, have CellParsing raised there with
+        /// the typed text; a value the handlers apply goes into the cell in place of Mono's, and
+        /// the edit ends as a commit would.
+        /// </summary>
+        internal static void AddEventCellParsing_Mono(this Control it)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+                return;
+
+            var dv = it as DataGridView;
+            if (dv == null) {
+                it.ControlAdded += (ss, ee) => ee.Control.AddEventCellParsing_Mono();
+                foreach (Control child in it.Controls)
+                    child.AddEventCellParsing_Mono();
+                return;
+            }
+
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            dv.CellValidating += (ss, ee) => {
+
+                // A commit outside edit mode, or one a handler refused, parses nothing.
+                if (ee.Cancel || !dv.IsCurrentCellInEditMode)
+                    return;
+
+                DataGridViewCell cell = dv.CurrentCell;
+                var parsing = new DataGridViewCellParsingEventArgs(cell.RowIndex, cell.ColumnIndex, cell.EditedFormattedValue, cell.ValueType, cell.InheritedStyle);
+                typeof(DataGridView).GetMethod("OnCellParsing", flags).Invoke(dv, new object[] { parsing });
+                if (!parsing.ParsingApplied)
+                    return;
+
+                // Cancelling keeps Mono from storing its own conversion; the edit is left first,
+                // so the cell shows the stored value.
+                ee.Cancel = true;
+                dv.CancelEdit();
+                cell.Value = parsing.Value;
+                typeof(DataGridView).GetMethod("OnCellEndEdit", flags).Invoke(dv, new object[] { new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+            };
+        }
+
 
         // Monitor the convertion from binding
         private static void LinkEvents(

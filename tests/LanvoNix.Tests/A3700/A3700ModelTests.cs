@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using LanvoNix.Main;
+using LanvoNix.Menu;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700;
 using LanvoNix.Modbus.A3700.Measured;
@@ -15,6 +18,7 @@ using LanvoNix.View.A3700.DataBackup;
 using LanvoNix.View.A3700.Module.Setup;
 using LanvoNix.View.A3700.Ring;
 using Xunit;
+using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A3700
 {
@@ -124,6 +128,38 @@ namespace LanvoNix.Tests.A3700
                 device.SetDISetup(edited);
                 Assert.Equal(Polarity.Standard, device.GetDISetup(2).Channels[0].InputPolarity);
                 Assert.Equal(0x12, client.ReadHoldingRegisters(62035, 1)[0]);
+            }
+        }
+
+        // Module Setup opened from the window: a typed Active Width is clamped by its range rule
+        // (10..255) on commit, and the cell leaves edit mode.
+        [Fact]
+        public void ModuleSetupClampsATypedActiveWidth()
+        {
+            using (var slave = new ModbusSlaveProcess("62035=0x12", "6252=4", "6253=1", "6254=30", "6255=2", "6256=500", "6258=1"))
+            using (var form = new FormA3700())
+            {
+                try
+                {
+                    form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
+                    form.Show();
+                    var view = form.OpenView(MenuConfigA3700.GetA3700Menu().Single(f => f.Menu == MenuTypeA3700.ModuleSetup));
+                    WaitFor(() => _MyExtensions.GetAllControls(view, false).OfType<ViewSubSetupDI>().Any());
+                    var sub = _MyExtensions.GetAllControls(view, false).OfType<ViewSubSetupDI>().Single();
+                    var grid = Field<DataGridView>(sub, "dvSetup");
+
+                    grid.CurrentCell = grid[Field<DataGridViewColumn>(sub, "colActiveWidth").Index, 0];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "999";
+                    grid.EndEdit();
+
+                    Assert.False(grid.IsCurrentCellInEditMode);
+                    Assert.Equal((ushort)255, ((ChannelDI)grid.Rows[0].DataBoundItem).ActiveWidth);
+                }
+                finally
+                {
+                    ManagerTcpClientWithPort.Stop();
+                }
             }
         }
 

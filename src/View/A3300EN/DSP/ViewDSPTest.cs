@@ -49,7 +49,7 @@ namespace LanvoNix.View.A3300EN.DSP
             InitializeComponent();
 
             // Reflection depends on the private field name "_editingTextBox" and the static key
-            // "EventPreviewKeyDown". If either is renamed, GetValue gets null and the constructor
+            // "EventPreviewKeyDown" ("PreviewKeyDownEvent" under Mono). If either is renamed, GetValue gets null and the constructor
             // throws.
             RemoveClickEvent(utbInput);
             utbInput.PreviewKeyDown += utbInput_PreviewKeyDown;
@@ -275,7 +275,7 @@ namespace LanvoNix.View.A3300EN.DSP
         {
             var editingInfo = typeof(UserTextBox).GetField("_editingTextBox", BindingFlags.Instance | BindingFlags.NonPublic);
             var editingObj = editingInfo.GetValue(tb);
-            var eventKeyDownInfo = typeof(Control).GetField("EventPreviewKeyDown", BindingFlags.NonPublic | BindingFlags.Static);
+            var eventKeyDownInfo = typeof(Control).GetField("EventPreviewKeyDown", BindingFlags.NonPublic | BindingFlags.Static) ?? typeof(Control).GetField("PreviewKeyDownEvent", BindingFlags.NonPublic | BindingFlags.Static);
             var eventKeyDown = eventKeyDownInfo.GetValue(editingObj);
 
             PropertyInfo propInfo = tb.GetType().GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
