@@ -736,11 +736,10 @@ namespace LanvoNix.View
         }
 
         /// <summary>
-        /// Mono's DataGridView never raises CellParsing: its commit converts the typed text
-        /// itself, raises CellValidating and then stores what it converted. Under Mono the grids
-        /// in the control, and in controls added to it later, have CellParsing raised there with
-        /// the typed text; a value the handlers apply goes into the cell in place of Mono's, and
-        /// the edit ends as a commit would.
+        /// Mono's DataGridView never raises CellParsing: its commit converts the typed text itself.
+        /// Under Mono the grids in the control, and in controls added to it later, have CellParsing
+        /// raised once for each commit, with the typed text, and a value its handlers apply goes
+        /// into the cell.
         /// </summary>
         internal static void AddEventCellParsing_Mono(this Control it)
         {
@@ -756,24 +755,46 @@ namespace LanvoNix.View
             }
 
             var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-            dv.CellValidating += (ss, ee) => {
-
-                // A commit outside edit mode, or one a handler refused, parses nothing.
-                if (ee.Cancel || !dv.IsCurrentCellInEditMode)
-                    return;
-
+            // The commit's CellParsing, from the time it is raised until its value is stored.
+            DataGridViewCellParsingEventArgs parsing = null;
+            Action parse = () => {
                 DataGridViewCell cell = dv.CurrentCell;
-                var parsing = new DataGridViewCellParsingEventArgs(cell.RowIndex, cell.ColumnIndex, cell.EditedFormattedValue, cell.ValueType, cell.InheritedStyle);
+                parsing = new DataGridViewCellParsingEventArgs(cell.RowIndex, cell.ColumnIndex, cell.EditedFormattedValue, cell.ValueType, cell.InheritedStyle);
                 typeof(DataGridView).GetMethod("OnCellParsing", flags).Invoke(dv, new object[] { parsing });
-                if (!parsing.ParsingApplied)
-                    return;
+            };
+            Action store = () => {
+                if (parsing.ParsingApplied)
+                    dv[parsing.ColumnIndex, parsing.RowIndex].Value = parsing.Value;
+                parsing = null;
+            };
 
-                // Cancelling keeps Mono from storing its own conversion; the edit is left first,
-                // so the cell shows the stored value.
-                ee.Cancel = true;
+            // Where Mono's conversion works, CellValidating comes next; Mono then stores its own
+            // value and ends the edit, and the handlers' value replaces it.
+            dv.CellValidating += (ss, ee) => {
+                if (!ee.Cancel && dv.IsCurrentCellInEditMode)
+                    parse();
+            };
+            dv.CellEndEdit += (ss, ee) => {
+                if (parsing != null)
+                    store();
+            };
+            // Where Mono's conversion or its store fails (an XObject cell takes no text), the commit
+            // ends in DataError with the edit still open: a value the handlers apply is stored and
+            // the edit is left as a commit would leave it.
+            dv.DataError += (ss, ee) => {
+                if (ee.Context != DataGridViewDataErrorContexts.Commit || !dv.IsCurrentCellInEditMode)
+                    return;
+                if (parsing == null)
+                    parse();
+                if (!parsing.ParsingApplied) {
+                    parsing = null;
+                    return;
+                }
+
                 dv.CancelEdit();
-                cell.Value = parsing.Value;
-                typeof(DataGridView).GetMethod("OnCellEndEdit", flags).Invoke(dv, new object[] { new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+                var args = new DataGridViewCellEventArgs(parsing.ColumnIndex, parsing.RowIndex);
+                store();
+                typeof(DataGridView).GetMethod("OnCellEndEdit", flags).Invoke(dv, new object[] { args });
             };
         }
 

@@ -49,8 +49,8 @@ namespace LanvoNix.View.A3300EN.DSP
             InitializeComponent();
 
             // Reflection depends on the private field name "_editingTextBox" and the static key
-            // "EventPreviewKeyDown" ("PreviewKeyDownEvent" under Mono). If either is renamed, GetValue gets null and the constructor
-            // throws.
+            // "EventPreviewKeyDown" ("PreviewKeyDownEvent" under Mono). If either is renamed,
+            // GetValue gets null and the constructor throws.
             RemoveClickEvent(utbInput);
             utbInput.PreviewKeyDown += utbInput_PreviewKeyDown;
             CMD = new BizDsp();
