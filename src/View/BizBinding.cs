@@ -735,6 +735,69 @@ namespace LanvoNix.View
             };
         }
 
+        /// <summary>
+        /// Mono's DataGridView never raises CellParsing: its commit converts the typed text itself.
+        /// Under Mono the grids in the control, and in controls added to it later, have CellParsing
+        /// raised once for each commit, with the typed text, and a value its handlers apply goes
+        /// into the cell.
+        /// </summary>
+        internal static void AddEventCellParsing_Mono(this Control it)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+                return;
+
+            var dv = it as DataGridView;
+            if (dv == null) {
+                it.ControlAdded += (ss, ee) => ee.Control.AddEventCellParsing_Mono();
+                foreach (Control child in it.Controls)
+                    child.AddEventCellParsing_Mono();
+                return;
+            }
+
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            // The commit's CellParsing, from the time it is raised until its value is stored.
+            DataGridViewCellParsingEventArgs parsing = null;
+            Action parse = () => {
+                DataGridViewCell cell = dv.CurrentCell;
+                parsing = new DataGridViewCellParsingEventArgs(cell.RowIndex, cell.ColumnIndex, cell.EditedFormattedValue, cell.ValueType, cell.InheritedStyle);
+                typeof(DataGridView).GetMethod("OnCellParsing", flags).Invoke(dv, new object[] { parsing });
+            };
+            Action store = () => {
+                if (parsing.ParsingApplied)
+                    dv[parsing.ColumnIndex, parsing.RowIndex].Value = parsing.Value;
+                parsing = null;
+            };
+
+            // Where Mono's conversion works, CellValidating comes next; Mono then stores its own
+            // value and ends the edit, and the handlers' value replaces it.
+            dv.CellValidating += (ss, ee) => {
+                if (!ee.Cancel && dv.IsCurrentCellInEditMode)
+                    parse();
+            };
+            dv.CellEndEdit += (ss, ee) => {
+                if (parsing != null)
+                    store();
+            };
+            // Where Mono's conversion or its store fails (an XObject cell takes no text), the commit
+            // ends in DataError with the edit still open: a value the handlers apply is stored and
+            // the edit is left as a commit would leave it.
+            dv.DataError += (ss, ee) => {
+                if (ee.Context != DataGridViewDataErrorContexts.Commit || !dv.IsCurrentCellInEditMode)
+                    return;
+                if (parsing == null)
+                    parse();
+                if (!parsing.ParsingApplied) {
+                    parsing = null;
+                    return;
+                }
+
+                dv.CancelEdit();
+                var args = new DataGridViewCellEventArgs(parsing.ColumnIndex, parsing.RowIndex);
+                store();
+                typeof(DataGridView).GetMethod("OnCellEndEdit", flags).Invoke(dv, new object[] { args });
+            };
+        }
+
 
         // Monitor the convertion from binding
         private static void LinkEvents(
