@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Presentation;
 using LanvoNix.Tests.Modbus;
+using LanvoNix.View.A3300EN.DSP;
 using LanvoNix.View.A3300EN.Measure;
 using Xunit;
 using static LanvoNix.Tests.Windows.Screens;
@@ -50,6 +51,27 @@ namespace LanvoNix.Tests.A3300
                         WaitFor(() => bottom.Text.StartsWith("Refresh"));
                         var vln = (UserLabelQuintuple)typeof(MeasBaseView).GetField("ulVLN", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
                         Assert.StartsWith("230.5", vln.Text1);
+                    }
+                });
+            }
+        }
+
+        [Fact]
+        public void DspTestScreenOpensAndSendsACommand()
+        {
+            using (var slave = new ModbusSlaveProcess("100=1234"))
+            {
+                OnPort(slave, () =>
+                {
+                    using (var form = new Form())
+                    using (var view = new ViewDSPTest())
+                    {
+                        form.Controls.Add(view);
+                        form.Show();
+                        view.AssignMany(new List<string> { "1" });
+                        Field<UserTextBox>(view, "utbInput").Text = "rd 100 1";
+                        typeof(ViewDSPTest).GetMethod("ubSend_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
+                        Assert.Contains("04D2", Field<TextBox>(view, "tbOutput").Text);
                     }
                 });
             }
