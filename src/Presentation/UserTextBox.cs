@@ -63,6 +63,15 @@ namespace LanvoNix.Presentation
         [DefaultValue(32767)]
         public int MaxLength { get => _editingTextBox.MaxLength; set => _editingTextBox.MaxLength = value; }
 
+        /// <summary>
+        /// Raised by the editing TextBox (the sender), where the keys are typed.
+        /// </summary>
+        public new event PreviewKeyDownEventHandler PreviewKeyDown
+        {
+            add => _editingTextBox.PreviewKeyDown += value;
+            remove => _editingTextBox.PreviewKeyDown -= value;
+        }
+
         [DefaultValue(false)]
         public bool ReadOnly { get => _readOnly; set { _readOnly = value; if (value) EndEdit(false); Invalidate(); } }
 

@@ -8,8 +8,8 @@ namespace LanvoNix
     public static class _MyExtensions
     {
         /// <summary>
-        /// The plain look shared by the grids: no row headers, no user-added or deleted rows,
-        /// whole-row selection, cells aligned and wrapped as given.
+        /// The plain look shared by the grids: no row headers, no user-added or deleted rows, cells
+        /// aligned and wrapped as given; the selection mode stays as the designer set it.
         /// </summary>
         public static void InitializeForDefault(this DataGridView dv,
             DataGridViewContentAlignment alignment = DataGridViewContentAlignment.MiddleCenter,
@@ -19,7 +19,6 @@ namespace LanvoNix
             dv.AllowUserToAddRows = false;
             dv.AllowUserToDeleteRows = false;
             dv.AllowUserToResizeRows = false;
-            dv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dv.BackgroundColor = System.Drawing.SystemColors.Window;
             dv.BorderStyle = BorderStyle.None;
             dv.DefaultCellStyle.Alignment = alignment;

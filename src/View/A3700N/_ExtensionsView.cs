@@ -9,7 +9,7 @@ namespace LanvoNix.View.A3700N
     public static class _ExtensionsView
     {
         /// <summary>
-        /// The read-only tables: the plain grid look, a whole row selected at a time.
+        /// The read-only tables: the plain grid look.
         /// </summary>
         public static void InitializeSpread(this DataGridView dv)
         {

@@ -22,5 +22,10 @@ namespace LanvoNix.Modbus.A3700.Module.Setup
         {
             return Type.GetHashCode();
         }
+
+        public override string ToString()
+        {
+            return Type.ToString();
+        }
     }
 }

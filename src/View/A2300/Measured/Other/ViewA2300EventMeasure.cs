@@ -109,9 +109,6 @@ namespace LanvoNix.View.A2300.Measured.Other
             };
 
             _MyExtensions.InitializeForDefault(dvManaged, DataGridViewContentAlignment.MiddleCenter, DataGridViewTriState.True);
-            // The helper selects full rows; the selection handler loads a chart for one selected
-            // cell, as the designer's cell selection gives.
-            dvManaged.SelectionMode = DataGridViewSelectionMode.CellSelect;
             dvManaged.DefaultCellStyle.ApplyStyle(_styleDefault);
 
             Font fontDetails = new Font(dvManaged.Font.FontFamily, 8f);
