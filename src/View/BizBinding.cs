@@ -739,7 +739,8 @@ namespace LanvoNix.View
         /// Mono's DataGridView never raises CellParsing: its commit converts the typed text itself.
         /// Under Mono the grids in the control, and in controls added to it later, have CellParsing
         /// raised once for each commit, with the typed text, and a value its handlers apply goes
-        /// into the cell.
+        /// into the cell. Mono also enters a clicked cell before it selects it: a plain click on a
+        /// cell-select grid selects the cell first, as .NET does, so CellEnter sees it selected.
         /// </summary>
         internal static void AddEventCellParsing_Mono(this Control it)
         {
@@ -753,6 +754,15 @@ namespace LanvoNix.View
                     child.AddEventCellParsing_Mono();
                 return;
             }
+
+            dv.MouseDown += (ss, ee) => {
+                var hit = dv.HitTest(ee.X, ee.Y);
+                if (ee.Button != MouseButtons.Left || Control.ModifierKeys != Keys.None || hit.Type != DataGridViewHitTestType.Cell
+                    || dv.SelectionMode != DataGridViewSelectionMode.CellSelect || dv.IsCurrentCellInEditMode)
+                    return;
+                dv.ClearSelection();
+                dv[hit.ColumnIndex, hit.RowIndex].Selected = true;
+            };
 
             var flags = BindingFlags.NonPublic | BindingFlags.Instance;
             // The commit's CellParsing, from the time it is raised until its value is stored.

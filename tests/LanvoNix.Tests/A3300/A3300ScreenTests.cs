@@ -76,5 +76,32 @@ namespace LanvoNix.Tests.A3300
                 });
             }
         }
+
+        // Enter typed in the input's editing box sends the command, and Up brings it back.
+        [Fact]
+        public void DspTestInputSendsOnEnterAndRecallsOnUp()
+        {
+            using (var slave = new ModbusSlaveProcess("100=1234"))
+            {
+                OnPort(slave, () =>
+                {
+                    using (var form = new Form())
+                    using (var view = new ViewDSPTest())
+                    {
+                        form.Controls.Add(view);
+                        form.Show();
+                        view.AssignMany(new List<string> { "1" });
+                        var editing = Field<TextBox>(Field<UserTextBox>(view, "utbInput"), "_editingTextBox");
+                        var press = typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                        editing.Text = "rd 100 1";
+                        press.Invoke(editing, new object[] { new PreviewKeyDownEventArgs(Keys.Enter) });
+                        Assert.Contains("04D2", Field<TextBox>(view, "tbOutput").Text);
+                        Assert.Equal(string.Empty, editing.Text);
+                        press.Invoke(editing, new object[] { new PreviewKeyDownEventArgs(Keys.Up) });
+                        Assert.Equal("rd 100 1", editing.Text);
+                    }
+                });
+            }
+        }
     }
 }
