@@ -12,6 +12,7 @@ using LanvoNix.Modbus.A3700.Module.Ctrl;
 using LanvoNix.Modbus.A3700.Module.Setup;
 using LanvoNix.Tests.Modbus;
 using LanvoNix.Util;
+using LanvoNix.View;
 using LanvoNix.View.A3700;
 using LanvoNix.View.A3700.Basic;
 using LanvoNix.View.A3700.DataBackup;
@@ -155,6 +156,40 @@ namespace LanvoNix.Tests.A3700
 
                     Assert.False(grid.IsCurrentCellInEditMode);
                     Assert.Equal((ushort)255, ((ChannelDI)grid.Rows[0].DataBoundItem).ActiveWidth);
+                }
+                finally
+                {
+                    ManagerTcpClientWithPort.Stop();
+                }
+            }
+        }
+
+        // Module Setup: an RTD module's Threshold takes a typed value and shows it as changed;
+        // the Channel column stays read-only.
+        [Fact]
+        public void ModuleSetupRtdThresholdIsEditable()
+        {
+            using (var slave = new ModbusSlaveProcess("62035=0x10"))
+            using (var form = new FormA3700())
+            {
+                try
+                {
+                    form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
+                    form.Show();
+                    var view = form.OpenView(MenuConfigA3700.GetA3700Menu().Single(f => f.Menu == MenuTypeA3700.ModuleSetup));
+                    WaitFor(() => _MyExtensions.GetAllControls(view, false).OfType<ViewSubSetupRTD>().Any());
+                    var sub = _MyExtensions.GetAllControls(view, false).OfType<ViewSubSetupRTD>().Single();
+                    var grid = Field<DataGridView>(sub, "dvChannel");
+
+                    var cell = grid[Field<DataGridViewColumn>(sub, "colThreshold").Index, 0];
+                    grid.CurrentCell = cell;
+                    Assert.True(grid.BeginEdit(true));
+                    grid.EditingControl.Text = "123";
+                    grid.EndEdit();
+
+                    Assert.Equal(123f, ((ChannelRTD)grid.Rows[0].DataBoundItem).Threshold);
+                    Assert.Equal(ViewConstant.StyleChanged.BackColor, cell.Style.BackColor);
+                    Assert.True(grid[Field<DataGridViewColumn>(sub, "colChannel").Index, 0].ReadOnly);
                 }
                 finally
                 {

@@ -91,8 +91,8 @@ namespace LanvoNix.View.A3700.Module.Setup
                 column.HeaderCell.Style.Font = smallestFont;
                 column.DefaultCellStyle.Alignment = comboTypeColumns.Contains(column) ?
                     DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleRight;
-                // Every dvChannel column is read-only at column level, and SetStyleColumnsRTD
-                // reopens threshold and hysteresis per cell.
+                // Every dvChannel column starts read-only, and SetStyleColumnsRTD reopens the
+                // threshold and hysteresis columns and their cells.
                 column.ReadOnly = comboTypeColumns.Contains(column);
                 column.DefaultCellStyle.ApplyStyle(_styleEditable);
             }
@@ -332,6 +332,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 var dvcIndex = (DvColumnIndexRTD)(ushort)cell.OwningColumn.Index;
                 if (enableIndices.Contains(dvcIndex))
                 {   // for threshold, hysteresis - editable
+                    cell.OwningColumn.ReadOnly = false;
                     cell.ReadOnly = false;
                 }
 
