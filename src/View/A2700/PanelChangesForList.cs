@@ -87,6 +87,10 @@ namespace LanvoNix.View
             }
 
             dv.AutoResizeRows();
+            // Mono sizes a row to its text alone but draws the text in whole lines 5 px inside the
+            // row (borders and margin), which drops the last line; the rows get those 5 px back.
+            foreach (DataGridViewRow r in dv.Rows)
+                r.Height += 5;
         }
 
         private DataGridViewRow CreateResultRow(DataGridView dv, params object[] values)

@@ -1,14 +1,20 @@
+using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using LanvoNix.Main;
+using LanvoNix.Menu;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700;
 using LanvoNix.Modbus.A3700.Module.Ctrl;
 using LanvoNix.Tests.Modbus;
+using LanvoNix.View;
 using LanvoNix.View.A3700;
 using LanvoNix.View.A3700.DataBackup;
 using LanvoNix.View.A3700.Module.Ctrl;
+using LanvoNix.View.Borderless;
 using Xunit;
 using static LanvoNix.Tests.Windows.Screens;
 
@@ -81,6 +87,64 @@ namespace LanvoNix.Tests.A3700
                 Assert.StartsWith("000C", (string)section.Prev);
                 Assert.StartsWith("000B", (string)section.Curr);
                 Assert.Equal(new object[] { (ushort)1, (ushort)77, (ushort)123 }, new[] { channel.SubunitID, channel.Prev, channel.Curr });
+            }
+        }
+
+        // Setup Data Backup restore, opened from the window: every row of the change list draws
+        // each line of its name (section or module title, channel, field) in its Item Name cell.
+        [Fact]
+        public void RestoreChangeListDrawsEveryLineOfTheNames()
+        {
+            using (var slave = new ModbusSlaveProcess("3001=11", "62020=0x12", "6004=123", "62035=0x10"))
+            using (var client = slave.Connect())
+            using (var form = new FormA3700())
+            {
+                try
+                {
+                    var address = "127.0.0.1:" + slave.TcpPort;
+                    form.SubstituteAddresses(new List<string> { address });
+                    form.Show();
+                    var view = (ViewDataBackup)form.OpenView(MenuConfigA3700.GetA3700Menu().Single(f => f.Menu == MenuTypeA3700.DataBackup));
+                    A3700Device device = client;
+                    var backup = new DataBackup { IPAddress = address, IPAddressBytes = new byte[] { 127, 0, 0, 1 }, Measurement = device.GetMeasurementSetup(), Module = device.GetSetupModule().Modules };
+                    client.WriteSingleRegister(3001, 12);
+                    client.WriteSingleRegister(6004, 77);
+
+                    // A drawn line of text is a run of pixel rows with dark ink in the name's cell.
+                    var names = new List<int>();
+                    var drawn = new List<int>();
+                    var timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        var popup = Application.OpenForms.OfType<FormPopupBox>().FirstOrDefault(f => f.Ctrl is PanelChangesForList && f.Visible);
+                        if (popup == null) return;
+                        timer.Dispose();
+                        var list = (DataGridView)popup.Ctrl.Controls.Find("dvChanges", true).Single();
+                        var column = list.Columns["colChangesName"].Index;
+                        using (var bitmap = new Bitmap(list.Width, list.Height))
+                        {
+                            list.DrawToBitmap(bitmap, new Rectangle(Point.Empty, list.Size));
+                            foreach (DataGridViewRow row in list.Rows)
+                            {
+                                var cell = list.GetCellDisplayRectangle(column, row.Index, false);
+                                var inked = Enumerable.Range(cell.Top, cell.Height).Select(y => Enumerable.Range(cell.Left, cell.Width).Any(x => bitmap.GetPixel(x, y).R < 128)).ToList();
+                                names.Add(((string)row.Cells[column].Value).Split(new[] { Environment.NewLine }, StringSplitOptions.None).Length);
+                                drawn.Add(inked.Where((f, i) => f && (i == 0 || !inked[i - 1])).Count());
+                            }
+                        }
+                        popup.DialogResult = DialogResult.Cancel;
+                    };
+                    timer.Start();
+                    typeof(ViewDataBackup).GetMethod("RestoreBackupData", Private).Invoke(view, new object[] { new List<DataBackup> { backup } });
+                    WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Restore"));
+
+                    Assert.Equal(new[] { 2, 3 }, names);
+                    Assert.Equal(names, drawn);
+                }
+                finally
+                {
+                    ManagerTcpClientWithPort.Stop();
+                }
             }
         }
     }
