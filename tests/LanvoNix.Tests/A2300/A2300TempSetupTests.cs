@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using LanvoNix.Main;
+using LanvoNix.Menu;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Tests.Modbus;
@@ -57,6 +59,32 @@ namespace LanvoNix.Tests.A2300
 
                 Member(view, "SetLambda", client);
                 Assert.Equal(55, client.ReadHoldingRegisters(1265, 1)[0]);
+            }
+        }
+
+        // Opened from the window, the setup grid keeps its designer's cell selection: a click
+        // selects that one cell by the time the grid enters it, as the range tooltip needs.
+        [Fact]
+        public void ClickingASetupCellSelectsItAsItEnters()
+        {
+            using (var slave = new ModbusSlaveProcess("972=1", "974=6001", "1014=3", "1112=1", "1114=3", "1154=6001", "1262=0x8000", "11049=6001"))
+            using (var form = new FormA2300())
+            {
+                form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
+                form.Show();
+                var view = (ViewA2300TEMPSetup)form.OpenView(MenuConfigA2300.GetA2300Menu().Single(f => f.Menu == MenuTypeA2300.TEMPSetup));
+                var grid = (DataGridView)Member(view, "dvSetup");
+                WaitFor(() => grid.Rows.Count > 0);
+
+                var selected = new List<int>();
+                grid.CellEnter += (s, e) => selected.Add(grid.SelectedCells.Count);
+                var cell = grid.GetCellDisplayRectangle(grid.ColumnCount - 1, 0, false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                foreach (var name in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+
+                Assert.Equal(new[] { 1 }, selected);
+                Assert.Equal(grid[grid.ColumnCount - 1, 0], grid.SelectedCells.Cast<DataGridViewCell>().Single());
             }
         }
     }
