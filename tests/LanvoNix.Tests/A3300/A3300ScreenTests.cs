@@ -56,8 +56,10 @@ namespace LanvoNix.Tests.A3300
             }
         }
 
+        // DSP Test sends by its Send button and by Enter typed in the input's editing box; Up
+        // brings the command back.
         [Fact]
-        public void DspTestScreenOpensAndSendsACommand()
+        public void DspTestScreenSendsByButtonAndByEnter()
         {
             using (var slave = new ModbusSlaveProcess("100=1234"))
             {
@@ -69,36 +71,20 @@ namespace LanvoNix.Tests.A3300
                         form.Controls.Add(view);
                         form.Show();
                         view.AssignMany(new List<string> { "1" });
+                        var output = Field<TextBox>(view, "tbOutput");
                         Field<UserTextBox>(view, "utbInput").Text = "rd 100 1";
                         typeof(ViewDSPTest).GetMethod("ubSend_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
-                        Assert.Contains("04D2", Field<TextBox>(view, "tbOutput").Text);
-                    }
-                });
-            }
-        }
+                        Assert.Contains("04D2", output.Text);
 
-        // Enter typed in the input's editing box sends the command, and Up brings it back.
-        [Fact]
-        public void DspTestInputSendsOnEnterAndRecallsOnUp()
-        {
-            using (var slave = new ModbusSlaveProcess("100=1234"))
-            {
-                OnPort(slave, () =>
-                {
-                    using (var form = new Form())
-                    using (var view = new ViewDSPTest())
-                    {
-                        form.Controls.Add(view);
-                        form.Show();
-                        view.AssignMany(new List<string> { "1" });
+                        output.Clear();
                         var editing = Field<TextBox>(Field<UserTextBox>(view, "utbInput"), "_editingTextBox");
                         var press = typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
-                        editing.Text = "rd 100 1";
+                        editing.Text = "rd 100 2";
                         press.Invoke(editing, new object[] { new PreviewKeyDownEventArgs(Keys.Enter) });
-                        Assert.Contains("04D2", Field<TextBox>(view, "tbOutput").Text);
+                        Assert.Contains("04D2  0000", output.Text);
                         Assert.Equal(string.Empty, editing.Text);
                         press.Invoke(editing, new object[] { new PreviewKeyDownEventArgs(Keys.Up) });
-                        Assert.Equal("rd 100 1", editing.Text);
+                        Assert.Equal("rd 100 2", editing.Text);
                     }
                 });
             }
