@@ -740,7 +740,8 @@ namespace LanvoNix.View
         /// Under Mono the grids in the control, and in controls added to it later, have CellParsing
         /// raised once for each commit, with the typed text, and a value its handlers apply goes
         /// into the cell. Mono also enters a clicked cell before it selects it: a plain click on a
-        /// cell-select grid selects the cell first, as .NET does, so CellEnter sees it selected.
+        /// cell-select grid selects the cell first, as .NET does, so CellEnter sees it selected, and
+        /// raises SelectionChanged, which Mono's selection does not.
         /// </summary>
         internal static void AddEventCellParsing_Mono(this Control it)
         {
@@ -755,6 +756,7 @@ namespace LanvoNix.View
                 return;
             }
 
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
             dv.MouseDown += (ss, ee) => {
                 var hit = dv.HitTest(ee.X, ee.Y);
                 if (ee.Button != MouseButtons.Left || Control.ModifierKeys != Keys.None || hit.Type != DataGridViewHitTestType.Cell
@@ -762,9 +764,9 @@ namespace LanvoNix.View
                     return;
                 dv.ClearSelection();
                 dv[hit.ColumnIndex, hit.RowIndex].Selected = true;
+                typeof(DataGridView).GetMethod("OnSelectionChanged", flags).Invoke(dv, new object[] { EventArgs.Empty });
             };
 
-            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
             // The commit's CellParsing, from the time it is raised until its value is stored.
             DataGridViewCellParsingEventArgs parsing = null;
             Action parse = () => {

@@ -1,39 +1,56 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
+using LanvoNix.Main;
+using LanvoNix.Menu;
+using LanvoNix.Modbus;
 using LanvoNix.Tests.Modbus;
-using LanvoNix.View.A2300.Measured.Other;
+using LanvoNix.View.A2300;
 using Xunit;
 using static LanvoNix.Tests.Windows.Screens;
 
 namespace LanvoNix.Tests.A2300
 {
     /// <summary>
-    /// The Measurement Event screen against the stand-in: a click on an event row loads its chart.
+    /// The Measurement Event screen, opened from the window, against the stand-in: a click on an
+    /// event row loads its chart.
     /// </summary>
     public class A2300EventMeasureTests
     {
         [Fact]
         public void ClickingAnEventRowLoadsItsChart()
         {
-            // Newest event index 10 (4002); the entry at 4003 is a dip start whose pre, event and
-            // post data indices (4015..4017) are all valid.
-            using (var slave = new ModbusSlaveProcess("4002=10", "4003=10"))
-            using (var form = new Form())
-            using (var view = new ViewA2300EventMeasure())
+            // A swell end (event 7, type 3 at 4011) whose post-event data index (4017) is 71.
+            using (var slave = new ModbusSlaveProcess("4002=7", "4003=7", "4011=3", "4017=71"))
+            using (var client = ModbusTcpClient.Create("127.0.0.1", slave.TcpPort))
+            using (var form = new FormA2300())
             {
-                var addr = "127.0.0.1:" + slave.TcpPort;
-                form.Controls.Add(view);
+                client.Open(2000);
+                form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
                 form.Show();
-                view.AssignMany(addr, new List<string> { addr });
-                view.RefreshMany();
+                var view = form.OpenView(MenuConfigA2300.GetA2300Menu().Single(f => f.Menu == MenuTypeA2300.EventMeasure));
                 var grid = Field<DataGridView>(view, "dvManaged");
-                WaitFor(() => grid.Rows.Count > 0);
+                WaitFor(() => grid.Rows.Count == 1);
 
-                grid.CurrentCell = grid.Rows[0].Cells[1];
-                var chart = Field<Chart>(view, "chtTime");
-                WaitFor(() => chart.Tag != null, 10);
-                Assert.NotNull(chart.Tag);
+                // A dip end (event 8, type 1) comes while the screen is open; its post index is 92.
+                client.WriteSingleRegister(4003, 8);
+                client.WriteSingleRegister(4011, 1);
+                client.WriteMultipleRegisters(4015, 3, new ushort[] { 90, 88, 92 });
+                client.WriteSingleRegister(4002, 8);
+                WaitFor(() => grid.Rows.Count == 2);
+
+                foreach (var post in new ushort[] { 92, 71 })
+                {
+                    var row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((UserIndexForEventMeasure)r.Cells[0].Tag).IndexPost == post);
+                    var cell = grid.GetCellDisplayRectangle(1, row.Index, false);
+                    var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                    foreach (var name in new[] { "OnMouseDown", "OnMouseUp" })
+                        typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+
+                    WaitFor(() => client.ReadHoldingRegisters(11002, 1)[0] == post, 10);
+                    Assert.Equal(post, client.ReadHoldingRegisters(11002, 1)[0]);
+                }
             }
         }
     }
