@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using LanvoNix.Main;
 using LanvoNix.Menu;
@@ -43,10 +42,7 @@ namespace LanvoNix.Tests.A2300
                 foreach (var post in new ushort[] { 92, 71 })
                 {
                     var row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((UserIndexForEventMeasure)r.Cells[0].Tag).IndexPost == post);
-                    var cell = grid.GetCellDisplayRectangle(1, row.Index, false);
-                    var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
-                    foreach (var name in new[] { "OnMouseDown", "OnMouseUp" })
-                        typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+                    ClickCell(grid, 1, row.Index);
 
                     WaitFor(() => client.ReadHoldingRegisters(11002, 1)[0] == post, 10);
                     Assert.Equal(post, client.ReadHoldingRegisters(11002, 1)[0]);

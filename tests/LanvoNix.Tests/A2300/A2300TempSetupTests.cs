@@ -78,10 +78,7 @@ namespace LanvoNix.Tests.A2300
 
                 var selected = new List<int>();
                 grid.CellEnter += (s, e) => selected.Add(grid.SelectedCells.Count);
-                var cell = grid.GetCellDisplayRectangle(grid.ColumnCount - 1, 0, false);
-                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
-                foreach (var name in new[] { "OnMouseDown", "OnMouseUp" })
-                    typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+                ClickCell(grid, grid.ColumnCount - 1, 0);
 
                 Assert.Equal(new[] { 1 }, selected);
                 Assert.Equal(grid[grid.ColumnCount - 1, 0], grid.SelectedCells.Cast<DataGridViewCell>().Single());

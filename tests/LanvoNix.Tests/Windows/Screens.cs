@@ -10,7 +10,7 @@ using LanvoNix.View.Handler;
 namespace LanvoNix.Tests.Windows
 {
     /// <summary>
-    /// What the screen tests share: a screen's private member by name, waiting, with the message
+    /// What the screen tests share: a screen's private member by name, a click on a grid cell, waiting, with the message
     /// loop running, until the screen has done what it was asked, and confirming the change list
     /// a screen shows before it writes.
     /// </summary>
@@ -19,6 +19,15 @@ namespace LanvoNix.Tests.Windows
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary> A plain left click in the middle of a grid's cell, as the mouse gives it. </summary>
+        public static void ClickCell(DataGridView grid, int column, int row)
+        {
+            var cell = grid.GetCellDisplayRectangle(column, row, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (var name in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
         }
 
         public static void WaitFor(Func<bool> done, int seconds = 30)
