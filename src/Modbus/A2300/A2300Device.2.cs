@@ -60,7 +60,7 @@ namespace LanvoNix.Modbus.A2300
                         new Event.EventDataPhaseEnd()
                         {
                             Phase = (Event.EventPhaseType)buf[28],
-                            Duration = IDeviceEx.ToUInt32(buf, 31),
+                            Duration = IDeviceEx.ToUInt32(buf, 29),
                         };
                     break;
                 case Event.EventType.LeakageStart:
