@@ -128,11 +128,14 @@ namespace LanvoNix.Modbus.A2300
                     return new { ID = id, Type = type2, DetailType = subunitId, Block = new ModbusMultiblockPair2(offset, size), BlockAdditional = additional };
                 }).ToList();
 
-            // Only the voltage block and the per-slot blocks go into this list, with the voltage
-            // block first. A slot type that is not listed still adds a one-register block.
+            // The voltage block, the per-slot blocks and any group blocks go into this list, with
+            // the voltage block first. A slot type that is not listed still adds a one-register block.
             var blocks = new ModbusMultiblockPair2[] { blockPair_PT }
                 .Concat(SubunitsInfo
                 .Select(f => f.Block))
+                .Concat(SubunitsInfo
+                .Where(f => f.BlockAdditional != null)
+                .Select(f => f.BlockAdditional))
                 .ToArray();
 
             // Every buffer is filled by this call, and all decoding below depends on that.
