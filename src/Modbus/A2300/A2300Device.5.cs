@@ -81,18 +81,18 @@ namespace LanvoNix.Modbus.A2300
       peak.Power_Factor_Sign_Max_2nd = (MeasuredPFSign2)(ushort)(data[82] == 1 ? data[83] : 0xFFFF);
       peak.Power_Factor_Sign_Min_2nd = (MeasuredPFSign2)(ushort)(data[82] == 1 ? data[84] : 0xFFFF);
 
-      // The offsets for the second channel's timestamps are not in ascending order of the fields,
-      // so each field keeps its own offset here.
+      // The second channel's timestamps start at 135, in the same order as its values, and each
+      // field keeps its own offset here.
       peak.Current_Max_Timestamp_2nd = data.ToUInt32(135);
       peak.Current_THD_Max_Timestamp_2nd = data.ToUInt32(137);
       peak.Current_TDD_Max_Timestamp_2nd = data.ToUInt32(139);
-      peak.Crest_Factor_Max_Timestamp_2nd = data.ToUInt32(131);
-      peak.K_Factor_Max_Timestamp_2nd = data.ToUInt32(133);
+      peak.Crest_Factor_Max_Timestamp_2nd = data.ToUInt32(141);
+      peak.K_Factor_Max_Timestamp_2nd = data.ToUInt32(143);
       peak.KW_Max_Timestamp_2nd = data.ToUInt32(145);
       peak.KVAR_Max_Timestamp_2nd = data.ToUInt32(147);
       peak.KVA_Max_Timestamp_2nd = data.ToUInt32(149);
-      peak.Demand_KW_Max_Timestamp_2nd = data.ToUInt32(141);
-      peak.Demand_Current_Max_Timestamp_2nd = data.ToUInt32(143);
+      peak.Demand_KW_Max_Timestamp_2nd = data.ToUInt32(151);
+      peak.Demand_Current_Max_Timestamp_2nd = data.ToUInt32(153);
       peak.Power_Factor_Max_Timestamp_2nd = data.ToUInt32(155);
       peak.Current_Min_Timestamp_2nd = data.ToUInt32(157);
       peak.KW_Min_Timestamp_2nd = data.ToUInt32(159);
