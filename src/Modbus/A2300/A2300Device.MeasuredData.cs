@@ -165,7 +165,7 @@ namespace LanvoNix.Modbus.A2300
                     case SubunitTypeInfo.SMOKE:
                         {
                             var dataRawSub = new ushort[44];
-                            _client.ReadHoldingRegisters((ushort)(11201 + i * 150), (uint)41, dataRawSub);
+                            _client.ReadHoldingRegisters((ushort)(11201 + i * 150), (uint)dataRawSub.Length, dataRawSub);
                             var dataSub = MakeDataSMOKE(dataRawSub);
                             dataSub.SubunitID = (ushort)i;
                             dataSub.SubunitType = type;
