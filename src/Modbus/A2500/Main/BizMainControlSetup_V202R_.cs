@@ -60,7 +60,7 @@ namespace LanvoNix.Modbus.A2500.Main
                 return GetBlocksWrite();
 
             // Sorting by enum value makes the write order independent of the caller's list order.
-            // Unknown sections are dropped by the null filter. Duplicate sections produce
+            // Unknown sections contribute no blocks. Duplicate sections produce
             // duplicate writes.
             var blocks=
                 _sections
@@ -75,7 +75,7 @@ namespace LanvoNix.Modbus.A2500.Main
                             case SectionType.Main_DemoMode:
                                 return new List<IModbusBlock>() { _wDemoMode };
                         }
-                        return null;
+                        return new List<IModbusBlock>();
                     }
                  )
                  .Where(f => f != null)
