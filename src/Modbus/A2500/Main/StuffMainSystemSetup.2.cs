@@ -71,9 +71,9 @@ namespace LanvoNix.Modbus.A2500.Main
 
             var wdate = ((int)dstWeek) - 1; //0 - 5
             var temp = d.AddDays(wdate * 7 + wday);
-            // Steps back a week at a time while the date has spilled into the next month. It only
-            // checks the month, not the year.
-            for (; temp.Month > iMonth; temp = temp.AddDays(-7)) ;
+            // Steps back a week at a time while the date has spilled into the next month, including
+            // January of the next year.
+            for (; temp.Month != iMonth; temp = temp.AddDays(-7)) ;
             return temp;
         }
     }
