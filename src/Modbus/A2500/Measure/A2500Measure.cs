@@ -88,12 +88,12 @@ namespace LanvoNix.Modbus.A2500.Measure
 
             var brickReadBlocks = mcu.GetBlocksRead().Concat(info.SelectMany(f => f.GetBlocksRead())).Concat(list1.SelectMany(f => f.GetBlocksRead())).ToArray();
             // The block list is split into transactions of at most 0xC350 (50000) registers.
-            // Cancellation stops between transactions, so the buffers of blocks that were not sent
-            // stay unread.
+            // Cancellation stops between transactions and returns null, since the buffers of blocks
+            // that were not sent stay unread.
             foreach (var item in brickReadBlocks.SplitBlockAuto(0xC350))
             {
                 if (token.IsCancellationRequested)
-                    break;
+                    return null;
                 _client.ReadWriteExpandedMultiblockRegisters(item);
             }
 
@@ -277,7 +277,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             foreach (var item in brickReadBlocks.SplitBlockAuto(0xC350))
             {
                 if (token.IsCancellationRequested)
-                    break;
+                    return null;
                 _client.ReadWriteExpandedMultiblockRegisters(item);
             }
 
