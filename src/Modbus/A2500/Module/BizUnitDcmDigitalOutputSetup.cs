@@ -65,9 +65,8 @@ namespace LanvoNix.Modbus.A2500.Module
 								case SectionType.ModuleDcm_DOSetup   : return _rwDigitalOutput.GetWriteBlocks();  
 								case SectionType.ModuleDcm_DOControl : return new IModbusBlock[]{ _wControl    }; 
 								}
-								// Sections this unit does not own contribute nothing and are
-								// filtered out below.
-								return null;
+								// Sections this unit does not own contribute nothing.
+								return new IModbusBlock[0];
 							} )
 							.Where( f => f != null )
 							.ToList();
