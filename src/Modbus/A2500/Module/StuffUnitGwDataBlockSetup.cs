@@ -320,6 +320,9 @@ namespace LanvoNix.Modbus.A2500.Module
                 }
                 _wDataBlockList.Add(blk);
             }
+            // The header word becomes 1 when at least one channel in the input is enabled.
+            if (r.DataBlocks.Any(f => f.Enable == EnableState.Enable))
+                _wDataBlockList.Add(new ModbusBlockWrite(0, 4509, new ushort[] { 1 }));
         }
 
         /// <summary>
