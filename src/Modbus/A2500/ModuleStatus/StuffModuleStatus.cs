@@ -127,11 +127,11 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
                     int num = 6 * ii + 4;
                     var indic = (ShapeConnect)(block.Buffer[num + 1]);
                     var mccbt = (ShapeModuleType)(block.Buffer[num + 2]);
-                    // The ID is in the high byte. 0xFF means the low byte from the Port1 block is
-                    // used instead, even while the Port2 block is being read.
+                    // The ID is in the high byte. 0xFF means the low byte of the same word in the
+                    // block being read is used instead.
                     var mccbi = (byte)(block.Buffer[num + 3] >> 8);
                     if (mccbi == 0xFF)
-                        mccbi = (byte)(blockChain_Port1.Buffer[num + 3] & 0xFF);
+                        mccbi = (byte)(block.Buffer[num + 3] & 0xFF);
 
                     bool chainOfModuleCMS = IsCms(mccbt);
 
@@ -204,8 +204,8 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             uint addrStartOfMeasuredDataByModuleID = 10501 + (id * 500u);
             uint addrOccurrenceByLeakge;
 
-            // The lookup is always done for AC, whatever moduleVoltage is passed in.
-            _innerMeasCtor = GetInfo(moduleType, VoltageType.AC);
+            // The lookup is done for the moduleVoltage passed in.
+            _innerMeasCtor = GetInfo(moduleType, moduleVoltage);
 
             if (_innerMeasCtor != null && _innerMeasCtor.MakeWords != null)
             {
