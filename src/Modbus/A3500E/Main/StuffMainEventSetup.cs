@@ -95,7 +95,7 @@ namespace LanvoNix.Modbus.A3500E.Main
                            if (f == SectionType.Main_Blackout) return _rwBlackout.GetWriteBlocks();
                            if (f == SectionType.Main_OverTemperature) return _rwOverTemperature.GetWriteBlocks();
 
-                           return null;
+                           return Enumerable.Empty<IModbusBlock>();
                        })
                        .Where(f => (f != null))
                        .ToList();
