@@ -4,8 +4,9 @@ using System.Xml.Serialization;
 namespace LanvoNix.Modbus.A3700.Module.Ctrl
 {
   /// <summary>
-  /// One control channel entry, written as XML attributes with the attribute names given below.
+  /// One control channel entry, written as XML attributes with the attribute names given below; Value is written as an element.
   /// </summary>
+  [XmlInclude(typeof(HighLowType))]
   public class ControlChannel
   {
     /// <summary>
@@ -48,7 +49,7 @@ namespace LanvoNix.Modbus.A3700.Module.Ctrl
     /// <summary>
     /// 제어 값. DO, AO는 포맷이 고정이기 때문에 기본 값 등록시 캐스팅해서 사용함.
     /// </summary>
-    [XmlAttribute("Value")]
+    [XmlElement("Value")]
     public object Value
     {
       get;
