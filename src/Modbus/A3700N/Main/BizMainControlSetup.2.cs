@@ -62,7 +62,7 @@ namespace LanvoNix.Modbus.A3700N.Main
 						case SectionType.Main_TestMode: return new List<IModbusBlock> { _wTestMode };
 					}
 
-					return null;
+					return Enumerable.Empty<IModbusBlock>();
 				}
 				)
 				.Where(f => f != null)
