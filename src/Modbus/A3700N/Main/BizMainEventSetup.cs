@@ -133,9 +133,9 @@ namespace LanvoNix.Modbus.A3700N.Main
                         blks.AddRange(_rwIec61000.GetWriteBlocks());
                         return blks;
                     }
-                    // Sections that belong to other setups give null, and the Where below drops
-                    // them, so unknown sections are silently ignored.
-                    return null;
+                    // Sections that belong to other setups give no blocks, so unknown sections
+                    // are silently ignored.
+                    return Enumerable.Empty<IModbusBlock>();
                 }).Where(f => f != null).ToList();
 
             return blocks;
