@@ -251,7 +251,7 @@ namespace LanvoNix.Modbus.A3700N.Main
 						return r;
 					}
 
-					return null;
+					return new List<IModbusBlock>();
 				}
 				)
 				.Where(f => f != null)
