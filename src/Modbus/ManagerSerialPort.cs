@@ -42,6 +42,8 @@ namespace LanvoNix.Modbus
         public static void UpdatePorts(List<IPortEntry> portList)
         {
             _semaphore.Wait();
+            try
+            {
 
             var portNameList = portList.Select(f => f.PortName).ToList();
             // ToList takes a copy of the keys first, since removing from the dictionary while
@@ -79,7 +81,11 @@ namespace LanvoNix.Modbus
                 if (p != null)
                     _portDictionary.Add(a.PortName, p);
             }
-            _semaphore.Release();
+            }
+            finally
+            {
+                _semaphore.Release();
+            }
         }
 
         public static ModbusRtuClient GetDevice(string portName, byte addr = 1)
