@@ -550,8 +550,8 @@ namespace LanvoNix.Presentation.A2700
 
             #region "이벤트 아이콘"
             var wz3 = 0;
-            // Icons are returned when a flag is false, so the caution and alarm icons show for the
-            // main feeder only while their flag is clear.
+            // Icons are returned when a flag is true, so the caution and alarm icons show for the
+            // main feeder only while their flag is set.
             var ls9 = GetImages(summary.MainEvent_Caution, summary.MainEvent_Alarm);
             foreach (var ho in ls9)
             {
@@ -869,9 +869,9 @@ namespace LanvoNix.Presentation.A2700
 
         private IEnumerable<InnerImageInfo> GetImages(bool caution, bool alarm)
         {
-            // Event icons for the main feeder are yielded only when the flag is false.
-            if (!caution) yield return new InnerImageInfo(14, 14, -1, Resources.A2700_EventCaution);
-            if (!alarm) yield return new InnerImageInfo(14, 14, -1, Resources.A2700_EventAlarm);
+            // Event icons for the main feeder are yielded only when the flag is true.
+            if (caution) yield return new InnerImageInfo(14, 14, -1, Resources.A2700_EventCaution);
+            if (alarm) yield return new InnerImageInfo(14, 14, -1, Resources.A2700_EventAlarm);
         }
 
         private IEnumerable<InnerImageInfo> GetImagesRow1st(InnerAreaRequestDataEventArgs args)
