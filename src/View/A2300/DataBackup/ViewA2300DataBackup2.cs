@@ -287,7 +287,12 @@ namespace LanvoNix.View.A2300.DataBackup
 					// Records are written in address order, using the shared IP comparer.
 					var d = result.OrderBy(f => f.IPAddress, _comparer).ToList();
 					var data = new DataA2300BackupCollection() { Data = d, CreationTime = DateTime.Now };
-					XmlSerializer<DataA2300BackupCollection>.TrySaveData(fileName, data);
+					var isSaveOkay = XmlSerializer<DataA2300BackupCollection>.TrySaveData(fileName, data);
+					if (!isSaveOkay)
+					{
+						usBottom.Text = string.Format("Backup failed | #{0} | {1:HH:mm:ss}", _count, DateTime.Now);
+						MessageBox2.Show("The backup file could not be saved.", "Backup failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
+					}
 				}
 			};
 
