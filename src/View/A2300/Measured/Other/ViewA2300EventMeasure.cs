@@ -156,6 +156,16 @@ namespace LanvoNix.View.A2300.Measured.Other
             if (list.SequenceEqual(_lastIPAddress))
                 return false;
 
+            // A cancelled refresh skips its completion, so its busy state is undone here and the
+            // next refresh may start.
+            if (_cts != null)
+            {
+                _cts.Cancel();
+                _cts = null;
+                usReset.Enabled = true;
+                userLoading.Visible = false;
+            }
+
             _lastIPAddress = list.ToList();
             usCurrIPAddr.Text = _lastIPAddress.FirstOrDefault() ?? string.Empty;
 
@@ -179,7 +189,7 @@ namespace LanvoNix.View.A2300.Measured.Other
         public void RefreshMany()
         {
             // A non-null _cts means a refresh is still running, so timer ticks and Refresh clicks
-            // are ignored until the completion callback clears it.
+            // are ignored until the completion callback or a change of address clears it.
             if (_cts != null)
                 return;
 
@@ -914,9 +924,14 @@ namespace LanvoNix.View.A2300.Measured.Other
         public List<EventData> GetLambda(ModbusTcpClient d, CancellationToken token)
         {
             var dd = (A2300Device)d;
-            // _lastIndex is passed by ref so the device call can move it between polls. AssignMany
-            // and an empty result reset it to ushort.MaxValue.
-            var data = dd.GetEventList(ref _lastIndex, token);
+            // The device call moves the index between polls. AssignMany and an empty result reset
+            // it to ushort.MaxValue. A read cancelled by AssignMany leaves the new address's index
+            // and events alone.
+            var index = _lastIndex;
+            var data = dd.GetEventList(ref index, token);
+            if (token.IsCancellationRequested)
+                return null;
+            _lastIndex = index;
             if (data == null)
             {
                 // A null result drops the accumulated events and returns null for this address.
