@@ -53,6 +53,7 @@ namespace LanvoNix.View.A2300.Measured.Other
         private bool _isAutoHeight = true;
 
         private ModbusTcpClient _client;
+        private bool _isPolling;
 
         private double _deltaY1;
         private double _deltaY2;
@@ -155,6 +156,11 @@ namespace LanvoNix.View.A2300.Measured.Other
 
         public void RefreshMany()
         {
+            // Only one poll runs at a time; a request made while one is running is skipped.
+            if (_isPolling)
+                return;
+            _isPolling = true;
+
             Stopwatch sw = Stopwatch.StartNew();
 
             // Runs off the UI thread. The connection is opened lazily with a 2000 ms timeout. If
@@ -229,6 +235,7 @@ namespace LanvoNix.View.A2300.Measured.Other
                 {
                     // Counts every poll, including ones with no new sample, so the shown # can
                     // jump by more than one.
+                    _isPolling = false;
                     _count++;
                     if (!isIndexRepeated)
                         usBottom.Text = string.Format("Refresh | #{0} | {1:HH:mm:ss} | {2:f0} ms", _count, DateTime.Now, sw.ElapsedMilliseconds);
