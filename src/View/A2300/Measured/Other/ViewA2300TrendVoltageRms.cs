@@ -189,19 +189,19 @@ namespace LanvoNix.View.A2300.Measured.Other {
             SharedDataA2300 data = SharedA2300.GetData(_lastAddr);
             if (data == null) return;
 
-            // This is an else-if chain, so when several flags are set only the first match is
+            // Each flag is checked on its own, so when several flags are set every match is
             // applied, in the order timezone, summer time, wiring.
             if (sharedDataType.HasFlag(SharedTypeA2300.TimezoneOffset)) {
                 _utcProvider.TimezoneOffset = data.TimezoneOffset;
                 utbFrameStart.Invalidate();
                 utbFrameEnd.Invalidate();
             }
-            else if (sharedDataType.HasFlag(SharedTypeA2300.SummerTime)) {
+            if (sharedDataType.HasFlag(SharedTypeA2300.SummerTime)) {
                 _utcProvider.DstConverter = data.DstConverter;
                 utbFrameStart.Invalidate();
                 utbFrameEnd.Invalidate();
             }
-            else if (sharedDataType.HasFlag(SharedTypeA2300.Measurement)) {
+            if (sharedDataType.HasFlag(SharedTypeA2300.Measurement)) {
                 _wiring   = data.WiringMode;
                 UpdateUnits();
             }
