@@ -141,7 +141,7 @@ namespace LanvoNix.View.A2300.Measured.Recorder
         public List<TMenu> GetItemsChecked(DataGridView dv)
         {
             var l = dv.Rows.OfType<DataGridViewRow>().Select(f => f.Tag)
-                .OfType<CategoryConfig<TMenu, TTitle>>().Where(f => f.Checked).Select(f => f.Menu)
+                .OfType<CategoryConfig<TMenu, TTitle>>().Where(f => f.Checked && !f.IsTitle).Select(f => f.Menu)
                 .Distinct().OrderBy(f => f).ToList();
             return l;
         }
@@ -212,7 +212,7 @@ namespace LanvoNix.View.A2300.Measured.Recorder
                 // Header cells are painted without borders, and their title is then drawn in bold,
                 // inset 2 px on each side. NoWrap keeps it on one line, and NoClip lets it run
                 // past the cell.
-                e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.Border);
+                e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.Border & ~DataGridViewPaintParts.ContentForeground);
                 e.Handled = true;
 
                 var state = e.Graphics.Save();
@@ -265,6 +265,7 @@ namespace LanvoNix.View.A2300.Measured.Recorder
             var rows = dv.Rows.OfType<DataGridViewRow>().Where(f => f.Visible)
                 .Select(f => new { Row = f, Config = f.Tag as CategoryConfig<TMenu, TTitle> })
                 .Where(f => f.Config != null).Select((f, i) => new { f.Row, f.Config, Index = i }).ToList();
+            if (dv.FirstDisplayedScrollingRowIndex < 0) return;
             var row = dv.Rows[dv.FirstDisplayedScrollingRowIndex];
             var now = rows.First(f => f.Row == row).Index;
             var maxcount = dv.DisplayedRowCount(false);
