@@ -176,9 +176,10 @@ namespace LanvoNix.View.A2300.Recorder
                 var fileName = Path.GetFileNameWithoutExtension(_basePath);
                 // A base path of "data.csv" gives "data[PT].csv", or "data[07].csv" for unit 7.
                 var fullPath = Path.Combine(dirPath, string.Format("{0}[{1}].csv", fileName, text));
-                // CreateNew throws if the file already exists, so Try yields an invalid result and
-                // this unit writes nothing this tick; the open is retried on every later tick.
-                var result = AResult.Try(() => new FileStream(fullPath, FileMode.CreateNew, FileAccess.ReadWrite, FileShare.Read), false);
+                // Append keeps a file left by an earlier recording and adds this one after it. If the
+                // open fails, Try yields an invalid result and this unit writes nothing this tick; the
+                // open is retried on every later tick.
+                var result = AResult.Try(() => new FileStream(fullPath, FileMode.Append, FileAccess.Write, FileShare.Read), false);
                 if(!result.IsValid || result.Data == null) return;
 
                 // 스트림 할당
