@@ -822,9 +822,10 @@ namespace LanvoNix.View.A2300
                 for (int i = 0; i < rData.Data.Count; i++)
                 {
                     var data = rData.Data[i];
-                    var result = AResult.Try(() => info.GetNameValues(new[] { data }, _providers, " ― "), _useAResultLog);
-                    // This uses result.Data without checking IsValid, unlike the single-object
+                    var result = AResult.Try(() => info.GetNameValues(new[] { data }, _providers, " ― ").ToList(), _useAResultLog);
+                    // An entry that could not be converted is skipped, like the single-object
                     // variant.
+                    if (!result.IsValid) continue;
                     var pairs = new List<XNameValue>(result.Data);
 
                     foreach (var item in pairs)
