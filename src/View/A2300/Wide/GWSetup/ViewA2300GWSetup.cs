@@ -368,11 +368,11 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                     if (_configsChnl == null) return;
                     if (list == null || !(list.Count > 0)) return;
 
-                    var item = list[0];
-
                     foreach (var channel in _configsChnl)
                     {
                         ConfigGWChannelInterim chnl = channel;
+                        var item = list.FirstOrDefault(f => f.IPAddress == chnl.IPAddress);
+                        if (item == null) continue;
                         chnl.UpdateMeasurement(item.Data.FirstOrDefault(f => f.SubunitID == chnl.SubunitID && f.ChannelID == chnl.ChannelID));
                     }
 
@@ -680,7 +680,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
         }
 
         /// <summary>
-        /// Applies the typed value to every selected editable cell of a channel row. The value is
+        /// Applies the typed value to every selected editable cell of a channel or serial-settings row. The value is
         /// parsed exactly as a direct edit would be, base-1 address shift included. Columns without
         /// a parser receive the menu value unchanged.
         /// </summary>
@@ -699,9 +699,12 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                 if (cell.ReadOnly) continue;
 
                 var data = cell.OwningRow.DataBoundItem as ConfigGWChannelInterim;
-                if (data == null) continue;
+                var dataBase = cell.OwningRow.DataBoundItem as ConfigGW;
+                if (data == null && dataBase == null) continue;
                 {
-                    object value; TryParse(data, cell.OwningColumn.DataPropertyName, isBase1, _menuSameValue.InnerControl.Value, out value);
+                    object value;
+                    if (data != null) TryParse(data, cell.OwningColumn.DataPropertyName, isBase1, _menuSameValue.InnerControl.Value, out value);
+                    else TryParse(dataBase, cell.OwningColumn.DataPropertyName, _menuSameValue.InnerControl.Value, out value);
                     cell.Value = value;
                 }
             }
@@ -1354,7 +1357,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
             {
                 string str = src.ToString().ToLower();
 
-                uint min = 1, max = 65536;
+                uint min = isBaseOne ? 1u : 0u, max = isBaseOne ? 65536u : 65535u;
                 uint number;
                 if (str.StartsWith("0x"))
                 {
@@ -1365,8 +1368,9 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                     uint.TryParse(str, out number);
                 }
 
-                // A failed TryParse leaves number at 0, so unreadable text becomes 1 after the
-                // clamp. The clamp keeps 1..65536, and base-1 mode then stores one less. Example:
+                // A failed TryParse leaves number at 0, which the clamp raises to 1 in base-1 mode.
+                // The clamp keeps 1..65536 in base-1 mode and 0..65535 otherwise, and base-1 mode
+                // then stores one less. Example:
                 // "0x10" gives 16, which is stored as 15 in base-1 mode and as 16 otherwise.
                 if (number < min) number = min;
                 if (number > max) number = max;
