@@ -477,7 +477,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup {
 						form2.Ctrl = new PanelRetry() { BatchResult = result };
 						form2.StartPosition = FormStartPosition.CenterParent;
 						if (form2.ShowDialog() == DialogResult.Yes) {
-							ApplyMany(result.Fail);
+							ClearMany();
 						}
 					} else {
 						System.Threading.Thread.Sleep(1000); // Advantech 카드에 대한 적용 직후 재프로그래밍 대응
@@ -1488,7 +1488,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup {
 					dv.UpdateCellErrorText(colExprRaw.Index, index);
 				} else {
 					// 톱니가 아닌 경우, 위단에서 식 처리, Gather 다시 재계산
-					for (int r = index; r > 0; r--) {
+					for (int r = index; r >= 0; r--) {
 						DataGridViewRow big = dv.Rows[r];
 						InnerDisplayFlow megaConfig = big.DataBoundItem as InnerDisplayFlow;
 						if (megaConfig == null || !megaConfig.IsTop()) continue;
