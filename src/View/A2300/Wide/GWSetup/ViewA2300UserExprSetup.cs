@@ -303,7 +303,10 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                             ItemA2300UserExpr item = row.Tag as ItemA2300UserExpr;
                             if (item != null)
                             {
-                                MeasuredUserExpr data = list[0].Data.FirstOrDefault(f => f.Index == item.Index);
+                                Wrapper<List<MeasuredUserExpr>> wrap = list.FirstOrDefault(f => f.IPAddress == item.IPAddress);
+                                MeasuredUserExpr data = wrap == null || wrap.Data == null
+                                    ? null
+                                    : wrap.Data.FirstOrDefault(f => f.Index == item.Index);
 
                                 item.Result = data;
                                 row.Cells[colResultValidity.Index].Value = data == null
