@@ -412,7 +412,7 @@ namespace LanvoNix.View.A2300.Wide
                 // The comparison ignores members filtered by the Browsable attribute. The subunit
                 // ID and the current block start go with each change.
                 var result = WatchableExA2300
-                    .GetChangesBetween<ConfigCTInterim1P3F>(configOld, configNew, configOld.SubunitID, null, regStartAddress, onformat, IgnoreComparisonType.BrowsableAttribute)
+                    .GetChangesBetween<ConfigCTInterim1P3F>(configOld, configNew, idx.SubunitID, null, regStartAddress, onformat, IgnoreComparisonType.BrowsableAttribute)
                     .ToList();
                 if (result.Count > 0) results.AddRange(result);
                 regStartAddress += regLength;
