@@ -353,12 +353,13 @@ namespace LanvoNix.View.A2300.Wide
             {
                 // one is the entry read from the device and other is the grid row with the same
                 // subunit ID. Either can be absent, because the ID list combines both sides. The
-                // product label is taken from the device-side entry.
+                // product label is taken from the device-side entry, or from the grid row when the
+                // device has none.
                 var one = src.FirstOrDefault(f => f.SubunitID == idx);
                 var other = tag.FirstOrDefault(f => f.SubunitID == idx);
 
-                string typeDevice = one.SubunitType.GetProductType().ToDisplayString();
-                var diffsForOne = WatchableExA2300.GetChangesBetween(one, other, one.SubunitID, typeDevice, 0, onparse, IgnoreComparisonType.BrowsableAttribute).ToList();
+                string typeDevice = (one ?? other).SubunitType.GetProductType().ToDisplayString();
+                var diffsForOne = WatchableExA2300.GetChangesBetween(one, other, idx, typeDevice, 0, onparse, IgnoreComparisonType.BrowsableAttribute).ToList();
 
                 if (diffsForOne.Count > 0) diffs.AddRange(diffsForOne);
             }
