@@ -291,7 +291,7 @@ namespace LanvoNix.View.A2300.Wide
                     .Where(f => f.SubunitID == idx.SubunitID && f.FeederID == idx.FeederID)
                     .FirstOrDefault();
 
-                var r3 = (WatchableExA2300.GetChangesBetween(src, dest, src.SubunitID, src.FeederID.ToDisplayString(), 0, formatFunc_BackupData, IgnoreComparisonType.BrowsableAttribute))
+                var r3 = (WatchableExA2300.GetChangesBetween(src, dest, idx.SubunitID, idx.FeederID.ToDisplayString(), 0, formatFunc_BackupData, IgnoreComparisonType.BrowsableAttribute))
                     .ToList();
 
                 if (r3.Count > 0) results.AddRange(r3);
