@@ -250,7 +250,7 @@ namespace LanvoNix.View.A2300.Wide
                 var src = srcList.FirstOrDefault(f => f.SubunitID == item);
                 var dest = destList.FirstOrDefault(f => f.SubunitID == item);
 
-                var result = WatchableExA2300.GetChangesBetween(src, dest, src.SubunitID, string.Empty, 0, propertyWatcher, IgnoreComparisonType.BrowsableAttribute)
+                var result = WatchableExA2300.GetChangesBetween(src, dest, item, string.Empty, 0, propertyWatcher, IgnoreComparisonType.BrowsableAttribute)
                                  .ToList();
 
                 if (result.Count > 0)
