@@ -312,7 +312,7 @@ namespace LanvoNix.View.A2300.Wide
                 var a = src.Where(f => f.SubunitID == item.SubunitID).FirstOrDefault();
                 var b = dst.Where(f => f.SubunitID == item.SubunitID).FirstOrDefault();
 
-                var c = GetChangesBetween(a, b, a.SubunitID, i).ToList();
+                var c = b == null ? new List<XChangesForA2300>() : GetChangesBetween(a, b, item.SubunitID, i).ToList();
                 if (c.Count > 0) changes.AddRange(c);
 
                 i += unit_bit_size;
