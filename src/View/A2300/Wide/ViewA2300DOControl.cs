@@ -288,9 +288,9 @@ namespace LanvoNix.View.A2300.Wide
                 var src = localConfigs.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
                 var dst = remoteConfigs.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
 
-                string alias = string.Format("Chnl {0}", src.ChannelID);
+                string alias = string.Format("Chnl {0}", idx.ChannelID);
 
-                var temp = GetChangesBetween(src, dst, src.SubunitID, alias, startIndex).ToList();
+                var temp = dst == null ? new List<XChangesForA2300>() : GetChangesBetween(src, dst, idx.SubunitID, alias, startIndex).ToList();
                 if (temp.Count > 0)
                     result.AddRange(temp);
 
