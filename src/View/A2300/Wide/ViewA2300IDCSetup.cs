@@ -322,8 +322,8 @@ namespace LanvoNix.View.A2300.Wide
                 var src = srcList.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
                 var dst = dstList.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
 
-                String title = String.Format("Chnl {0}", src.ChannelID);
-                var lst = WatchableExA2300.GetChangesBetween<ConfigIDCChannel>(src, dst, src.SubunitID, title, j, lambdaParse, IgnoreComparisonType.BrowsableAttribute).ToList();
+                String title = String.Format("Chnl {0}", idx.ChannelID);
+                var lst = WatchableExA2300.GetChangesBetween<ConfigIDCChannel>(src, dst, idx.SubunitID, title, j, lambdaParse, IgnoreComparisonType.BrowsableAttribute).ToList();
                 if (lst.Count > 0) accumulated.AddRange(lst);
 
                 j += TID;
