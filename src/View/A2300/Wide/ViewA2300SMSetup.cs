@@ -284,7 +284,7 @@ namespace LanvoNix.View.A2300.Wide
 
                 // get
                 var xs = WatchableExA2300
-                    .GetChangesBetween(os, cs, os.SubunitID, null, t1, conv, IgnoreComparisonType.BrowsableAttribute)
+                    .GetChangesBetween(os, cs, idxNow.SubunitID, null, t1, conv, IgnoreComparisonType.BrowsableAttribute)
                     .ToList();
 
                 // add
