@@ -61,7 +61,7 @@ namespace LanvoNix.View.A2300.Wide
             // its EventDiff. Entries whose EventDiff is null are dropped.
             var dataflatDiff = data
                 .OrderBy(f => f.IPAddress, _comparer)
-                .SelectMany(f => f.Data, (f, g) => new AddressedSubunitItem<ConfigTEMPV2EventDiff, string, ushort>(g.EventDiff, f.IPAddress, g.SubunitID))
+                .SelectMany(f => f.Data, (f, g) => new AddressedSubunitItem<ConfigTEMPV2EventDiff, string, ushort>(g == null ? null : g.EventDiff, f.IPAddress, g == null ? (ushort)0 : g.SubunitID))
                 .Where(f => f.Item != null)
                 .Select((f, index) =>
                 {
@@ -347,6 +347,11 @@ namespace LanvoNix.View.A2300.Wide
                 }
 
                 var eventDiff = item.EventDiff;
+                if (eventDiff == null)
+                {
+                    dvThr.InvalidateColumn(colThrThreshold.Index);
+                    return;
+                }
                 if (eventDiff.TempUnitType == item.TempUnitType)
                     return;
                 switch (item.TempUnitType)
