@@ -261,6 +261,11 @@ namespace LanvoNix.View.A2300.Wide
             foreach (var idx in idxs) {
                 var currentBefore = currentConfigs.FirstOrDefault(f => f.SubunitID == idx.SubunitID);
                 var memAfter = memConfigs.FirstOrDefault(f => f.SubunitID == idx.SubunitID);
+                // module no longer reported by the device
+                if (currentBefore == null) {
+                    typeOffset += offsetStep;
+                    continue;
+                }
                 // disabled module
                 if (currentBefore.RemoteSetupEnable == EnableType.Disable) {
                     var single = new XChangesForA2300(currentBefore.IPAddress, XChangesForA2300.MODULE_REMOTE_DISABLED, null, XChangesForA2300.ERROR_MARK) {
