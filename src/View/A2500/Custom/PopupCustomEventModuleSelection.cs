@@ -69,7 +69,10 @@ namespace LanvoNix.View.A2500.Custom
             }
 
             bool selected = false;
+            List<Control> oldCtrls = pMain.Controls.Cast<Control>().ToList();
             pMain.Controls.Clear();
+            foreach (Control old in oldCtrls)
+                old.Dispose();
             Width = _widthOrigin;
             foreach (var pair in relatedCtrls)
             {
