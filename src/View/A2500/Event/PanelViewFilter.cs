@@ -50,8 +50,14 @@ namespace LanvoNix.View.A2500.Event
 			string filter = tbFilter.Text;
 			if (cbUseFilter.Checked)
 			{
-				// An invalid pattern throws here, before the current filter is replaced.
-				var regex = new Regex(filter);
+				// An invalid pattern is reported here, before the current filter is replaced.
+				Regex regex;
+				try { regex = new Regex(filter); }
+				catch (ArgumentException ex)
+				{
+					MessageBox.Show(ex.Message, Title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				Func<string, bool> method = src =>
 				{
 					// If matching throws, the entry stays visible.
