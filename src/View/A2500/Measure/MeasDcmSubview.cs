@@ -133,6 +133,7 @@ namespace LanvoNix.View.A2500.Measure
                .AddBindings(_watch.EnergyUnit, f => f.Text3rd, usbENet, _ConstantsMeas.ConvEnergyUnitForSummary);
             
             //비고정 영역배너들은 이쪽에서 일괄 바인딩 처리            
+            AlterBindingSummaryVoltage(_isVoltageDC);
             AlterBindingSummaryCurrent(_isCurrentDC);
             AlterBindingSummaryPower(_isPowerDC);
             AlterBindingSummaryEnergy(_isEnergyDC);
