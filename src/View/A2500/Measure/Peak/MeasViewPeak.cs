@@ -236,7 +236,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                 {
                     case AggregationType.Display:
                         _ConstantsMeas.ConvTimespanForPeak.DisplayPeak = true;
-                        _ConstantsMeas.ConvTimespanForPeak.Converter = shared.TimeConverter;
+                        _ConstantsMeas.ConvTimespanForPeak.Converter = shared?.TimeConverter;
                         _ConstantsMeas.ConvTimespanForPeak.StartUtc = src.Info.StartUtc;
                         var strTip = $"Start = {_providerToolTip.FormatHandler(src.Info.StartUtc)}"
                                      + $"\r\nEnd = {_providerToolTip.FormatHandler(src.Info.EndUtc)}";
