@@ -106,6 +106,8 @@ namespace LanvoNix.View.A2500.Module
 			// With a rating above 5 the CT ratio is pinned to 1 by the fixed 1..1 provider; at 5
 			// or below it may run 1..9999.
 			AcCtRatio.Converter = ( rating > 5 ) ? ConvCtRatio5A : ConvCtRatioAbove5A;
+			AcCtRatio.FitToRange( false );
+			ratio = (AcCtRatio.Parameter as ushort?) ?? 1;
 			// Must follow the converter swap so the rated-current and TDD ranges are rebuilt
 			// against the new ratio limits.
 			UpdateAcCtRatio( rating, ratio );
