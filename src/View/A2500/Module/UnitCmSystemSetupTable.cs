@@ -351,10 +351,12 @@ namespace LanvoNix.View.A2500.Module
         void FillSpread(List<Wrapper<List<StuffUnitCmSystemSetup>>> data)
         {
             foreach (var wrapper in data)
-                foreach (var config in wrapper.Data)
-                    config.IPAddress = wrapper.IPAddress;
+                if (wrapper.Data != null)
+                    foreach (var config in wrapper.Data)
+                        if (config != null)
+                            config.IPAddress = wrapper.IPAddress;
 
-            var vList = data.SelectMany(f => f.Data).Where(f => f != null)
+            var vList = data.Where(f => f.Data != null).SelectMany(f => f.Data).Where(f => f != null)
                 .OrderBy(f => f.IPAddress, this._comparer)
                 .Select(f => { var g = new UnitCmSystemSetupWatch();
                     g.ApplyChanges(f); return g; }).ToList();
