@@ -41,6 +41,9 @@ namespace LanvoNix.View
                         case SortOrder.Descending:
                             _columnOrder = SortOrder.Ascending;
                             break;
+                        default:
+                            _columnOrder = SortOrder.Ascending;
+                            break;
                     }
                 }
                 else
@@ -58,7 +61,7 @@ namespace LanvoNix.View
                 if (xr == null || yr == null)
                     return 0;
 
-                int retval = (_columnOrder == SortOrder.Descending) ? 1 : -1;
+                int retval = (_columnOrder == SortOrder.Descending) ? -1 : 1;
 
                 var xstr = xr.Cells[_columnIndex].Value as string ?? string.Empty;
                 var ystr = yr.Cells[_columnIndex].Value as string ?? string.Empty;
@@ -66,7 +69,7 @@ namespace LanvoNix.View
                 // Blank cells go after non-blank ones whichever direction is chosen, because this
                 // result is not multiplied by retval.
                 if (string.IsNullOrWhiteSpace(xstr))
-                    return 1; // always at last
+                    return string.IsNullOrWhiteSpace(ystr) ? 0 : 1; // always at last
                 else if (string.IsNullOrWhiteSpace(ystr))
                     return -1; // always at last
 
