@@ -491,8 +491,9 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
                 var scheduler = TaskScheduler.FromCurrentSynchronizationContext();
                 task.ContinueWith(t =>
                 {
-                    usBottom.Text = string.Format("Export | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count,
-                        DateTime.Now, t.Result.TotalMilliseconds);
+                    if (!t.IsFaulted)
+                        usBottom.Text = string.Format("Export | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count,
+                            DateTime.Now, t.Result.TotalMilliseconds);
                     Action off = () => MessageBox2.ShowCustom(_ConstantsMeas.MESSAGE_EXCEL_DONE,
                         _ConstantsMeas.CAPTION_EXCEL_DONE,
                         _ConstantsMeas.TEXT_OPEN_DIRECTORY, () =>
@@ -504,7 +505,8 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
                             {
                             }
                         });
-                    off();
+                    if (!t.IsFaulted)
+                        off();
                     Action cleanup = () =>
                     {
                         cboPortID.Enabled = true;
