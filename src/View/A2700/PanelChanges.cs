@@ -84,6 +84,9 @@ namespace LanvoNix.View
                 }
             }
 
+            while (dv.Rows.Count > Changes.Count)
+                dv.Rows.RemoveAt(dv.Rows.Count - 1);
+
             dv.AutoResizeRows();
         }
 
