@@ -86,6 +86,9 @@ namespace LanvoNix.View
                 }
             }
 
+            while (dv.Rows.Count > Changes.Count)
+                dv.Rows.RemoveAt(dv.Rows.Count - 1);
+
             dv.AutoResizeRows();
             // Mono sizes a row to its text alone but draws the text in whole lines 5 px inside the
             // row (borders and margin), which drops the last line; the rows get those 5 px back.
