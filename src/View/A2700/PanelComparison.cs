@@ -326,7 +326,7 @@ namespace LanvoNix.View.A2700
 
                 if (xView == null || yView == null) return 0;
 
-                var order = ColumnOrder == SortOrder.Descending ? 1 : -1;
+                var order = ColumnOrder == SortOrder.Descending ? -1 : 1;
 
                 // A non-string cell value counts as blank.
                 var value1 = xView.Cells[ColumnIndex].Value as String ?? String.Empty;
