@@ -74,6 +74,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			InitializeComponent();
 			InitializeBinding();
 			InitializeBindingDCAO();
+			VisibleChanged += (s, e) => ViewSource_HasDCAO_PropertyChanged(s, null);
 		}
 
 		void InitializeBinding()
@@ -261,10 +262,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
 		/// </summary>
 		void ViewSource_HasDCAO_PropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
-			var max = new[] { usTitleDI, usTitleDIPolar, usTitleDO, usTitleDCAO }.Where(f => f.Visible).Max(f => f.Bottom + f.Margin.Bottom);
-			// A positive gap shrinks the control and a negative one grows it. With no gap the
-			// height is left as is.
-			var gap = panel1.Height - panel1.Padding.Bottom - max;
+			var max = new[] { usTitleDI, usTitleDIPolar, usTitleDO, usTitleDCAO }.Where(f => f.Visible).Select(f => (int?)(f.Bottom + f.Margin.Bottom)).Max();
+			// A positive gap shrinks the control and a negative one grows it. With no gap, or no
+			// visible title, the height is left as is.
+			var gap = panel1.Height - panel1.Padding.Bottom - max ?? 0;
 
 			if (gap != 0)
 				this.Height -= gap;
