@@ -325,11 +325,16 @@ namespace LanvoNix.View.A2700.Unit.Setup
                 // With both defaults the ratio is 1, so the ceiling equals the rating.
                 uint primary = _viewSource.CtPrimary.Parameter as uint? ?? 50;
                 ushort secondary = _viewSource.CtSecondary.Parameter as ushort? ?? 50;
+                if (secondary == 0)
+                {
+                    _ppMaxValue.Maximum = ushort.MaxValue;
+                    return;
+                }
 
                 // Below 6 A the ceiling is scaled by the CT ratio in integer arithmetic, and the
                 // result is truncated. For example, rating 5, primary 100, secondary 5 gives 5 *
                 // 100 / 5 = 100. Rating 1, primary 50, secondary 3 gives 16.
-                _ppMaxValue.Maximum = (ushort)((ratingCurrent.Value * primary) / secondary);
+                _ppMaxValue.Maximum = (ushort)Math.Min(((ulong)ratingCurrent.Value * primary) / secondary, ushort.MaxValue);
             }
             else
             {
@@ -341,7 +346,11 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
         private void ViewSource_HasDCAO_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // The lowest visible group box decides where the content ends. With every box shown,
+            // A missing or non-bool flag counts as false, so the analog values stop being flagged
+            // as different from the device.
+            bool hasDCAO = (_viewSource.HasDCAO.Parameter as bool?).GetValueOrDefault();
+
+            // The lowest shown group box decides where the content ends. With every box shown,
             // the analog box reaches 179 + 139 + 5 = 323.
             int maxBottom = new UserGroupLabel[]
             {
@@ -350,7 +359,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                 usTitleDO,
                 usTitleDCAO,
             }
-            .Where(f => f.Visible).Max(f => f.Bottom + f.Margin.Bottom);
+            .Where(f => f != usTitleDCAO || hasDCAO).Max(f => f.Bottom + f.Margin.Bottom);
 
             // The panel fills the control, so changing the control's height changes the panel's
             // height by the same amount. A positive cut shrinks the control and a negative one
@@ -359,9 +368,6 @@ namespace LanvoNix.View.A2700.Unit.Setup
             int cut = panel1.Height - panel1.Padding.Bottom - maxBottom;
             if (cut != 0) this.Height -= cut;
 
-            // A missing or non-bool flag counts as false, so the analog values stop being flagged
-            // as different from the device.
-            bool hasDCAO = (_viewSource.HasDCAO.Parameter as bool?).GetValueOrDefault();
             _viewSource.AO_SourceType.ShowComparison = hasDCAO;
             _viewSource.AO_RangeType.ShowComparison = hasDCAO;
             _viewSource.AO_HighValue.ShowComparison = hasDCAO;
