@@ -46,6 +46,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			InitializeComponent();
 			InitializeBinding();
 			InitializeBindingDCAO();
+			VisibleChanged += (s, e) => ViewSource_HasDCAO_PropertyChanged(s, null);
 		}
 		private void InitializeBinding()
 		{
@@ -190,9 +191,8 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			// only read when that happens.
 			_viewSource.RatingCurrent.PropertyChanged += ViewSource_RatingCurrent_PropertyChanged;
 
-			// The height and comparison handler is subscribed before the visibility bindings below
+			// The height and comparison handler is subscribed after the visibility bindings below
 			// are added.
-			_viewSource.HasDCAO.PropertyChanged += ViewSource_HasDCAO_PropertyChanged;
 			usTitleDCAO.AddBindings(_viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
 			usDCAOSourceType.AddBindings(_viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
 			usDCAORangeType.AddBindings(_viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
@@ -202,6 +202,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			cboDCAORangeType.AddBindings(_viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
 			utbDCAOHighValue.AddBindings(_viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
 			utbDCAOLowValue.AddBindings(_viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
+			_viewSource.HasDCAO.PropertyChanged += ViewSource_HasDCAO_PropertyChanged;
 		}
 		private void UpdateBindingDIOName(ItemUnitDIOName stuff)
 		{
@@ -301,7 +302,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			int adjust = panel1.Height - panel1.Padding.Bottom;
 
 			int maxBottom = new[] { usTitleDI, usTitleDIPolar, usTitleDO, usTitleDCAO }
-				.Where(f => f.Visible).Max(f => f.Bottom + f.Margin.Bottom);
+				.Where(f => f.Visible).Select(f => f.Bottom + f.Margin.Bottom).DefaultIfEmpty(adjust).Max();
 
 			adjust -= maxBottom;
 			// A positive difference shrinks the control and a negative one grows it. Because
