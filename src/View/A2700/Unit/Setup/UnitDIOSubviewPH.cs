@@ -52,6 +52,7 @@ namespace LanvoNix.View.A2700.Unit.Setup {
       this.InitializeComponent();
       this.InitializeBinding();
       this.InitializeBindingDCAO();
+      this.VisibleChanged += (s, e) => this.ViewSource_HasDCAO_PropertyChanged(s, null);
     }
 
     private void InitializeBinding() {
@@ -262,21 +263,21 @@ namespace LanvoNix.View.A2700.Unit.Setup {
     }
 
     /// <summary>
-    /// Resizes the control to end below the lowest visible group title. Max needs at least one
-    /// visible title and throws on an empty sequence.
+    /// Resizes the control to end below the lowest visible group title. With no visible title the
+    /// size is left alone and recomputed once the control is shown again.
     /// </summary>
     private void ViewSource_HasDCAO_PropertyChanged(object sender, PropertyChangedEventArgs e) {
       int upped = new UserGroupLabel[] {
         this.usTitleDI, this.usTitleDIPolar, this.usTitleDO, this.usTitleDCAO,
       }
       .Where(f => f.Visible)
-      .Max(f => f.Bottom + f.Margin.Bottom);
+      .Select(f => f.Bottom + f.Margin.Bottom).DefaultIfEmpty(-1).Max();
 
       // With the designer sizes and the analog output hidden, the lowest title is DO at 104 + 64 +
       // 5 = 173. That gives 253 - 5 - 173 = 75, so the control shrinks from 280 to 205. With it
       // shown, 104 + 139 + 5 = 248 gives 0 and no resize. A negative result grows the control.
       int height = this.panel1.Height - this.panel1.Padding.Bottom - upped;
-      if (height != 0) this.Height -= height;
+      if (upped >= 0 && height != 0) this.Height -= height;
 
       // A null or non-bool flag counts as no analog output, so its four fields drop out of the
       // comparison.
