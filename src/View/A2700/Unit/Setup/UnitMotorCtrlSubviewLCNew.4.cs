@@ -17,6 +17,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             if (src == null)
             {
                 _viewSource.ResetChanges();
+                cboStarterFunc.DataBindings.Clear();
                 // A null source leaves the selector with an empty list.
                 this._lastConfigItem = new List<StuffUnitMotorControlSetup>();
                 _starterFunc.Clear();
@@ -138,7 +139,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     // A continue inside try still runs the finally block, so a field with no
                     // source, no matching ValueID or a blank name gets TEXT_UNUSED and limits
                     // 0..0.
-                    if (curr == null) continue;
+                    if (curr == null || curr.ListStarterTimer == null) continue;
                     var li = curr.ListStarterTimer.FirstOrDefault(f => f.ValueID == ii.Key); if (li == null) continue;
                     if (string.IsNullOrWhiteSpace(li.ValueName)) continue;
 
