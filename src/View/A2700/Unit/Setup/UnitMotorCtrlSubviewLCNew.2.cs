@@ -94,6 +94,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             // Null and empty input are handled the same way: pending changes are dropped, the last
             // config becomes an empty list rather than null, and the combo gets an empty source.
             if (data == null || data.Count <= 0) {
+                this.cboStarterFunc.DataBindings.Clear();
                 this._viewSource.ResetChanges();
                 this._lastConfigItem = new System.Collections.Generic.List<LanvoNix.Modbus.A2700.Unit.StuffUnitMotorControlSetup>();
                 this._starterFunc.Clear();
