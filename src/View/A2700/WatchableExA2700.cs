@@ -876,7 +876,7 @@ namespace LanvoNix.View.A2700
 
                     // Each device value is compared against info on its own, so every row carries
                     // that device's values.
-                    AResult<IEnumerable<XNameValue>> rNameValues = AResult.Try(() => info.GetNameValues(new T[] { rData.Data }, _providers), _useWriteLog);
+                    AResult<IEnumerable<XNameValue>> rNameValues = AResult.Try(() => info.GetNameValues(new T[] { rData.Data }, _providers).ToList().AsEnumerable(), _useWriteLog);
                     if (rNameValues.IsValid)
                     {
                         List<XNameValue> data = new List<XNameValue>(rNameValues.Data);
@@ -930,7 +930,7 @@ namespace LanvoNix.View.A2700
                     {
                         T data = rDataList.Data[i];
 
-                        AResult<IEnumerable<XNameValue>> rNameValues = AResult.Try(() => info.GetNameValues(new T[] { data }, _providers), _useWriteLog);
+                        AResult<IEnumerable<XNameValue>> rNameValues = AResult.Try(() => info.GetNameValues(new T[] { data }, _providers).ToList().AsEnumerable(), _useWriteLog);
                         if (!rNameValues.IsValid || (rNameValues.Data == null)) continue;
 
                         List<XNameValue> vpairs = new List<XNameValue>(rNameValues.Data);
@@ -1058,7 +1058,7 @@ namespace LanvoNix.View.A2700
                     AResult<T> rData = AResult.Try(() => getLambda(client.Device), _useWriteLog);
                     if (!rData.IsValid || (rData.Data == null)) return;
 
-                    AResult<IEnumerable<XChangesForA2700>> rChanges = AResult.Try(() => info.GetChangesFrom(new T[] { rData.Data }, _providers), _useWriteLog);
+                    AResult<IEnumerable<XChangesForA2700>> rChanges = AResult.Try(() => info.GetChangesFrom(new T[] { rData.Data }, _providers).ToList().AsEnumerable(), _useWriteLog);
                     if (rChanges.IsValid)
                     {
                         List<XChangesForA2700> data = new List<XChangesForA2700>(rChanges.Data);
