@@ -845,6 +845,7 @@ namespace LanvoNix.View.A3300E.DataBackup
             this.utbReset.Size = new System.Drawing.Size(65, 22);
             this.utbReset.TabIndex = 0;
             this.utbReset.Text = "Refresh";
+            this.utbReset.Click += new System.EventHandler(this.utbReset_Click);
             // 
             // userLoading
             // 
