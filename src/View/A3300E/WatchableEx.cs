@@ -737,7 +737,7 @@ namespace LanvoNix.View.A3300E
                     return;
 
                 // XNameValue 리스트를 만든다
-                var getValue = AResult.Try(() => info.GetNameValues(new T[] { rData.Data }, _providers, " ― "), _useAResultLog);
+                var getValue = AResult.Try(() => info.GetNameValues(new T[] { rData.Data }, _providers, " ― ").ToList(), _useAResultLog);
                 if (getValue.IsValid)
                 {
                     var list = new List<XNameValue>(getValue.Data);
@@ -792,7 +792,9 @@ namespace LanvoNix.View.A3300E
                     var data = rData.Data[i];
 
                     // XNameValue 리스트로 풀어놨다
-                    var getValue = AResult.Try(() => info.GetNameValues(new T[] { data }, _providers, " ― "), _useAResultLog);
+                    var getValue = AResult.Try(() => info.GetNameValues(new T[] { data }, _providers, " ― ").ToList(), _useAResultLog);
+                    if (!getValue.IsValid)
+                        continue;
                     var list = new List<XNameValue>(getValue.Data);
                     foreach (var item in list)
                     {
@@ -888,7 +890,7 @@ namespace LanvoNix.View.A3300E
                 // The device's current value is compared with the watchable; only differing
                 // properties come back as rows.
                 var rList = AResult.Try(() =>
-                    info.GetChangesFrom(new T[] { rData.Data }, _providers), _useAResultLog);
+                    info.GetChangesFrom(new T[] { rData.Data }, _providers).ToList(), _useAResultLog);
 
                 if (rList.IsValid)
                 {
