@@ -26,15 +26,15 @@ namespace LanvoNix.View.A3300EN.DSP
         public static readonly Regex REGEXHEX = new Regex(@"^(?:0[xX])?[0-9a-fA-F]{1,4}$");
 
         /// <summary>
-        /// When the handler name matches no FuncName, Error is set but funcName becomes its default
-        /// value, so the switch may still replace the result. Commands without a case, such as
-        /// clear and help, return an empty DataInfo.
+        /// When the handler name matches no FuncName, Error is set and the result is returned
+        /// without parsing the input. Commands with a FuncName but no case, such as
+        /// proc_rwr, return an empty DataInfo.
         /// </summary>
         public static DataInfo ArrayToDataInfo(this Array it, ACommand cmd)
         {
             var retDataInfo = new DataInfo();
 
-            if(!Enum.TryParse<FuncName>(cmd.FuncCmd.Method.Name.ToLower(), out FuncName funcName))retDataInfo.Error = CommandFunction.INVALID_Command;
+            if(!Enum.TryParse<FuncName>(cmd.FuncCmd.Method.Name.ToLower(), out FuncName funcName)) { retDataInfo.Error = CommandFunction.INVALID_Command; return retDataInfo; }
             switch (funcName)
             {
                 case FuncName.proc_rd:
