@@ -138,7 +138,7 @@ namespace LanvoNix.View.A3300EN.DSP
         {
             // Skips a new poll while one is still running, so timer ticks faster than the bus
             // response are dropped rather than queued.
-            if (_isRunning) return;
+            if (_isRunning || _lastDeviceAddress.Count == 0) return;
             lock (_syncObject)
             {
                 // RunSynchronously runs this on the calling thread. Timer_Elapsed marshals to the
@@ -194,9 +194,8 @@ namespace LanvoNix.View.A3300EN.DSP
             // #0. ts is the duration that the refresh helper reports back.
             usBottom.Text = $"Refresh | #{_count++} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
             ubReset.Enabled = true;
-            // Cleared only here, on completion. If the device list is empty, RefreshMany never
-            // starts a refresh and never gets here, so _isRunning stays true and the Refresh
-            // button stays disabled.
+            // Cleared only here, on completion. If the device list is empty, RefreshMany returns
+            // before setting _isRunning or disabling the Refresh button.
             _isRunning = false;
         }
 
