@@ -332,6 +332,7 @@ namespace LanvoNix.View.A3500E.Measure
         {
             // System.Timers.Timer raises Elapsed on a pool thread, so the refresh is marshalled to
             // the UI thread. BeginInvoke is used so the timer thread does not wait on the UI.
+            if (!IsHandleCreated) return;
             if (InvokeRequired) BeginInvoke(new Action(RefreshMany));
             else RefreshMany();
         }
