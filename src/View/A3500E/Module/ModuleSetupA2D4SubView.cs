@@ -812,6 +812,8 @@ namespace LanvoNix.View.A3500E.Module
 			if(vListProviderForFloat.All(f => !Equals(f, xoSrc.Converter)) &&
 				vListProviderForFloat.All(f => !Equals(f, xoDst.Converter)))
 			{
+				if(xoSrc.Converter == null || xoDst.Converter == null)
+					return Equals(xoSrc.Converter, xoDst.Converter);
 				return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
 			}
 
@@ -833,7 +835,7 @@ namespace LanvoNix.View.A3500E.Module
 			if(vListProviderForFloat.All(f => !Equals(f, xoSrc.Converter)) &&
 				vListProviderForFloat.All(f => !Equals(f, xoDst.Converter)))
 			{
-				return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+				return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 			}
 
 			// 그 밖의 Converter 는 그대로 체크한다.
