@@ -705,7 +705,7 @@ namespace LanvoNix.View.A3500E.Module
 			var vp = StuffChannelDOWatch.GetProviders();
 
 			if (vp.All(f => !Equals(f, xoSrc.Converter)) &
-				vp.All(f => !Equals(f, xoDst.Converter))) return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+				vp.All(f => !Equals(f, xoDst.Converter))) return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
 			return Equals(xoSrc.Converter, xoDst.Converter);
 		}
@@ -717,7 +717,7 @@ namespace LanvoNix.View.A3500E.Module
 			var vp = StuffChannelAOWatch.GetProviders();
 
 			if (vp.All(f => !Equals(f, xoSrc.Converter)) &
-				vp.All(f => !Equals(f, xoDst.Converter))) return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+				vp.All(f => !Equals(f, xoDst.Converter))) return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
 			return Equals(xoSrc.Converter, xoDst.Converter);
 		}
