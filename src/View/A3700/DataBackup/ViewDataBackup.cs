@@ -370,7 +370,8 @@ namespace LanvoNix.View.A3700.DataBackup
 
                 // The creation time written here is what the restore panel later shows.
                 var collection = new DataBackupCollection() { Data = data, CreationTime = DateTime.Now };
-                XmlSerializer<DataBackupCollection>.TrySaveData(fileName, collection);
+                if (!XmlSerializer<DataBackupCollection>.TrySaveData(fileName, collection))
+                    MessageBox2.Show("Unable to save the backup file.\r\n\r\n" + fileName, CAPTION_HAS_ERROR, MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
             };
 
             lock (_syncObject)
