@@ -167,6 +167,16 @@ namespace LanvoNix.View.A3700.Measured.Abbr
             return true;
         }
 
+        public override bool Equals(object obj)
+        {
+            return obj is InfoModuleAbbr other && Equals(other);
+        }
+
+        public override int GetHashCode()
+        {
+            return (ModuleType.GetHashCode() * 397) ^ ModuleID.GetHashCode();
+        }
+
         public override string ToString()
         {
             return $"{ModuleType.ToDisplayString()} [{ModuleID}]";
