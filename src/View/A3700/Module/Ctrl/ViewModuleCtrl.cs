@@ -74,8 +74,8 @@ namespace LanvoNix.View.A3700.Module.Ctrl
             var address = _lastIPAddress.FirstOrDefault();
             if (!ipAddresses.Contains(address)) return;
 
-            // Other change kinds are ignored. ModuleSetup marks the change so the next RefreshData
-            // call gets true.
+            // Other change kinds are ignored. ModuleSetup marks the change so every RefreshData
+            // call of the next pass gets true.
             if (sharedDataType.HasFlag(SharedTypeA3700.ModuleSetup))
             {
                 _changeReported = true;
@@ -141,6 +141,8 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                     linkList.Clear();
 
                     var modules = data.Modules.OrderBy(f => f.ModuleID).ToList();
+                    var changeReported = _changeReported;
+                    _changeReported = false;
 
                     for (int no = 0; no < modules.Count; no++)
                     {
@@ -148,9 +150,9 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                         if (module.ModuleType == ModuleTypeInfo.INVALID) continue;
 
                         var info = new InfoModuleCtrl(module.ModuleType, module.ModuleID);
-                        // Existing views are matched by position in the ID-sorted list, not by ID.
-                        // SetChildIndex below keeps both panels in that order.
-                        var control = flpModules.Controls.OfType<IModuleCtrl>().ElementAtOrDefault(no);
+                        // Existing views are matched by module ID and type.
+                        // SetChildIndex below keeps both panels in the ID-sorted order.
+                        var control = flpModules.Controls.OfType<IModuleCtrl>().FirstOrDefault(f => f.ModuleID == module.ModuleID && f.ModuleType == module.ModuleType);
                         Control label = null;
 
                         if (control == null)
@@ -186,10 +188,9 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                             if (label != null) label.Text = info.ToString();
                         }
 
-                        // Only the first module refreshed after a reported change receives true,
-                        // because the flag is cleared right after this call.
-                        control.RefreshData(module, _changeReported);
-                        _changeReported = false;
+                        // Every module refreshed in the pass after a reported change receives true,
+                        // because the flag was captured and cleared before the loop.
+                        control.RefreshData(module, changeReported);
 
                         flpModules.Controls.SetChildIndex((Control)control, no);
                         flpMinimized.Controls.SetChildIndex(label, no);
