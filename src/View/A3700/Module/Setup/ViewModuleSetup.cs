@@ -862,6 +862,8 @@ namespace LanvoNix.View.A3700.Module.Setup
 			Control ctrlLink = ctrlRequest.Tag as Control;
 			if (ctrlLink == null) return;
 			if (ctrlLink.IsDisposed) return;
+			// Hiding a parent also raises VisibleChanged, which is not a request from the pair.
+			if (ctrlRequest.Parent != null && !ctrlRequest.Parent.Visible) return;
 
 			if (!ctrlRequest.Visible) ctrlLink.Visible = true;
 		}
