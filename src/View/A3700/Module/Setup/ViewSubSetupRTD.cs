@@ -498,9 +498,10 @@ namespace LanvoNix.View.A3700.Module.Setup
         {
             SetupRTD data = new SetupRTD();
             var cntRTD = _setupRTD.ToList();
-            // RefreshData must have filled the sense grid before this runs, since the first
-            // SenseRTD is dereferenced below.
+            // RefreshData must have filled the sense grid before this runs; without a SenseRTD row
+            // no data is built.
             var senseRTD = _setupSense.ToList().FirstOrDefault();
+            if (senseRTD == null) return null;
 
             data.ModuleID = ModuleID;
             // The list holds the same ChannelRTD objects the grid is bound to, so grid edits are
@@ -556,6 +557,7 @@ namespace LanvoNix.View.A3700.Module.Setup
 
             // Convert again coil state to value
             SetupRTD data = MakeData();
+            if (data == null) return;
 
             // fire send event
             ApplyModuleData(data);
@@ -588,7 +590,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 object outValue = null;
                 // Each cell's text is parsed against its own row's ChannelRTD, so one entered
                 // value can produce a different stored value per row.
-                ModuleSetupFormatter.TryParse(orgData, cell.OwningColumn.DataPropertyName, _menuSameValue.InnerControl.Value, out outValue);
+                if (!ModuleSetupFormatter.TryParse(orgData, cell.OwningColumn.DataPropertyName, _menuSameValue.InnerControl.Value, out outValue)) continue;
                 cell.Value = outValue;
             }
         }
