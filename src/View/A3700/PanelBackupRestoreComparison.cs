@@ -37,7 +37,7 @@ namespace LanvoNix.View.A3700
 
         public void DoPrerequisites()
         {
-            if (Data != null || CheckBackupData != null)
+            if (Data != null && CheckBackupData != null)
             {
                 List<string> addressList = null;
                 List<XChangesForA3700> changes = null;
@@ -67,7 +67,7 @@ namespace LanvoNix.View.A3700
                 // builds each row from the grid's current columns.
                 var t0 = ta.ContinueWith(t => 
                 {
-                    dvComparison.Columns.AddRange(columns);
+                    if (columns != null) dvComparison.Columns.AddRange(columns);
                 }, sync);
 
                 //BACKGROUND THREAD
@@ -80,7 +80,7 @@ namespace LanvoNix.View.A3700
                 //back to current sync to handle the return
                 var t2 = t1.ContinueWith(t =>
                 {
-                    dvComparison.Rows.AddRange(rows);
+                    if (rows != null) dvComparison.Rows.AddRange(rows);
 
                     //find preferwidth column size for each columns
                     foreach (var kv in dvComparison.Columns)
