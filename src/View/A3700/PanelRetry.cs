@@ -64,6 +64,7 @@ namespace LanvoNix.View.A3700
 				if(dv.Rows.Count <= x) dv.Rows.Add(CreateResultRow(dv, values));
 				else dv.Rows[x].SetValues(values);
 			}
+			while(dv.Rows.Count > rows.Count) dv.Rows.RemoveAt(dv.Rows.Count - 1);
 		}
 
 		DataGridViewRow CreateResultRow(DataGridView dv, params object[] values)
