@@ -50,9 +50,11 @@ namespace LanvoNix.View.A3700.Wide
             // In regex mode only tbFilter is read and the exclude box is ignored.
             if (this.cbUseFilter.Checked)
             {
-                // An invalid pattern throws here, before FilterMethod is called, so the previous
-                // filter stays in effect.
-                var regex = new Regex(pattern);
+                // An invalid pattern is ignored here, before FilterMethod is called, so the
+                // previous filter stays in effect.
+                Regex regex;
+                try { regex = new Regex(pattern); }
+                catch (ArgumentException) { return; }
                 Func<string, bool> filter = src =>
                 {
                     // A failed match keeps the entry visible instead of hiding it.
