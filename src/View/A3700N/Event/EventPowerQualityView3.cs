@@ -259,7 +259,7 @@ namespace LanvoNix.View.A3700N.Event
         protected override void OnHandleDestroyed(EventArgs e)
         {
             timUpdate.Enabled = false;
-            if (_cts != null && !_cts.IsCancellationRequested) _cts.Dispose();
+            if (_cts != null && !_cts.IsCancellationRequested) _cts.Cancel();
             if (_detailRms != null && !_detailRms.IsDisposed) _detailRms.Dispose();
             base.OnHandleDestroyed(e);
         }
@@ -920,9 +920,9 @@ namespace LanvoNix.View.A3700N.Event
 
             if (data.Waveform.VList.Any(f => f.Validity == true))
             {
-                // The wiring is read from the RMS block [1], so this needs Rms with at least two
-                // voltage blocks even when only the waveform is being drawn.
-                var is3P3W = data.Rms.VoltageRms[1].Wiring == EventWiring.Wiring3P3W;
+                // The wiring is read from the RMS block [1]. Without Rms or a second voltage
+                // block, the line-to-neutral labels are used.
+                var is3P3W = data.Rms?.VoltageRms != null && data.Rms.VoltageRms.Count > 1 && data.Rms.VoltageRms[1].Wiring == EventWiring.Wiring3P3W;
                 cht.Series[0].LegendText = is3P3W ? "V AB" : "V A";
                 cht.Series[1].LegendText = is3P3W ? "V BC" : "V B";
                 cht.Series[2].LegendText = is3P3W ? "V CA" : "V C";
