@@ -43,7 +43,16 @@ namespace LanvoNix.View.A3700N.Event
 
             if (cbUseFilter.Checked)
             {
-                var regex = new Regex(filter);
+                Regex regex;
+                try
+                {
+                    regex = new Regex(filter);
+                }
+                catch (ArgumentException ex)
+                {
+                    MessageBox.Show(ex.Message, Title);
+                    return;
+                }
                 Func<string, bool> Func = src =>
                 {
                     try
