@@ -27,9 +27,9 @@ namespace LanvoNix.View.A3700N.Measure
                 case Modbus.A3700N.ModuleType.DC:    { var c = new MeasModuleDCSubview();     c.Apply( data as StuffMeasDC,   alias ); return c; }
                 case Modbus.A3700N.ModuleType.RTD:   { var c = new MeasModuleRTDSubview();    c.Apply( data as StuffMeasRTD,  alias ); return c; }
                 case Modbus.A3700N.ModuleType.ELD:   { var c = new MeasModuleELDSubview();    c.Apply( data as StuffMeasELD,  alias ); return c; }
-                // TEMP always gets DaldadexType.A3700N, ignoring the alias passed in, unlike every
+                // TEMP gets the alias passed in, like every
                 // other module kind.
-                case Modbus.A3700N.ModuleType.TEMP:  { var c = new MeasModuleTEMPSubview();   c.Apply( data as StuffMeasTEMP, Modbus.DaldadexType.A3700N ); return c; }
+                case Modbus.A3700N.ModuleType.TEMP:  { var c = new MeasModuleTEMPSubview();   c.Apply( data as StuffMeasTEMP, alias ); return c; }
             }
 
             // Any module kind not listed, including Main data of an unknown kind, yields null;
