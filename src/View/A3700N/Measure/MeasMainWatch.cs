@@ -412,6 +412,10 @@ namespace LanvoNix.View.A3700N.Measure
             QE2.Converter = ConvEnergy3;
             QE3.Converter = ConvEnergy3;
             QE4.Converter = ConvEnergy3;
+            QERec.Converter = ConvEnergy3;
+            QEDel.Converter = ConvEnergy3;
+            QESum.Converter = ConvEnergy3;
+            QENet.Converter = ConvEnergy3;
             SE.Converter = ConvEnergy3;
             PEIntervalRec.Converter = ConvEnergy3;
             PEIntervalDel.Converter = ConvEnergy3;
