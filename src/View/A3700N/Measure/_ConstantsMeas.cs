@@ -259,8 +259,8 @@ namespace LanvoNix.View.A3700N.Measure
         }
 
         /// <summary>
-        /// Unlike the AO converter, the fallback paths return the formatter object itself, not a
-        /// formatted value; only PT100 and PT1000 return formatted text.
+        /// Like the AO converter, the fallback paths format the value with the common SI prefix
+        /// formatter; PT100 and PT1000 use their RTD resistance formatters.
         /// </summary>
         public static IParseProvider CreateConverterByRtdSense(XObject param)
         {
@@ -268,9 +268,9 @@ namespace LanvoNix.View.A3700N.Measure
                 src =>
                 {
                     ProviderSingleStdPrefix std_temperature = ConvStdUnitCommon;
-                    if (param == null) return std_temperature;
+                    if (param == null) return std_temperature.FormatHandler(src);
 
-                    if (!(param.Parameter is SenseType)) return std_temperature;
+                    if (!(param.Parameter is SenseType)) return std_temperature.FormatHandler(src);
                     SenseType sense = (SenseType)param.Parameter;
 
                     switch (sense)
@@ -280,7 +280,7 @@ namespace LanvoNix.View.A3700N.Measure
                         case SenseType.PT100: return ConvResistanceForRtd100.FormatHandler(src);
                         case SenseType.PT1000: return ConvResistanceForRtd1000.FormatHandler(src);
                     }
-                    return std_temperature;
+                    return std_temperature.FormatHandler(src);
                 }
             );
 
