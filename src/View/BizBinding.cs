@@ -833,8 +833,12 @@ namespace LanvoNix.View
                 if (dataSrc == null)
                     return;
 
-                // The Parameter's runtime type decides the target type, so Parameter must not be
-                // null when the user edits the control.
+                // The Parameter's runtime type decides the target type, so a null Parameter or
+                // value keeps the old value.
+                if (dataSrc.Parameter == null || ee.Value == null) {
+                    ee.Value = dataSrc.Parameter;
+                    return;
+                }
                 Type typeParaMeter = dataSrc.Parameter.GetType();
                 Type typeValue = ee.Value.GetType();
 
