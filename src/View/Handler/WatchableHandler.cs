@@ -373,7 +373,7 @@ namespace LanvoNix.View.Handler
                     ReleaseSemaphore?.Invoke();
                     watch.Stop();
                     return new { Data = result, Elapsed = watch.Elapsed };
-                }, TaskCreationOptions.LongRunning)
+                }, CancellationToken.None, TaskCreationOptions.LongRunning, TaskScheduler.Default)
                 .ContinueWith(t => onComplete?.Invoke(t.Result.Elapsed, t.Result.Data, true), TaskScheduler.FromCurrentSynchronizationContext());
         }
 
