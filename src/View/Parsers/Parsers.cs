@@ -247,11 +247,11 @@ namespace LanvoNix.View.Parsers
       // The thresholds are strict: exactly one hour shows as "60:00.0" under the minutes pattern,
       // and exactly one minute as "60.0" seconds.
       if (ts.TotalHours > 1)
-        return TimeSpan.FromMilliseconds(fValue).ToString("h':'mm':'ss'.'f");
+        return ((int)ts.TotalHours).ToString() + TimeSpan.FromMilliseconds(fValue).ToString("':'mm':'ss'.'f");
       else if (ts.TotalMinutes > 1)
-        return TimeSpan.FromMilliseconds(fValue).ToString("m':'ss'.'f");
+        return ((int)ts.TotalMinutes).ToString() + TimeSpan.FromMilliseconds(fValue).ToString("':'ss'.'f");
       else
-        return TimeSpan.FromMilliseconds(fValue).ToString("s'.'f");
+        return ((int)ts.TotalSeconds).ToString() + TimeSpan.FromMilliseconds(fValue).ToString("'.'f");
 
     }
   }
