@@ -55,7 +55,7 @@ namespace LanvoNix.View.Parsers
 
             // Negative values never split, because low is not above 0 for them.
             return low > 0
-                ? $"{low:N0},{Environment.NewLine}{initValue % DIV:N0}"
+                ? $"{low:N0},{Environment.NewLine}{initValue % DIV:000,000,000,000}"
                 : $"{initValue:N0}";
         }
 
