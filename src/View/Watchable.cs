@@ -177,7 +177,8 @@ namespace LanvoNix.View
                     // A converter marked IParseSkipComparer turns off all formatting for that
                     // property, including the extra providers.
                     IParseProvider converter = obj2.Converter ?? obj3.Converter;
-                    if (converter is IParseSkipComparer)
+                    bool skipComparer = converter is IParseSkipComparer;
+                    if (skipComparer)
                     {
                         converter = null;
                     }
@@ -189,7 +190,7 @@ namespace LanvoNix.View
                     }
                     foreach (IParseProvider provider in listProv)
                     {
-                        if (!(converter is IParseSkipComparer))
+                        if (!skipComparer)
                         {
                             x = provider.FormatHandler(x);
                             y = provider.FormatHandler(y);
