@@ -74,15 +74,15 @@ namespace LanvoNix.Modbus.A3500E.Main
                        .OrderBy(f => f)
                        .SelectMany<SectionType, IModbusBlock>(f =>
                        {
-                           // Section values this class does not own map to null and are dropped
-                           // below, so a shared section list can be passed in unchanged.
+                           // Section values this class does not own contribute no blocks, so a
+                           // shared section list can be passed in unchanged.
                            switch (f)
                            {
                                case SectionType.Main_TestTimeout: return _rwTestModeTimeout.GetWriteBlocks();
                                case SectionType.Main_TestMode: return new List<IModbusBlock> { _wTestMode };
                            } // end of switch
                            
-                           return null;
+                           return Enumerable.Empty<IModbusBlock>();
                        })
                        .Where(f => (f != null))
                        .ToList();
