@@ -71,7 +71,7 @@ namespace LanvoNix.Modbus.A3700N.Measure
             foreach (var item in blocks.SplitBlockAuto())
             {
                 if (token.IsCancellationRequested)
-                    break;
+                    return null;
                 _client.ReadWriteExpandedMultiblockRegisters(item);
             }
 
