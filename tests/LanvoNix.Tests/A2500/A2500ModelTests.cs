@@ -131,6 +131,22 @@ namespace LanvoNix.Tests.A2500
             }
         }
 
+        // Module Status: a module on port 2 (60246) whose ID high byte is 0xFF takes its ID from the
+        // low byte of its own word, not from port 1's word at the same offset.
+        [Fact]
+        public void ModuleStatusTakesPort2IdsFromPort2()
+        {
+            using (var slave = new ModbusSlaveProcess("60502=1", "60002=1", "60004=1", "60007=3", "60008=1029", "60009=0xFF03",
+                "60246=1", "60248=1", "60251=3", "60252=1029", "60253=0xFF07"))
+            {
+                A2500Status status = Connect(slave);
+
+                StuffModuleStatusMerged merged = null;
+                status.UpdateModuleStatus(ref merged);
+                Assert.Equal(new[] { 3, 7 }, merged.Status.Select(f => (int)f.ModuleID));
+            }
+        }
+
         // TEMP Digital I/O Setup apply path: only the module the info table shows as a working TEMP
         // module is set, and the values come back.
         [Fact]
