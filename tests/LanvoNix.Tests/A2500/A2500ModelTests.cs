@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -5,6 +6,7 @@ using System.Threading;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Event;
+using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Modbus.A2500.ModuleChain;
@@ -144,6 +146,22 @@ namespace LanvoNix.Tests.A2500
                 StuffModuleStatusMerged merged = null;
                 status.UpdateModuleStatus(ref merged);
                 Assert.Equal(new[] { 3, 7 }, merged.Status.Select(f => (int)f.ModuleID));
+            }
+        }
+
+        // Time data (3001 summer time, 3021 timezone): summer time from the first Sunday of October
+        // to the last Sunday of December ends on 27 December 2026, not in January of the next year.
+        [Fact]
+        public void SummerTimeEndingInDecemberEndsThatYear()
+        {
+            using (var slave = new ModbusSlaveProcess("3001=1", "3002=10", "3003=1", "3004=0", "3005=120",
+                "3006=12", "3007=5", "3008=0", "3009=120", "3010=60", "3021=0"))
+            {
+                A2500Main main = Connect(slave);
+
+                var time = main.GetMainTimeData();
+                Assert.Equal(60, time.GetTimeOffset(new DateTime(2026, 12, 26, 12, 0, 0, DateTimeKind.Utc)));
+                Assert.Equal(0, time.GetTimeOffset(new DateTime(2026, 12, 30, 12, 0, 0, DateTimeKind.Utc)));
             }
         }
 
