@@ -184,7 +184,7 @@ namespace LanvoNix.View.A2300.Wide
 
                 // Each subunit gets its own offset, growing by the interval. With an interval of
                 // 1000, the third ID in the sorted list is compared with offset 2000.
-                var list_change = WatchableExA2300.GetChangesBetween(m, s, m.SubunitID, null, offset, parser, IgnoreComparisonType.BrowsableAttribute).ToList();
+                var list_change = WatchableExA2300.GetChangesBetween(m, s, idx.SubunitID, null, offset, parser, IgnoreComparisonType.BrowsableAttribute).ToList();
                 if (list_change.Count > 0) list_result.AddRange(list_change);
 
                 offset += interval;
