@@ -324,8 +324,8 @@ namespace LanvoNix.View.A2300.Wide
                 var kv = kvAll.FirstOrDefault(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID);
                 var kt = ktAll.FirstOrDefault(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID);
 
-                var n = string.Format("Chnl {0}", kv.ChannelID);
-                var ls = WatchableExA2300.GetChangesBetween(kv, kt, kv.SubunitID, n, stepV, propRange, IgnoreComparisonType.BrowsableAttribute).ToList();
+                var n = string.Format("Chnl {0}", idx.ChannelID);
+                var ls = WatchableExA2300.GetChangesBetween(kv, kt, idx.SubunitID, n, stepV, propRange, IgnoreComparisonType.BrowsableAttribute).ToList();
                 if (ls.Count > 0)
                     rets.AddRange(ls);
 
