@@ -291,9 +291,9 @@ namespace LanvoNix.View.A2300.Wide
 			{
 				var from = fromText.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
 				var to = toSelected.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
-				string partName = string.Format("Chnl {0}", from.ChannelID);
+				string partName = string.Format("Chnl {0}", idx.ChannelID);
 
-				var changes = WatchableExA2300.GetChangesBetween(from, to, from.SubunitID, partName, pdu, onParsing, IgnoreComparisonType.BrowsableAttribute).ToList();
+				var changes = WatchableExA2300.GetChangesBetween(from, to, idx.SubunitID, partName, pdu, onParsing, IgnoreComparisonType.BrowsableAttribute).ToList();
 				if (changes.Count > 0) results.AddRange(changes);
 
 				// Each key gets its own block of 1000: the first gets 0, the second 1000, the
