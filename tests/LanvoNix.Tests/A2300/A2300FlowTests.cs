@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using LanvoNix.Main;
+using LanvoNix.Menu;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
@@ -15,7 +17,8 @@ using static LanvoNix.Tests.Windows.Screens;
 namespace LanvoNix.Tests.A2300
 {
     /// <summary>
-    /// The GW setup flow: expressions and the GW channels they name, one grid row per channel.
+    /// The GW setup flow: expressions and the GW channels they name, one grid row per channel; and
+    /// the GW setup of the channels themselves.
     /// </summary>
     public class A2300FlowTests
     {
@@ -91,6 +94,54 @@ namespace LanvoNix.Tests.A2300
                         Assert.Equal((byte)11, device.GetConfigGWChannelList(2)[4].DeviceID);
                         // The next CDA number moves past the highest one in use.
                         Assert.Equal((ushort)9, device.GetAnnotationGlobal().NextNumber_CDA);
+                    }
+                }
+                finally
+                {
+                    ManagerTcpClientWithPort.Stop();
+                }
+            }
+        }
+
+        [Fact]
+        public void GWSetupShowsEachMetersOwnValuesAndWritesAddressZero()
+        {
+            // GW module 2 is connected and managed, its port and channel blocks valid; channel 1
+            // asks device 9 (FC03) for address 100 and measures an INT16 (slot 2 at 11048, channel
+            // 1 at 11501, its value at 11521).
+            var registers = new[] { "972=1", "974=3", "1014=2", "1112=1", "1114=2", "1154=3", "1262=0x8000", "3801=0x8000", "3803=0x0903", "3804=100", "3805=0x0100", "11048=3", "11501=8" };
+            using (var a = new ModbusSlaveProcess(registers.Concat(new[] { "11521=111" }).ToArray()))
+            using (var b = new ModbusSlaveProcess(registers.Concat(new[] { "11521=222" }).ToArray()))
+            using (var form = new FormA2300())
+            {
+                try
+                {
+                    form.SubstituteAddresses(new List<string> { "127.0.0.1:" + a.TcpPort, "127.0.0.1:" + b.TcpPort });
+                    form.Show();
+                    var view = form.OpenView(MenuConfigA2300.GetA2300Menu().Single(f => f.Menu == MenuTypeA2300.GWSetup));
+                    var grid = Field<DataGridView>(view, "dvSetup");
+                    WaitFor(() => grid.Rows.Count == 120);
+                    var rows = grid.Rows.Cast<DataGridViewRow>().Where(r => ((ConfigGWChannelInterim)r.DataBoundItem).ChannelID == 1).ToList();
+                    var rowA = rows.Single(r => ((ConfigGWChannelInterim)r.DataBoundItem).IPAddress == form.Addresses[0]);
+                    var channelA = (ConfigGWChannelInterim)rowA.DataBoundItem;
+                    var channelB = (ConfigGWChannelInterim)rows.Single(r => r != rowA).DataBoundItem;
+
+                    // The measurement poll shows each meter's own new value.
+                    using (var client = a.Connect()) client.WriteSingleRegister(11521, 112);
+                    using (var client = b.Connect()) client.WriteSingleRegister(11521, 223);
+                    WaitFor(() => Equals(channelA.Result, (short)112) && Equals(channelB.Result, (short)223));
+                    Assert.Equal(new object[] { (short)112, (short)223 }, new[] { channelA.Result, channelB.Result });
+
+                    // Addresses show base-0 on load, where a typed 0 is address 0; apply behind the
+                    // password gate.
+                    grid.CurrentCell = rowA.Cells[Field<DataGridViewColumn>(view, "colReqAddr").Index];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "0";
+                    grid.EndEdit();
+                    using (var client = a.Connect())
+                    {
+                        typeof(ViewA2300GWSetup).GetMethod("SetLambda", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { client });
+                        Assert.Equal(0, client.ReadHoldingRegisters(3804, 1)[0]);
                     }
                 }
                 finally
