@@ -764,7 +764,7 @@ namespace LanvoNix.View.A2300
 
                 // The read object is wrapped in a one-element array, so each meter's rows describe
                 // only that meter.
-                var result = AResult.Try(() => info.GetNameValues(new[] { rData.Data }, _providers, " ― "), _useAResultLog);
+                var result = AResult.Try(() => info.GetNameValues(new[] { rData.Data }, _providers, " ― ").ToList(), _useAResultLog);
                 if (result.IsValid)
                 {
                     var pairs = new List<XNameValue>(result.Data);
