@@ -697,7 +697,7 @@ namespace LanvoNix.View.A2500
 
 				// Each device is compared on its own against info, so every row carries that
 				// device's address.
-				var result2 = AResult.Try(() => { return info.GetNameValuesAlter(new T[] { rData.Data }, Providers); }, _useWriteLog);
+				var result2 = AResult.Try(() => { return info.GetNameValuesAlter(new T[] { rData.Data }, Providers).ToList(); }, _useWriteLog);
 
 				if (result2.IsValid)
 				{
@@ -829,7 +829,7 @@ namespace LanvoNix.View.A2500
 				var rData = AResult.Try(() => { return getLambda(client.Device); }, _useWriteLog);
 				if (!rData.IsValid || rData.Data == null) return;
 
-				var result2 = AResult.Try(() => { return info.GetChangesFrom(new T[] { rData.Data }, Providers); }, _useWriteLog);
+				var result2 = AResult.Try(() => { return info.GetChangesFrom(new T[] { rData.Data }, Providers).ToList(); }, _useWriteLog);
 
 				if (result2.IsValid)
 				{
