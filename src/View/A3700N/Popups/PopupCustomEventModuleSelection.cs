@@ -68,6 +68,7 @@ namespace LanvoNix.View.A3700N.Popups
             }
 
             bool selected = false;
+            while (pMain.Controls.Count > 0) pMain.Controls[0].Dispose();
             pMain.Controls.Clear();
             Width = _widthOrigin;
             foreach (var pair in relatedCtrls)
