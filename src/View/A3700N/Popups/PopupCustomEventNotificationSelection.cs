@@ -63,6 +63,7 @@ namespace LanvoNix.View.A3700N.Popups
                 relatedCtrls.Add(new { Selected = true, FlowBreak = false, Ctrl = (Control)MakeCtrl(null, $"{Value} (Invalid)", Color.Empty, 148) });
 
             bool selected = false;
+            while (pMain.Controls.Count > 0) pMain.Controls[0].Dispose();
             pMain.Controls.Clear();
             Width = _widthOrigin;
             foreach (var pair in relatedCtrls)
