@@ -334,7 +334,7 @@ namespace LanvoNix.View.A2700
 
                 // Blank cells skip the order factor, so they stay below filled cells in both
                 // directions.
-                if (String.IsNullOrWhiteSpace(value1)) return 1;
+                if (String.IsNullOrWhiteSpace(value1)) return String.IsNullOrWhiteSpace(value2) ? 0 : 1;
                 if (String.IsNullOrWhiteSpace(value2)) return -1;
 
                 Double a, b;
