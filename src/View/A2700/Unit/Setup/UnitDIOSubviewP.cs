@@ -143,7 +143,6 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
 			// The bound stays at ushort.MaxValue until the rating first raises PropertyChanged.
 			_viewSource.RatingCurrent.PropertyChanged += new PropertyChangedEventHandler(ViewSource_RatingCurrent_PropertyChanged);
-			_viewSource.HasDCAO.PropertyChanged += new PropertyChangedEventHandler(ViewSource_HasDCAO_PropertyChanged);
 
 			BizBinding.AddBindings<Control>(usTitleDCAO, _viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
 			BizBinding.AddBindings<Control>(usDCAOSourceType, _viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
@@ -154,6 +153,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			BizBinding.AddBindings<Control>(cboDCAORangeType, _viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
 			BizBinding.AddBindings<Control>(utbDCAOHighValue, _viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
 			BizBinding.AddBindings<Control>(utbDCAOLowValue, _viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
+			_viewSource.HasDCAO.PropertyChanged += new PropertyChangedEventHandler(ViewSource_HasDCAO_PropertyChanged);
 		}
 
 		void UpdateBindingDIOName(ItemUnitDIOName stuff)
