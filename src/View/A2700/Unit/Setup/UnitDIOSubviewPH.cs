@@ -164,7 +164,6 @@ namespace LanvoNix.View.A2700.Unit.Setup {
       // These handlers keep the value limit and the analog output layout in step with the watched
       // source.
       this._viewSource.RatingCurrent.PropertyChanged += this.ViewSource_RatingCurrent_PropertyChanged;
-      this._viewSource.HasDCAO.PropertyChanged += this.ViewSource_HasDCAO_PropertyChanged;
 
       this.usTitleDCAO.AddBindings(this._viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
       this.usDCAOSourceType.AddBindings(this._viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
@@ -177,6 +176,7 @@ namespace LanvoNix.View.A2700.Unit.Setup {
       this.cboDCAORangeType.AddBindings(this._viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
       this.utbDCAOHighValue.AddBindings(this._viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
       this.utbDCAOLowValue.AddBindings(this._viewSource.HasDCAO, _ConstantsSetup.ExprControl, _ConstantsSetup.ConvVisible);
+      this._viewSource.HasDCAO.PropertyChanged += this.ViewSource_HasDCAO_PropertyChanged;
     }
 
     #endregion
