@@ -98,6 +98,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             // Null and empty input are handled the same way: pending changes are dropped, the last
             // config becomes an empty list rather than null, and the combo gets an empty source.
             if (data == null || data.Count <= 0) {
+                this.cboStarterFunc.DataBindings.Clear();
                 this._viewSource.ResetChanges();
                 this._lastConfigItem = new System.Collections.Generic.List<LanvoNix.Modbus.A2700.Unit.StuffUnitMotorControlSetup>();
                 this._starterFunc.Clear();
@@ -161,6 +162,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             if (src == null)
             {
                 _viewSource.ResetChanges();
+                cboStarterFunc.DataBindings.Clear();
                 // A null source leaves the selector with an empty list.
                 this._lastConfigItem = new List<StuffUnitMotorControlSetup>();
                 _starterFunc.Clear();
@@ -282,7 +284,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     // A continue inside try still runs the finally block, so a field with no
                     // source, no matching ValueID or a blank name gets TEXT_UNUSED and limits
                     // 0..0.
-                    if (curr == null) continue;
+                    if (curr == null || curr.ListStarterTimer == null) continue;
                     var li = curr.ListStarterTimer.FirstOrDefault(f => f.ValueID == ii.Key); if (li == null) continue;
                     if (string.IsNullOrWhiteSpace(li.ValueName)) continue;
 
