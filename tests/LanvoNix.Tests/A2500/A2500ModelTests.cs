@@ -83,6 +83,22 @@ namespace LanvoNix.Tests.A2500
             }
         }
 
+        // Measured Data: the DCM panel's voltage summary board (shown when the panel is shrunk)
+        // shows the DC voltage read for module 0 (offset 2 of its window at 10501) from the start.
+        [Fact]
+        public void DcmPanelSummaryShowsTheVoltageRead()
+        {
+            using (var slave = new ModbusSlaveProcess("9904=7", "9906=1", "9915=0x0D00", "10503=0x4366"))
+            using (var panel = new MeasDcmSubview())
+            {
+                A2500Measure measure = Connect(slave);
+
+                panel.Apply(measure.GetMeasuredData(AggregationType.Aggregation1, null, IndexUpdateType.Newest, CancellationToken.None).Modules.Single(f => f.ModuleID == 0));
+                var board = (UserBoardAlter)panel.Controls.Find("usbV1", true).Single();
+                Assert.Equal(new[] { "230.0", "V" }, new[] { board.Text, board.Text3rd });
+            }
+        }
+
         // Measured Data, AC 3P4W (4503 = 0): the screen's panel factory gives the main unit its
         // three-phase panel, which shows the phase and line voltages read from 10001.
         [Fact]
