@@ -88,10 +88,10 @@ namespace LanvoNix.View.A3300EN.Measure
             BizBinding.AddBindings(_watch.KVA_B_Max, f => f.Text2, ulS_Max);
             BizBinding.AddBindings(_watch.KVA_C_Max, f => f.Text3, ulS_Max);
             BizBinding.AddBindings(_watch.KVA_Total_Max, f => f.Text4, ulS_Max);
-            BizBinding.AddBindings(_watch.Power_Factor_A_Max, f => f.Text1, ulPf_Max);
-            BizBinding.AddBindings(_watch.Power_Factor_B_Max, f => f.Text2, ulPf_Max);
-            BizBinding.AddBindings(_watch.Power_Factor_C_Max, f => f.Text3, ulPf_Max);
-            BizBinding.AddBindings(_watch.Power_Factor_Total_Max, f => f.Text4, ulPf_Max);
+            BizBinding.AddBindings(_watch.Power_Factor_A_Max, f => f.Text1, ulPf_Max, _convPowerFactor);
+            BizBinding.AddBindings(_watch.Power_Factor_B_Max, f => f.Text2, ulPf_Max, _convPowerFactor);
+            BizBinding.AddBindings(_watch.Power_Factor_C_Max, f => f.Text3, ulPf_Max, _convPowerFactor);
+            BizBinding.AddBindings(_watch.Power_Factor_Total_Max, f => f.Text4, ulPf_Max, _convPowerFactor);
             // Phase angles are shown in the ulPfStatus controls, in the same A, B, C and total
             // slot order as power factor.
             BizBinding.AddBindings(_watch.Phase_Angle_A_Max, f => f.Text1, ulPfStatus_Max);
@@ -133,10 +133,10 @@ namespace LanvoNix.View.A3300EN.Measure
             BizBinding.AddBindings(_watch.KVA_B_Min, f => f.Text2, ulS_Min);
             BizBinding.AddBindings(_watch.KVA_C_Min, f => f.Text3, ulS_Min);
             BizBinding.AddBindings(_watch.KVA_Total_Min, f => f.Text4, ulS_Min);
-            BizBinding.AddBindings(_watch.Power_Factor_A_Min, f => f.Text1, ulPf_Min);
-            BizBinding.AddBindings(_watch.Power_Factor_B_Min, f => f.Text2, ulPf_Min);
-            BizBinding.AddBindings(_watch.Power_Factor_C_Min, f => f.Text3, ulPf_Min);
-            BizBinding.AddBindings(_watch.Power_Factor_Total_Min, f => f.Text4, ulPf_Min);
+            BizBinding.AddBindings(_watch.Power_Factor_A_Min, f => f.Text1, ulPf_Min, _convPowerFactor);
+            BizBinding.AddBindings(_watch.Power_Factor_B_Min, f => f.Text2, ulPf_Min, _convPowerFactor);
+            BizBinding.AddBindings(_watch.Power_Factor_C_Min, f => f.Text3, ulPf_Min, _convPowerFactor);
+            BizBinding.AddBindings(_watch.Power_Factor_Total_Min, f => f.Text4, ulPf_Min, _convPowerFactor);
             BizBinding.AddBindings(_watch.Phase_Angle_A_Min, f => f.Text1, ulPfStatus_Min);
             BizBinding.AddBindings(_watch.Phase_Angle_B_Min, f => f.Text2, ulPfStatus_Min);
             BizBinding.AddBindings(_watch.Phase_Angle_C_Min, f => f.Text3, ulPfStatus_Min);
