@@ -245,6 +245,7 @@ namespace LanvoNix.View.A3300EN.DSP
         /// </summary>
         private void Timer_Elapsed(object sender, EventArgs e)
         {
+            if (!IsHandleCreated) return;
             if (InvokeRequired) BeginInvoke(new Action(RefreshMany));
             else RefreshMany();
         }
