@@ -48,6 +48,8 @@ namespace LanvoNix.View.A3300EN.Measure
 
             // System.Timers ticks arrive on a pool thread; the refresh touches controls, so it is
             // marshalled to the UI thread without blocking the timer.
+            if (!IsHandleCreated)
+                return;
             if (InvokeRequired)
                 BeginInvoke(new Action(RefreshMany));
             else
