@@ -80,6 +80,7 @@ namespace LanvoNix.View.A3300EN.Measure
     {
       // Skips a tick while a refresh is still running, so refreshes never stack.
       if (_isRunning) return;
+      if (!this.IsHandleCreated) return;
       if (this.InvokeRequired) this.BeginInvoke(new Action(RefreshMany));
       else RefreshMany();
     }
