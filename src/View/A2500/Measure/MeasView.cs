@@ -478,6 +478,7 @@ namespace LanvoNix.View.A2500.Measure
 
 		private void Timer_Elapsed(object sender, EventArgs e)
 		{
+			if (!this.IsHandleCreated) return;
 			if (this.InvokeRequired) this.Invoke(new Action(this.RefreshMany));
 			else this.RefreshMany();
 		}
