@@ -213,6 +213,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
 
         private void Timer_Elapsed(object sender, System.EventArgs e)
         {
+            if (!IsHandleCreated) return;
             _MyExtensions.InvokeLocal(this, RefreshMany);
         }
 
