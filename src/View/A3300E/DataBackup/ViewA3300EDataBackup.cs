@@ -288,7 +288,8 @@ namespace LanvoNix.View.A3300E.DataBackup
                     Data = check,
                     CreationTime = DateTime.Now
                 };
-                Util.XmlSerializer<DataA3300EBackupCollection>.TrySaveData(fileName, newCol);
+                if (!Util.XmlSerializer<DataA3300EBackupCollection>.TrySaveData(fileName, newCol))
+                    Util.MessageBox2.Show("Unable to save the backup file.\r\n\r\n" + fileName, "Backup failure", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
             };
             lock (_syncObject)
             {
