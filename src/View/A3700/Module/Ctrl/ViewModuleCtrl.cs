@@ -354,6 +354,8 @@ namespace LanvoNix.View.A3700.Module.Ctrl
             var controlT = controlN.Tag as Control;
             if (controlT == null) return;
             if (controlT.IsDisposed) return;
+            // Hiding a parent also raises VisibleChanged, which is not a request from the pair.
+            if (controlN.Parent != null && !controlN.Parent.Visible) return;
 
             if (!controlN.Visible) controlT.Visible = true;
         }
