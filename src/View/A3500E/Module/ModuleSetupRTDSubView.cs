@@ -345,7 +345,7 @@ namespace LanvoNix.View.A3500E.Module {
       // their converters have the same type, even when they are separate instances. When either
       // converter is shared, they must be the same instance.
       if ( emptyList.All( f => !object.Equals( f, xoSrc.Converter ) ) && emptyList.All( f => !object.Equals( f, xoDst.Converter ) ) ) {
-        return object.Equals( xoSrc.Converter.GetType(), xoDst.Converter.GetType() );
+        return object.Equals( xoSrc.Converter?.GetType(), xoDst.Converter?.GetType() );
       }
       return object.Equals( xoSrc.Converter, xoDst.Converter );
     }
