@@ -752,7 +752,7 @@ namespace LanvoNix.View.A3700N.Module
 
             // 이들에 대해서 예외적으로 확인해보자
             if (provider.All(f => !Equals(f, xoSrc.Converter)) && provider.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
@@ -765,7 +765,7 @@ namespace LanvoNix.View.A3700N.Module
 
             // 이들에 대해서 예외적으로 확인해보자
             if (provider.All(f => !Equals(f, xoSrc.Converter)) && provider.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
