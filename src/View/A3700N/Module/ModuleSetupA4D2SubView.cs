@@ -661,7 +661,7 @@ namespace LanvoNix.View.A3700N.Module
             var vFixedSamplers = StuffChannelDOWatch.GetProviders();
             if (vFixedSamplers.All(f => !Equals(f, xoSrc.Converter)) &&
                 vFixedSamplers.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
 
@@ -674,7 +674,7 @@ namespace LanvoNix.View.A3700N.Module
             var vFixedSamplers = StuffChannelAOWatch.GetProviders();
             if (vFixedSamplers.All(f => !Equals(f, xoSrc.Converter)) &&
                 vFixedSamplers.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
 
