@@ -63,11 +63,9 @@ namespace LanvoNix.View.A3500E.Measure
                     var eld = new MeasModuleELDSubview();
                     eld.Apply(data as StuffMeasELD, alias);
                     return eld;
-                // The TEMP panel always gets A3700N, whatever alias the caller passes. Changing
-                // this changes how the TEMP panel is filled for every device type.
                 case ModuleType.TEMP:
                     var temp = new MeasModuleTEMPSubview();
-                    temp.Apply(data as StuffMeasTEMP, DaldadexType.A3700N);
+                    temp.Apply(data as StuffMeasTEMP, alias);
                     return temp;
                 // Callers must handle null, since unknown module types get no panel.
                 default:
