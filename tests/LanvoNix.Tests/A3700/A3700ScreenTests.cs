@@ -90,6 +90,45 @@ namespace LanvoNix.Tests.A3700
             }
         }
 
+        // Setup Data Backup, opened from the window: a backup read from the device whose file
+        // cannot be written (its folder does not exist) is reported, not passed over.
+        [Fact]
+        public void BackupThatCannotBeSavedIsReported()
+        {
+            using (var slave = new ModbusSlaveProcess("3001=11"))
+            using (var form = new FormA3700())
+            {
+                try
+                {
+                    form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
+                    form.Show();
+                    var view = (ViewDataBackup)form.OpenView(MenuConfigA3700.GetA3700Menu().Single(f => f.Menu == MenuTypeA3700.DataBackup));
+
+                    var shown = new List<string>();
+                    var timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f != form && f.Visible && f.Modal);
+                        if (box == null) return;
+                        shown.Add(box.Text);
+                        box.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"), "backup.xml");
+                    typeof(ViewDataBackup).GetMethod("SaveBackupData", Private).Invoke(view, new object[] { SetupType.Measurement, file });
+                    WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Backup"));
+                    timer.Dispose();
+
+                    Assert.False(System.IO.File.Exists(file));
+                    Assert.Equal(new[] { ViewDataBackup.CAPTION_HAS_ERROR }, shown);
+                }
+                finally
+                {
+                    ManagerTcpClientWithPort.Stop();
+                }
+            }
+        }
+
         // Setup Data Backup restore, opened from the window: every row of the change list draws
         // each line of its name (section or module title, channel, field) in its Item Name cell.
         [Fact]
