@@ -56,6 +56,30 @@ namespace LanvoNix.Tests.A3300
             }
         }
 
+        // DSP Print Log: a poll before any meter is chosen (as the timer's first tick) leaves
+        // polling free, so the poll after the meter is chosen shows its log text "AB".
+        [Fact]
+        public void DspPrintLogPollsOnceAMeterIsChosen()
+        {
+            using (var slave = new ModbusSlaveProcess("50100=2", "50104=0x4241"))
+            {
+                OnPort(slave, () =>
+                {
+                    using (var form = new Form())
+                    using (var view = new ViewDspPrintLog())
+                    {
+                        form.Controls.Add(view);
+                        form.Show();
+                        view.RefreshMany();
+                        view.AssignMany(new List<string> { "1" });
+                        view.RefreshMany();
+                        WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Refresh"));
+                        Assert.Contains("AB", Field<TextBox>(view, "tbPrintLog").Text);
+                    }
+                });
+            }
+        }
+
         // DSP Test sends by its Send button and by Enter typed in the input's editing box; Up
         // brings the command back.
         [Fact]
