@@ -130,13 +130,13 @@ namespace LanvoNix.View.A3300E
             });
             var task2 = task.ContinueWith(t =>
             {
-                dvComparison.Columns.AddRange(columns);
+                if (columns != null) dvComparison.Columns.AddRange(columns);
             }, taskScheduler);
             // Rows are built after the columns are added, because CreateCells takes its cell
             // layout from the grid's columns.
             var task3 = task2.ContinueWith(t => rows = CreateRows(addressList, changes).ToArray(), TaskScheduler.Default).ContinueWith(t =>
             {
-                dvComparison.Rows.AddRange(rows);
+                if (rows != null) dvComparison.Rows.AddRange(rows);
                 foreach (DataGridViewColumn column in dvComparison.Columns)
                 {
                     Int32 width = column.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true) + LEVEL_DIV;
