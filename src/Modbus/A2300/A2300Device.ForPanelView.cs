@@ -159,7 +159,7 @@ namespace LanvoNix.Modbus.A2300
                                 case SubunitTypeInfo.SMOKE:
                                     {
                                         ushort[] bufferDataSMOKE = new ushort[44];
-                                        _client.ReadHoldingRegisters((ushort)(11201 + 150 * index), 41, bufferDataSMOKE);
+                                        _client.ReadHoldingRegisters((ushort)(11201 + 150 * index), 44, bufferDataSMOKE);
                                         var unit = MakeDataSMOKE(bufferDataSMOKE);
                                         unit.SubunitID = index;
                                         unit.SubunitType = s;
