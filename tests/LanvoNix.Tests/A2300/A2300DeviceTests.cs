@@ -138,6 +138,24 @@ namespace LanvoNix.Tests.A2300
         }
 
         [Fact]
+        public void EventListDecodesThePhaseMissingEndDuration()
+        {
+            // Type 5 (phase missing end) at 4011; phase BN at 4031 (28), duration 1500 at 4032-4033.
+            using (var slave = new ModbusSlaveProcess("4002=10", "4003=10", "4011=5", "4031=1", "4033=1500"))
+            {
+                ModbusTcpClient client;
+                var device = Connect(slave, out client);
+                using (client)
+                {
+                    ushort last = 9;
+                    var end = (EventDataPhaseEnd)device.GetEventList(ref last, CancellationToken.None).Single();
+                    Assert.Equal(EventPhaseType.BN, end.Phase);
+                    Assert.Equal(1500u, end.Duration);
+                }
+            }
+        }
+
+        [Fact]
         public void DcmTrendIsScaledAndOnlyForDcmSlots()
         {
             // Slot 2 is a DCM (5006): voltage scale 10, two valid samples, 2300 -> 230 V and
