@@ -62,6 +62,15 @@ namespace LanvoNix.Tests.Parsers
             Assert.Equal("1.23", new ProviderUshortExponentV2(20, 10000, 3, 2, 1000).FormatHandler((ushort)1234));
         }
 
+        [Fact]
+        public void EnergyOverTwelveDigitsKeepsTheZerosOfItsLowerPart()
+        {
+            var provider = new ProviderLongForEnergyV2();
+            var text = provider.FormatHandler(1000000012345L);
+            Assert.Equal("1," + Environment.NewLine + "000,000,012,345", text);
+            Assert.Equal(1000000012345L, provider.ParseHandler(text));
+        }
+
         [Theory]
         [InlineData("2.5", (ushort)25)]
         [InlineData("0.01", (ushort)2)]
