@@ -60,6 +60,15 @@ namespace LanvoNix.Tests.Parsers
             Assert.Equal(DBNull.Value, provider.ParseHandler("02/01/2020"));
         }
 
+        [Theory]
+        [InlineData(3600000u, "60:00.0")]
+        [InlineData(60000u, "60.0")]
+        [InlineData(90061000u, "25:01:01.0")]
+        public void ElapsedMillisecondsShowTheWholeDuration(uint value, string expected)
+        {
+            Assert.Equal(expected, new ProviderUintNullable2Timespan().FormatHandler(value));
+        }
+
         [Fact]
         public void ComparisonProviderChainsTheFormats()
         {
