@@ -471,6 +471,10 @@ namespace LanvoNix.View
                 if (dataSrc == null)
                     return;
 
+                if (dataSrc.Parameter == null || ee.Value == null) {
+                    ee.Value = dataSrc.Parameter;
+                    return;
+                }
                 Type typeParaMeter = dataSrc.Parameter.GetType();
                 Type typeValue = ee.Value.GetType();
 
