@@ -11,7 +11,7 @@ using LanvoNix.View.Parsers;
 namespace LanvoNix.View.A2700.Unit.Setup
 {
     /// <summary>
-    /// The members LC shares with LCNew (ported from UnitMotorCtrlSubviewLCNew.2.cs/.4.cs): LC has
+    /// The members LC shares with LCNew (ported from UnitMotorCtrlSubviewLCNew.StarterBinding.cs/.Apply.cs): LC has
     /// only the LoRe and ReRe quadrants, so only their MCC/LOP lamps are bound.
     /// </summary>
     public partial class UnitMotorCtrlSubviewLC
