@@ -1,37 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
 namespace LanvoNix.Modbus.A3700N.Main
 {
-    using System;
+	/// <summary>
+	/// Moves the test-mode timeout and the test-mode register between the device and a
+	/// StuffMainControlSetup; read and write use separate blocks on the same register.
+	/// </summary>
+	public sealed class BizMainControlSetup : IBizGetter<StuffMainControlSetup>, IBizSetterSmart<StuffMainControlSetup>
+	{
+		private ModbusBrickMainReadWrite _rwTestModeTimeout = new ModbusBrickMainReadWrite(0, 4001, 2);
+		private ModbusBlockRead _rTestMode = new ModbusBlockRead(0, 8051, 1);
+		private ModbusBlockWrite _wTestMode = new ModbusBlockWrite(0, 8051, 1);
+		public IEnumerable<IModbusBlock> GetBlocksRead()
+		{
+			ModbusBrickMainReadWrite[] list = new[] { _rwTestModeTimeout };
 
-    /// <summary>
-    /// Unknown modes are shown as their raw enum text in single quotes.
-    /// </summary>
-    public static class MainTestModeEx
-    {
-        public static string ToDisplayString(this MainTestMode it)
-        {
-            switch (it)
-            {
-                case MainTestMode.Off: return "Off";
-                case MainTestMode.Balance: return "Balance";
-                case MainTestMode.Unbalance: return "Unbalance";
-                case MainTestMode.DipShort: return "Dip Short";
-                case MainTestMode.DipLong: return "Dip Long";
-                case MainTestMode.SwellShort: return "Swell Short";
-                case MainTestMode.SwellLong: return "Swell Long";
-                default: return String.Format("'{0}'", it);
-            }
-        }
-    }
+			foreach (ModbusBrickMainReadWrite rw in list)
+			{
+				foreach (IModbusBlock r in rw.GetReadBlocks())
+					yield return r;
+			}
 
-    /// <summary>
-    /// The Section attributes tie each property to a SectionType, so a smart write can send just
-    /// the changed field.
-    /// </summary>
-    public sealed class StuffMainControlSetup
-    {
-        [Section(SectionType.Main_TestTimeout)]
-        public ushort TestTimeout { get; set; }
-        [Section(SectionType.Main_TestMode)]
-        public MainTestMode TestMode { get; set; }
-    }
+			yield return _rTestMode;
+		}
+		public IEnumerable<IModbusBlock> GetBlocksWrite()
+		{
+			ModbusBrickMainReadWrite[] list = new[] { _rwTestModeTimeout };
+
+			foreach (ModbusBrickMainReadWrite rw in list)
+			{
+				foreach (IModbusBlock r in rw.GetWriteBlocks())
+					yield return r;
+			}
+
+			yield return _wTestMode;
+		}
+
+		private List<SectionType> _sections = null;
+
+		/// <summary>
+		/// With no section filter, or an empty one, every write block is sent; otherwise only the
+		/// chosen sections' blocks go out, in enum order, and sections this class does not own are
+		/// dropped.
+		/// </summary>
+		public IEnumerable<IModbusBlock> GetBlocksWriteSmart()
+		{
+			if (_sections == null || !_sections.Any())
+				return GetBlocksWrite();
+
+
+			var a = _sections
+				.OrderBy(f => f)
+
+				.SelectMany(f =>
+				{
+					switch (f)
+					{
+						case SectionType.Main_TestTimeout: return _rwTestModeTimeout.GetWriteBlocks();
+						case SectionType.Main_TestMode: return new List<IModbusBlock> { _wTestMode };
+					}
+
+					return Enumerable.Empty<IModbusBlock>();
+				}
+				)
+				.Where(f => f != null)
+				.ToList();
+
+			return a;
+		}
+
+		public StuffMainControlSetup MakeStuff()
+		{
+			StuffMainControlSetup r = new StuffMainControlSetup();
+
+			// Only the first word of the two-word timeout block is taken as the timeout.
+			r.TestTimeout = _rwTestModeTimeout.BlockRead.Buffer[0];
+
+			r.TestMode = (MainTestMode)_rTestMode.Buffer[0];
+
+			return r;
+		}
+		public void FillData(StuffMainControlSetup r)
+		{
+			// Clears any earlier section filter so the next smart write sends everything.
+			_sections = null;
+			FillDataInner(r);
+		}
+
+		public void FillData(StuffMainControlSetup r, List<SectionType> sections)
+		{
+			// The list is kept by reference, so changing it afterwards changes what the next smart
+			// write sends.
+			_sections = sections;
+			FillDataInner(r);
+		}
+
+		private void FillDataInner(StuffMainControlSetup r)
+		{
+			_rwTestModeTimeout.BlockWrite.Buffer[0] = r.TestTimeout;
+
+			_wTestMode.Buffer[0] = (ushort)r.TestMode;
+		}
+	}
 }
