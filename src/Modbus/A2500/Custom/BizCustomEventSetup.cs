@@ -105,9 +105,9 @@ namespace LanvoNix.Modbus.A2500.Custom
 				: (ushort) r.DataPhase;
 			this._rwCustomEvent.BlockWrite.Buffer[6] = r.DelayMsec;
 
-			var b1 = hsp(r.Threshold);
-			var b2 = hsp(r.Hysteresis);
-			var b3 = hsp(r.LowThreshold);
+			var b1 = Float2Ushort(r.Threshold);
+			var b2 = Float2Ushort(r.Hysteresis);
+			var b3 = Float2Ushort(r.LowThreshold);
 			this._rwCustomEvent.BlockWrite.Buffer[8]  = b1[0];
 			this._rwCustomEvent.BlockWrite.Buffer[9]  = b1[1];
 			this._rwCustomEvent.BlockWrite.Buffer[10] = b2[0];
@@ -143,7 +143,7 @@ namespace LanvoNix.Modbus.A2500.Custom
 		/// Splits a float into two 16-bit registers, high word first, from the little-endian bytes
 		/// BitConverter returns. Example: 1.0f is 0x3F800000, giving { 0x3F80, 0x0000 }.
 		/// </summary>
-		internal static ushort[] hsp(float v)
+		internal static ushort[] Float2Ushort(float v)
 		{
 			var a = BitConverter.GetBytes(v);
 			return new ushort[]

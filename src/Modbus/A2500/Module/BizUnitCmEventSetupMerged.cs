@@ -225,10 +225,10 @@ namespace LanvoNix.Modbus.A2500.Module
                 if (r.Feeder == null)
                     continue;
 
-                // Each float takes two registers, high word first, as split by hrv.
-                var vt = hrv(r.Feeder.CurrentThreshold);
-                var vh = hrv(r.Feeder.CurrentHysteresis);
-                var vl = hrv(r.Feeder.CurrentLowLimit);
+                // Each float takes two registers, high word first, as split by Float2Ushort.
+                var vt = Float2Ushort(r.Feeder.CurrentThreshold);
+                var vh = Float2Ushort(r.Feeder.CurrentHysteresis);
+                var vl = Float2Ushort(r.Feeder.CurrentLowLimit);
                 var oldc = 10 * r.Order;
                 _rwCurr.BlockWrite.Buffer[oldc + 0] = (ushort)r.Feeder.CurrentTrigger;
                 _rwCurr.BlockWrite.Buffer[oldc + 1] = r.Feeder.CurrentTimeDelay;
@@ -239,8 +239,8 @@ namespace LanvoNix.Modbus.A2500.Module
                 _rwCurr.BlockWrite.Buffer[oldc + 6] = vl[0];
                 _rwCurr.BlockWrite.Buffer[oldc + 7] = vl[1];
 
-                var lt = hrv(r.Feeder.LeakageThreshold);
-                var lh = hrv(r.Feeder.LeakageHysteresis);
+                var lt = Float2Ushort(r.Feeder.LeakageThreshold);
+                var lh = Float2Ushort(r.Feeder.LeakageHysteresis);
                 var oldl = 8 * r.Order;
                 _rwLeak.BlockWrite.Buffer[oldl + 0] = (ushort)r.Feeder.LeakageTrigger;
                 _rwLeak.BlockWrite.Buffer[oldl + 1] = r.Feeder.LeakageTimeDelay;
@@ -296,7 +296,7 @@ namespace LanvoNix.Modbus.A2500.Module
         /// Splits a float into two 16-bit registers, high word first. 1.0f has bits 0x3F800000,
         /// which gives { 0x3F80, 0x0000 }.
         /// </summary>
-        internal static ushort[] hrv(float v)
+        internal static ushort[] Float2Ushort(float v)
         {
             byte[] r = BitConverter.GetBytes(v);
             return new[] { (ushort)((r[3] << 8) | (r[2])), (ushort)((r[1] << 8) | (r[0])) };

@@ -216,9 +216,9 @@ namespace LanvoNix.Modbus.A2500.Module
         private void FillDataInner(StuffUnitDcmEventSetup data)
         {
             // volt
-            var vt = hry(data.VoltageThreshold);
-            var vh = hry(data.VoltageHysteresis);
-            var vl = hry(data.VoltageLowLimit);
+            var vt = Float2Ushort(data.VoltageThreshold);
+            var vh = Float2Ushort(data.VoltageHysteresis);
+            var vl = Float2Ushort(data.VoltageLowLimit);
 
             _rwEventVolt.BlockWrite.Buffer[0] = (ushort)data.VoltageTrigger;
             _rwEventVolt.BlockWrite.Buffer[1] = data.VoltageTimeDelay;
@@ -234,9 +234,9 @@ namespace LanvoNix.Modbus.A2500.Module
             // from the same offset.
             _rwEventVolt.BlockWrite.Buffer[8] = (ushort)data.VoltageNotification;
             // curr
-            var ct = hry(data.CurrentThreshold);
-            var ch = hry(data.CurrentHysteresis);
-            var cl = hry(data.CurrentLowLimit);
+            var ct = Float2Ushort(data.CurrentThreshold);
+            var ch = Float2Ushort(data.CurrentHysteresis);
+            var cl = Float2Ushort(data.CurrentLowLimit);
 
             _rwEventCurr.BlockWrite.Buffer[0] = (ushort)data.CurrentTrigger;
             _rwEventCurr.BlockWrite.Buffer[1] = data.CurrentTimeDelay;
@@ -270,10 +270,10 @@ namespace LanvoNix.Modbus.A2500.Module
         #region 보조
 
         /// <summary>
-        /// Same word order as hrv in the CM merged event setup: high 16 bits first. 2.0f has bits
+        /// Same word order as Float2Ushort in the CM merged event setup: high 16 bits first. 2.0f has bits
         /// 0x40000000, which gives { 0x4000, 0x0000 }.
         /// </summary>
-        internal static ushort[] hry(float v)
+        internal static ushort[] Float2Ushort(float v)
         {
             byte[] r = BitConverter.GetBytes(v);
             return new[] { (ushort)((r[3] << 8) | (r[2])), (ushort)((r[1] << 8) | (r[0])) };
