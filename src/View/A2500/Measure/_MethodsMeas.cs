@@ -166,8 +166,8 @@ namespace LanvoNix.View.A2500.Measure
             var rect = RectangleFEx.InflateEx(e.ClipRectangle, -5, -3).Slice(new float[] { 6, 4 }, null);
             using (var brush = new SolidBrush(e.BackColor))
                 e.Graphics.FillRectangle(brush, e.ClipRectangle);
-            e.Graphics.DrawImage(closedImage, gym(rect[0], closedImage.Size, StringAlignment.Near));
-            e.Graphics.DrawImage(openedImage, gym(rect[1], openedImage.Size, StringAlignment.Far));
+            e.Graphics.DrawImage(closedImage, Refit(rect[0], closedImage.Size, StringAlignment.Near));
+            e.Graphics.DrawImage(openedImage, Refit(rect[1], openedImage.Size, StringAlignment.Far));
             e.Graphics.Restore(bak);
         }
 
@@ -261,7 +261,7 @@ namespace LanvoNix.View.A2500.Measure
         /// horizontal side, vertical excess is always centred. Example: src 40x20 in dst 100x30
         /// gives width 60, so horz is -40.
         /// </summary>
-        internal static RectangleF gym(RectangleF dst, Size src, StringAlignment align)
+        internal static RectangleF Refit(RectangleF dst, Size src, StringAlignment align)
         {
             // Negative horz means dst is wider than the image scaled to dst's height, so the width
             // is trimmed; src.Height of zero would divide by zero.
