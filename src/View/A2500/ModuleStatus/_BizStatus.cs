@@ -366,10 +366,10 @@ namespace LanvoNix.View.A2500.ModuleStatus
             float height = rect.Height;
 
             // Clamps each radius so an arc never exceeds the rectangle's width or height.
-            radiusTL = gol(radiusTL, width, height);
-            radiusTR = gol(radiusTR, width, height);
-            radiusBL = gol(radiusBL, width, height);
-            radiusBR = gol(radiusBR, width, height);
+            radiusTL = ClampRadius(radiusTL, width, height);
+            radiusTR = ClampRadius(radiusTR, width, height);
+            radiusBL = ClampRadius(radiusBL, width, height);
+            radiusBR = ClampRadius(radiusBR, width, height);
 
             // A square corner still adds a 1px segment so the path keeps four corner points in
             // order and CloseFigure joins them in sequence.
@@ -435,7 +435,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
             }
         }
 
-        internal static float gol(float radius, float width, float height)
+        internal static float ClampRadius(float radius, float width, float height)
         {
             if (radius > width) radius = width;
             if (radius > height) radius = height;
