@@ -277,7 +277,7 @@ namespace LanvoNix.View.A2300.Wide
                 // enabled module
                 else {
                     var result = WatchableExA2300.GetChangesBetween(currentBefore, memAfter, currentBefore.SubunitID,
-                        null, typeOffset, hep, IgnoreComparisonType.BrowsableAttribute).ToList();
+                        null, typeOffset, FormatForChanges, IgnoreComparisonType.BrowsableAttribute).ToList();
                     if (result.Count > 0) changes.AddRange(result);
                 }
                 typeOffset += offsetStep;
@@ -288,7 +288,7 @@ namespace LanvoNix.View.A2300.Wide
         /// Value formatter passed to GetChangesBetween. TryFormat returns false for every property,
         /// so this returns ssrc as is.
         /// </summary>
-        internal static object hep(ConfigTEMP config, string propName, object ssrc) {
+        internal static object FormatForChanges(ConfigTEMP config, string propName, object ssrc) {
             object dest;
             return ViewA2300TEMPSetup.TryFormat(config, propName, ssrc, out dest) ? dest : ssrc;
         }
