@@ -132,7 +132,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             System.Collections.Generic.List<System.Reflection.PropertyInfo> prop_infos = IModuleSetupEx.GetPropertyInfoFromArray(_exprGetValueDI);
             System.Collections.Generic.List<string> names = this.dvSetup.Columns.OfType<DataGridViewColumn>().Select(f => f.HeaderText).ToList();
 
-            var tmp2 = prop_infos.Zip(names, (f, g) => new fc<System.Reflection.PropertyInfo, string>(f, g));
+            var tmp2 = prop_infos.Zip(names, (f, g) => new KeyValue<System.Reflection.PropertyInfo, string>(f, g));
 
             foreach (var pair in tmp2)
             {

@@ -3,12 +3,12 @@ namespace LanvoNix.View.A3700.Module.Setup
     /// <summary>
     /// A key and its value, paired by Zip.
     /// </summary>
-    public class fc<TKey, TValue>
+    public class KeyValue<TKey, TValue>
     {
         public TKey Key { get; set; }
         public TValue Value { get; set; }
 
-        public fc(TKey key, TValue value)
+        public KeyValue(TKey key, TValue value)
         {
             Key = key;
             Value = value;
