@@ -201,8 +201,8 @@ namespace LanvoNix.View.A2300.Wide
             foreach (var idx in sSIndexes)
             {
                 // FirstOrDefault yields null when this subunit exists on only one side.
-                ConfigTEMPV2 _set = progressed.FirstOrDefault(zis => zis.SubunitID == idx.SubunitID);
-                ConfigTEMPV2 _get = lstStored.FirstOrDefault(zit => zit.SubunitID == idx.SubunitID);
+                ConfigTEMPV2 _set = progressed.FirstOrDefault(f => f.SubunitID == idx.SubunitID);
+                ConfigTEMPV2 _get = lstStored.FirstOrDefault(f => f.SubunitID == idx.SubunitID);
                 ushort SubunitID = idx.SubunitID;
 
                 List<XChangesForA2300> sSChanges = WatchableExA2300
@@ -250,8 +250,8 @@ namespace LanvoNix.View.A2300.Wide
 
             foreach (var idx in eSIndexes)
             {
-                ConfigTEMPV2EventThr _set = eSThrSet.FirstOrDefault(ziu => ziu.SubunitID == idx.SubunitID && ziu.TsenID == idx.TsenID);
-                ConfigTEMPV2EventThr _get = eSThrGet.FirstOrDefault(ziv => ziv.SubunitID == idx.SubunitID && ziv.TsenID == idx.TsenID);
+                ConfigTEMPV2EventThr _set = eSThrSet.FirstOrDefault(f => f.SubunitID == idx.SubunitID && f.TsenID == idx.TsenID);
+                ConfigTEMPV2EventThr _get = eSThrGet.FirstOrDefault(f => f.SubunitID == idx.SubunitID && f.TsenID == idx.TsenID);
                 ushort SubunitID = idx.SubunitID;
                 // The label is built from the sensor ID's display text, so changes from different
                 // sensors on one subunit can be told apart.
@@ -294,8 +294,8 @@ namespace LanvoNix.View.A2300.Wide
 
             foreach (var idx in eDiffIndexes)
             {
-                ConfigTEMPV2EventDiff _set = eDiffSet.FirstOrDefault(ziw => ziw.SubunitID == idx.SubunitID);
-                ConfigTEMPV2EventDiff _get = eDiffGet.FirstOrDefault(zix => zix.SubunitID == idx.SubunitID);
+                ConfigTEMPV2EventDiff _set = eDiffSet.FirstOrDefault(f => f.SubunitID == idx.SubunitID);
+                ConfigTEMPV2EventDiff _get = eDiffGet.FirstOrDefault(f => f.SubunitID == idx.SubunitID);
                 ushort SubunitID = idx.SubunitID;
                 string eventName = "DIFF Event";
 
