@@ -4,7 +4,7 @@ namespace LanvoNix
     {
         public MV_DefatultValue_ModuleDCM()
         {
-            _ModuleTlyp = ModuleTYPE.DCM;
+            _ModuleType = ModuleTYPE.DCM;
 
             _ModuleName = "DCM";
             _ModuleDetail = "3-phase blower motor drive unit";

@@ -8,7 +8,7 @@ namespace LanvoNix
     {
         public MV__ModuleCM1P()
         {
-            _ModuleTlyp = ModuleTYPE.CM1P;
+            _ModuleType = ModuleTYPE.CM1P;
 
             _ModuleName = "CM1P";
             _ModuleDetail = "3-phase contactor feedback unit";

@@ -4,7 +4,7 @@ namespace LanvoNix
     {
         public MV__ModuleCMD1P()
         {
-            _ModuleTlyp = ModuleTYPE.CMD1P;
+            _ModuleType = ModuleTYPE.CMD1P;
             _ModuleName = "CMD1P";
             _ModuleDetail = "3-phase contactor and damper interlock feedback unit";
             _Image = Properties.Resources.A2500_ModuleCMD1P;

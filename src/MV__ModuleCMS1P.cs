@@ -4,7 +4,7 @@ namespace LanvoNix
     {
         public MV__ModuleCMS1P()
         {
-            _ModuleTlyp = ModuleTYPE.CMS1P;
+            _ModuleType = ModuleTYPE.CMS1P;
             _ModuleName = "CMS1P";
             _ModuleDetail = "3-phase contactor and starter interlock feedback unit";
             _Image = Properties.Resources.A2500_ModuleCMS1P;

@@ -4,7 +4,7 @@ namespace LanvoNix
     {
         public MV__ModuleCMS3P()
         {
-            _ModuleTlyp = ModuleTYPE.CMS3P;
+            _ModuleType = ModuleTYPE.CMS3P;
 
             _ModuleName = "CMS3P";
             _ModuleDetail = "3-phase contactor and starter interlock feedback unit";

@@ -4,7 +4,7 @@ namespace LanvoNix
     {
         public MV__ModuleConn()
         {
-            _ModuleTlyp = ModuleTYPE.CONN;
+            _ModuleType = ModuleTYPE.CONN;
 
             _ModuleName = "CONN";
             _ModuleDetail = "Input Only";

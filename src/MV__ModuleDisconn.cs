@@ -7,7 +7,7 @@ namespace LanvoNix
 
             // Shares its detail text and all-None input slots with CONN, so only the type, name
             // and image tell them apart.
-            _ModuleTlyp = ModuleTYPE.DISCONN;
+            _ModuleType = ModuleTYPE.DISCONN;
             _ModuleName = "DISCONN";
             _ModuleDetail = "Input Only";
             _Image = Properties.Resources.A2500_ModuleDisconn;

@@ -4,7 +4,7 @@ namespace LanvoNix
     {
         public MV__ModuleGW()
         {
-            _ModuleTlyp = ModuleTYPE.GW;
+            _ModuleType = ModuleTYPE.GW;
 
             _ModuleName = "GW";
             _ModuleDetail = "Gateway To Fieldbus Unit";

@@ -8,7 +8,7 @@ namespace LanvoNix
     /// </summary>
     public abstract class ModuleL
     {
-        protected ModuleTYPE _ModuleTlyp;
+        protected ModuleTYPE _ModuleType;
         protected string _ModuleName;
         protected string _ModuleDetail;
         protected Image _Image;

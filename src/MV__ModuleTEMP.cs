@@ -4,7 +4,7 @@ namespace LanvoNix
     {
         public MV__ModuleTEMP()
         {
-            _ModuleTlyp = ModuleTYPE.TEMP;
+            _ModuleType = ModuleTYPE.TEMP;
 
             _ModuleName = "TEMP";
             _ModuleDetail = "3-temperature sensing unit";
