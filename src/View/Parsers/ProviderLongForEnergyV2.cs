@@ -11,12 +11,12 @@ namespace LanvoNix.View.Parsers
         private const long DIV = 1000000000000;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long? exl = null;
+        private long? _minimum = null;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private long? exm = null;
+        private long? _maximum = null;
         
-        public long? Minimum { get => exl; set => exl = value; }
-        public long? Maximum { get => exm; set => exm = value; }
+        public long? Minimum { get => _minimum; set => _minimum = value; }
+        public long? Maximum { get => _maximum; set => _maximum = value; }
 
 
         public object ParseHandler(object value)
