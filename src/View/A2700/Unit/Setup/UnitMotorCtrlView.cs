@@ -302,7 +302,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     var name = v0.ViewSource.GetNameValues(new[] { u }, provider2, " ― ");
                     List<XNameValue> temp = new List<XNameValue>(name);
                     // --------------------
-                    var ass3 = new[]
+                    var variables = new[]
                     {
                         new { Order = (ushort)0, Src = v0.ViewSource.Variable_0 },
                         new { Order = (ushort)1, Src = v0.ViewSource.Variable_1 },
@@ -317,9 +317,9 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     };
                     // Timer entries for variables 0 to 9 come after the regular names. A variable
                     // with no parameter, or with no matching timer, adds nothing.
-                    foreach (var ass1 in ass3)
+                    foreach (var variable in variables)
                     {
-                        var name2 = GetNameValue_Variable(u, ass1.Order, ass1.Src);
+                        var name2 = GetNameValue_Variable(u, variable.Order, variable.Src);
                         if (name2 != null) temp.Add(name2);
                     }
                     // --------------------
@@ -407,8 +407,8 @@ namespace LanvoNix.View.A2700.Unit.Setup
             _alterations.RemoveAll(f => f.ListSubunits.Any(g => previous.Contains(g)));
             foreach (var v in ii)
             {
-                var as1 = WatchableExA2700.GetAlteration<StuffUnitMotorControlSetup>(v.ViewSource, v.ListSubunitID);
-                _alterations.AddRange(as1);
+                var alterations = WatchableExA2700.GetAlteration<StuffUnitMotorControlSetup>(v.ViewSource, v.ListSubunitID);
+                _alterations.AddRange(alterations);
             }
         }
 
@@ -429,8 +429,8 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     return;
                 }
                 // --------------------
-                var ass1 = list.ElementAtOrDefault(0);
-                if (ass1 == null)
+                var setups = list.ElementAtOrDefault(0);
+                if (setups == null)
                 {
                     // A null first list leaves the status line as it was. finally still re-enables
                     // Refresh and hides the spinner.
@@ -440,27 +440,27 @@ namespace LanvoNix.View.A2700.Unit.Setup
                 if (urSingle.Checked)
                 {
                     // Each subunit lands in exactly one group. A DCH subunit that also qualifies
-                    // as LCNew goes to LCNew, and as3 takes all the rest.
-                    var as1 = ass1.Where(f => f.ModuleTypeLC == ModuleTypeLC.A2750LCNew && f.LCCheckFunc == EnableState.Enable).ToList();
-                    var as2 = ass1.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Except(as1).ToList();
-                    var as3 = ass1.Except(as1).Except(as2).ToList();
+                    // as LCNew goes to LCNew, and lc takes all the rest.
+                    var lcNew = setups.Where(f => f.ModuleTypeLC == ModuleTypeLC.A2750LCNew && f.LCCheckFunc == EnableState.Enable).ToList();
+                    var dch = setups.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Except(lcNew).ToList();
+                    var lc = setups.Except(lcNew).Except(dch).ToList();
                     // --------------------
-                    if (as1.Count > 0)
+                    if (lcNew.Count > 0)
                         ViewMethods.UpdatePanelMerged<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewLCNew>(flpSubunits,
-                            as1);
-                    if (as2.Count > 0)
+                            lcNew);
+                    if (dch.Count > 0)
                         ViewMethods.UpdatePanelMerged<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewDCH>(flpSubunits,
-                            as2);
-                    if (as3.Count > 0)
+                            dch);
+                    if (lc.Count > 0)
                         ViewMethods.UpdatePanelMerged<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewLC>(flpSubunits,
-                            as3);
+                            lc);
                 }
                 else
                 {
                     // Paging views get the device values with pending edits applied, next to the
                     // raw values.
                     List<StuffUnitMotorControlSetup> temp3 = new List<StuffUnitMotorControlSetup>();
-                    foreach (StuffUnitMotorControlSetup v in ass1)
+                    foreach (StuffUnitMotorControlSetup v in setups)
                         temp3.Add(v.Update(_alterations));
                     //
                     Func<StuffUnitMotorControlSetup, ViewMethods.ViewCtor<StuffUnitMotorControlSetup>> as4 = stuff =>
@@ -472,7 +472,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                             return ViewMethods.ViewCtor.From<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewDCH>();
                         return ViewMethods.ViewCtor.From<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewLC>();
                     };
-                    ViewMethods.UpdatePanelPagingMany(flpSubunits, flpMinimized, ass1, temp3, as4, ref _currentPage,
+                    ViewMethods.UpdatePanelPagingMany(flpSubunits, flpMinimized, setups, temp3, as4, ref _currentPage,
                         cbCommon_CheckedChanged, 5);
                 }
             }
@@ -513,27 +513,27 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     return;
                 }
                 // --------------------
-                var ass1 = list.ElementAtOrDefault(0);
-                if (ass1 == null)
+                var setups = list.ElementAtOrDefault(0);
+                if (setups == null)
                 {
                     isNull = true;
                     return;
                 }
                 if (urSingle.Checked)
                 {
-                    var as1 = ass1.Where(f => f.ModuleTypeLC == ModuleTypeLC.A2750LCNew && f.LCCheckFunc == EnableState.Enable).ToList();
-                    var as2 = ass1.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Except(as1).ToList();
-                    var as3 = ass1.Except(as1).Except(as2).ToList();
+                    var lcNew = setups.Where(f => f.ModuleTypeLC == ModuleTypeLC.A2750LCNew && f.LCCheckFunc == EnableState.Enable).ToList();
+                    var dch = setups.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Except(lcNew).ToList();
+                    var lc = setups.Except(lcNew).Except(dch).ToList();
                     // --------------------
-                    if (as1.Count > 0)
+                    if (lcNew.Count > 0)
                         ViewMethods.UpdatePanelMerged<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewLCNew>(flpSubunits,
-                            as1);
-                    if (as2.Count > 0)
+                            lcNew);
+                    if (dch.Count > 0)
                         ViewMethods.UpdatePanelMerged<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewDCH>(flpSubunits,
-                            as2);
-                    if (as3.Count > 0)
+                            dch);
+                    if (lc.Count > 0)
                         ViewMethods.UpdatePanelMerged<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewLC>(flpSubunits,
-                            as3);
+                            lc);
                 }
                 else
                 {
@@ -542,7 +542,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     {
                         // Loaded items are matched to device subunits by SubunitID. Items with no
                         // match on the device are skipped.
-                        var ref1 = ass1.FirstOrDefault(f => f.SubunitID == it.SubunitID);
+                        var ref1 = setups.FirstOrDefault(f => f.SubunitID == it.SubunitID);
                         if (ref1 == null) continue;
                         // --------------------
                         List<YAlteration> temp2 = it.GetAlterationsFrom(ref1);
@@ -561,7 +561,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     };
                     // dest is passed where the other overload passes the updated device values, so
                     // the pages show the file content.
-                    ViewMethods.UpdatePanelPagingMany(flpSubunits, flpMinimized, ass1, dest, as4, ref _currentPage,
+                    ViewMethods.UpdatePanelPagingMany(flpSubunits, flpMinimized, setups, dest, as4, ref _currentPage,
                         cbCommon_CheckedChanged, 5);
                 }
             }
