@@ -421,7 +421,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
         {
             StuffMeasWholePeak result;
 
-            var alaxAlias = (A2500Measure)new TamperedModbus(Alias, d);
+            var measure = (A2500Measure)new TamperedModbus(Alias, d);
             switch (_lastAggr)
             {
                 case AggregationType.Display:
@@ -431,14 +431,14 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     if (_lastIndex != null && _swDisplay.Elapsed >= _loopTime)
                     {
                         _swDisplay.Restart();
-                        result = alaxAlias.GetMeasuredPeak(_lastAggr, null, System.Threading.CancellationToken.None);
+                        result = measure.GetMeasuredPeak(_lastAggr, null, System.Threading.CancellationToken.None);
                     }
                     else
                     {
                         // Start has no effect on a running stopwatch, so the 5 s window counts
                         // from the first Display poll.
                         _swDisplay.Start();
-                        result = alaxAlias.GetMeasuredPeak(_lastAggr, _lastIndex, System.Threading.CancellationToken.None);
+                        result = measure.GetMeasuredPeak(_lastAggr, _lastIndex, System.Threading.CancellationToken.None);
                     }
 
                     break;
@@ -447,7 +447,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     // Leaving Display resets the clock, so returning to it starts a fresh 5 s
                     // window.
                     _swDisplay.Reset();
-                    result = alaxAlias.GetMeasuredPeak(_lastAggr, _lastIndex, System.Threading.CancellationToken.None);
+                    result = measure.GetMeasuredPeak(_lastAggr, _lastIndex, System.Threading.CancellationToken.None);
                     break;
             }
 
