@@ -334,9 +334,9 @@ namespace LanvoNix.View.A2500.Module
 
         private List<StuffUnitTempDigitalIOSetup> GetLambda(ModbusTcpClient d, CancellationToken token)
         {
-            var _sim = (A2500Module)new TamperedModbus(Alias, d);
+            var module = (A2500Module)new TamperedModbus(Alias, d);
 
-            return _sim.GetUnitTempDigitalIOSetup();
+            return module.GetUnitTempDigitalIOSetup();
         }
 
         private List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> provider)
@@ -360,11 +360,11 @@ namespace LanvoNix.View.A2500.Module
         /// </summary>
         private void SetLambda(ModbusTcpClient d)
         {
-            var _bpc = (A2500Module)new TamperedModbus(Alias, d);
+            var module = (A2500Module)new TamperedModbus(Alias, d);
             var _current_ip = IPEndPointEx.ToAddressString(d.IpEndpoint);
 
             // prev
-            var _from = _bpc.GetUnitTempDigitalIOSetup();
+            var _from = module.GetUnitTempDigitalIOSetup();
 
             // curr
             var _gdcs = new List<UnitTempDigitalIOSetupWatch>();
@@ -388,10 +388,10 @@ namespace LanvoNix.View.A2500.Module
                 .ToList();
 
             // apply
-            _bpc.UnlockControl();
-            _bpc.UnlockSetup();
+            module.UnlockControl();
+            module.UnlockSetup();
 
-            _bpc.SetUnitTempDigitalIOSetup(_dvcs);
+            module.SetUnitTempDigitalIOSetup(_dvcs);
 
             System.Threading.Thread.Sleep(200);
         }
