@@ -283,17 +283,17 @@ namespace LanvoNix.View.A3500E.Main
         }
         StuffMainUserInterfaceSetup GetLambda(ModbusTcpClient d)
         {
-            var sms = (A3500EMain)new TamperedModbus(Alias, d);
-            return sms.GetMainUserInterfaceSetup();
+            var main = (A3500EMain)new TamperedModbus(Alias, d);
+            return main.GetMainUserInterfaceSetup();
         }
         void SetLambda(ModbusTcpClient d, StuffMainUserInterfaceSetup r, List<SectionType> filter)
         {
             // The write is issued only after both unlock calls, in this order.
-            var sms = (A3500EMain)new TamperedModbus(Alias, d);
-            sms.UnlockControl();
-            sms.UnlockSetup();
+            var main = (A3500EMain)new TamperedModbus(Alias, d);
+            main.UnlockControl();
+            main.UnlockSetup();
             // filter limits which sections are written. Its contents come from ApplyChangesSmart.
-            sms.SetMainUserInterfaceSetup(r, filter);
+            main.SetMainUserInterfaceSetup(r, filter);
         }
         void UsApply_Click(object sender, EventArgs e)
         {
