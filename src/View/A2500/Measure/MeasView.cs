@@ -280,7 +280,7 @@ namespace LanvoNix.View.A2500.Measure
 				// Anything not matched in this pass belongs to a module that has disappeared and
 				// is disposed.
 				var removeOld = flpSubunits.Controls.OfType<Control>().Except(listDone.Select(f => f.Item1).Reverse().OfType<Control>()).ToList();
-				var removeOlf = flpController.Controls.OfType<Control>().Except(listDone.Select(f => f.Item2).Reverse().OfType<Control>()).ToList();
+				var removeOldLinks = flpController.Controls.OfType<Control>().Except(listDone.Select(f => f.Item2).Reverse().OfType<Control>()).ToList();
 
 				foreach (var f in removeOld)
 				{
@@ -288,7 +288,7 @@ namespace LanvoNix.View.A2500.Measure
 					f.Dispose();
 				}
 
-				foreach (var f in removeOlf)
+				foreach (var f in removeOldLinks)
 				{
 					// The master box is never in listDone, so it is skipped here to keep it alive.
 					if (f.Tag.Equals("subunit.ShowHideAll")) continue;
