@@ -132,9 +132,9 @@ namespace LanvoNix.View.A3700.Module.Setup
             System.Collections.Generic.List<System.Reflection.PropertyInfo> prop_infos = IModuleSetupEx.GetPropertyInfoFromArray(_exprGetValueDI);
             System.Collections.Generic.List<string> names = this.dvSetup.Columns.OfType<DataGridViewColumn>().Select(f => f.HeaderText).ToList();
 
-            var tmp2 = prop_infos.Zip(names, (f, g) => new KeyValue<System.Reflection.PropertyInfo, string>(f, g));
+            var pairs = prop_infos.Zip(names, (f, g) => new KeyValue<System.Reflection.PropertyInfo, string>(f, g));
 
-            foreach (var pair in tmp2)
+            foreach (var pair in pairs)
             {
                 // If a property appears twice, the first header text paired with it is kept.
                 if (result.ContainsKey(pair.Key) == false)
