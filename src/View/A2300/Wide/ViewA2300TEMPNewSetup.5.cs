@@ -192,7 +192,7 @@ namespace LanvoNix.View.A2300.Wide
                         dest = _convFahrenheitThr.ParseHandler(src);
                         break;
                     default:
-                        dest = _convCeisiusThr.ParseHandler(src);
+                        dest = _convCelsiusThr.ParseHandler(src);
                         break;
                 }
                 return true;
@@ -218,7 +218,7 @@ namespace LanvoNix.View.A2300.Wide
                         dest = _convFahrenheitThr.FormatHandler(src);
                         break;
                     default:
-                        dest = _convCeisiusThr.FormatHandler(src);
+                        dest = _convCelsiusThr.FormatHandler(src);
                         break;
                 }
                 return true;
@@ -249,7 +249,7 @@ namespace LanvoNix.View.A2300.Wide
                 switch (config.TempUnitType)
                 {
                     case TempUnit.Celsius:
-                        return _convCeisiusThr;
+                        return _convCelsiusThr;
                     case TempUnit.Fahrenheit:
                         return _convFahrenheitThr;
                 }
@@ -291,7 +291,7 @@ namespace LanvoNix.View.A2300.Wide
                         dest = _convFahrenheitThrDiff.ParseHandler(src);
                         break;
                     default:
-                        dest = _convCeisiusThrDiff.ParseHandler(src);
+                        dest = _convCelsiusThrDiff.ParseHandler(src);
                         break;
                 }
                 return true;
@@ -315,7 +315,7 @@ namespace LanvoNix.View.A2300.Wide
                         dest = _convFahrenheitThrDiff.FormatHandler(src);
                         break;
                     default:
-                        dest = _convCeisiusThrDiff.FormatHandler(src);
+                        dest = _convCelsiusThrDiff.FormatHandler(src);
                         break;
                 }
                 return true;
@@ -354,7 +354,7 @@ namespace LanvoNix.View.A2300.Wide
                 switch (config.TempUnitType)
                 {
                     case TempUnit.Celsius:
-                        return _convCeisiusThrDiff;
+                        return _convCelsiusThrDiff;
                     case TempUnit.Fahrenheit:
                         return _convFahrenheitThrDiff;
                 }

@@ -42,10 +42,10 @@ namespace LanvoNix.View.A2300.Wide
         /// 1000 would be 0.0 to 100.0, and 320 to 2120 would be 32.0 to 212.0, the same span in
         /// Fahrenheit.
         /// </summary>
-        private static ProviderShortLevel   _convCeisiusThr = new ProviderShortLevel(0, 1000, TEMP_EPSILON, TEMP_FORMAT);
+        private static ProviderShortLevel   _convCelsiusThr = new ProviderShortLevel(0, 1000, TEMP_EPSILON, TEMP_FORMAT);
         private static ProviderShortLevel   _convFahrenheitThr = new ProviderShortLevel(320, 2120, TEMP_EPSILON, TEMP_FORMAT);
 
-        private static ProviderShortLevel   _convCeisiusThrDiff = new ProviderShortLevel(0, 1000, TEMP_EPSILON, TEMP_FORMAT);
+        private static ProviderShortLevel   _convCelsiusThrDiff = new ProviderShortLevel(0, 1000, TEMP_EPSILON, TEMP_FORMAT);
         /// <summary>
         /// The Fahrenheit difference bound is the Celsius one times 1.8 (1000 × 1.8 = 1800). No +32
         /// offset applies, because a difference has no zero point.
