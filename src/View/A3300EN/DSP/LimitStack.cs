@@ -64,7 +64,7 @@ namespace LanvoNix.View.A3300EN.DSP
         /// <summary>
         /// Throws when the history is empty.
         /// </summary>
-        public T Peak() => _data[0];
+        public T Peek() => _data[0];
         
         
         public void Clear() => _data.Clear();
