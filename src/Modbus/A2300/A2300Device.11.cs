@@ -39,7 +39,7 @@ namespace LanvoNix.Modbus.A2300
         /// Only the listed A2322C models expose the address state. Every other model gets a
         /// default, empty result.
         /// </summary>
-        public StuffA2300RandomMacInfo GetRamdomMacInfo()
+        public StuffA2300RandomMacInfo GetRandomMacInfo()
         {
             var info = GetSystemInfo();
             switch (info.Model)
