@@ -1,8 +1,8 @@
 namespace LanvoNix
 {
-    public class MV_DefatultValue_ModuleDCM : ModuleL
+    public class MV__ModuleDCM : ModuleL
     {
-        public MV_DefatultValue_ModuleDCM()
+        public MV__ModuleDCM()
         {
             _ModuleType = ModuleTYPE.DCM;
 
