@@ -36,7 +36,7 @@ namespace LanvoNix.Modbus.A3700.Module.Setup
         }
     }
 
-    public enum DCType : uint    // #58
+    public enum DCType : uint
     {
         Voltage = 1,
         Current = 2,

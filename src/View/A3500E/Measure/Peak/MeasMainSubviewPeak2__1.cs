@@ -12,14 +12,12 @@ using InnerSummaryType = LanvoNix.View.A3700N.Measure.Peak.InnerSummaryType;
 
 namespace LanvoNix.View.A3500E.Measure.Peak
 {
-	// #21067-76, 21257
 	public partial class MeasMainSubviewPeak2 :
 		UserControl,
-		IMeasSubviewPeak	// #21364
+		IMeasSubviewPeak
 	{
 		public void Apply(StuffMeasPeak data, DaldadexType alias = DaldadexType.A3700N)
 		{
-			// #21378
 			var dr = data as StuffMeasPeakMain;
 			// When data is not a StuffMeasPeakMain there is no module, so ModuleID is set to
 			// ushort.MaxValue instead of keeping the previous value.
@@ -33,7 +31,6 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 				this.usTopMax.Text = ti;
 				this.usTopMin.Text = ti;
 			}
-			// #21158
 			if (dr != null)
 			{
 				// A Unit of 0 means Celsius. Any other value shows Fahrenheit.
@@ -45,17 +42,16 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 			_watch.ApplyChanges(dr);
 		}
 
-		public void Assign(string ipAddr)	// #21455
+		public void Assign(string ipAddr)
 		{
 			// do nothing.
 		}
 
 		#region Props for Summary
 
-		// #20885 Let summary table be operated with a view button.
+		// Let summary table be operated with a view button.
 		public void AlterSummary(InnerSummaryType type)
 		{
-			// #20885 
 			_isVoltageLN = type.HasFlag(InnerSummaryType.Phase);
 			// One Maximum flag sets voltage, frequency, current and power to the same max or min
 			// side. Phase affects only voltage. The label clicks below can later make them differ.
@@ -72,7 +68,7 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 			AlterBindingSummaryPower(_isMaxP);
 		}
 
-		void AlterBindingSummaryVoltage(bool isVoltageLN, bool isVoltageMax)	// #20230, 20885
+		void AlterBindingSummaryVoltage(bool isVoltageLN, bool isVoltageMax)
 		{
 			XObject binding = null;
 
@@ -98,7 +94,7 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 			if (binding != null) BizBinding.AddBindings(binding, f => f.Text, usbVAverage);
 		}
 
-		void AlterBindingSummaryFreq(bool isMaxFreq)	// #20230, 20885
+		void AlterBindingSummaryFreq(bool isMaxFreq)
 		{
 			XObject binding = null;
 
@@ -121,7 +117,7 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 			if (binding != null) BizBinding.AddBindings(binding, f => f.Text, usbFreq);
 		}
 
-		void AlterBindingSummaryCurrent(bool isMaxI)	// #20230, 20885
+		void AlterBindingSummaryCurrent(bool isMaxI)
 		{
 			XObject binding = null;
 
@@ -143,7 +139,7 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 			if (binding != null) BizBinding.AddBindings(binding, f => f.Text, usbIAverage);
 		}
 
-		void AlterBindingSummaryPower(bool isMaxP)	// #20230, 20885
+		void AlterBindingSummaryPower(bool isMaxP)
 		{
 			XObject binding = null;
 
@@ -172,7 +168,7 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 		/// Exactly one of pMain and pSummary is visible and fills the control. Height is that
 		/// panel's height plus vertical padding, for example 120 + 2 + 2 = 124.
 		/// </summary>
-		void DoShrink()	// #20516, #20484, #20406
+		void DoShrink()
 		{
 			if (_shrinking)
 			{
@@ -181,7 +177,6 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 				pSummary.Dock = DockStyle.Fill;
 				pSummary.Visible = true;
 				this.Height = _hSummary + this.Padding.Vertical;
-				// #21124
 				this.Margin = new Padding(0, 0, 0, 5);
 			}
 			else
@@ -191,68 +186,67 @@ namespace LanvoNix.View.A3500E.Measure.Peak
 				pMain.Dock = DockStyle.Fill;
 				pMain.Visible = true;
 				this.Height = _hMain + this.Padding.Vertical;
-				// #21124
 				this.Margin = new Padding(0, 0, 0, 5);
 			}
 
 			// This is raised only after Height and Margin are updated, so handlers see the new
 			// size.
-			if (ShrinkingChanged != null) ShrinkingChanged(this, EventArgs.Empty);	// #21228
+			if (ShrinkingChanged != null) ShrinkingChanged(this, EventArgs.Empty);
 		}
 
 		#region << Components Event Handling >>
 
-		private void ubMaximize_Click(object sender, EventArgs e)	// #21281
+		private void ubMaximize_Click(object sender, EventArgs e)
 		{
-			Shrinking = false;	// #21268
+			Shrinking = false;
 		}
 
-		private void ubMinimize_Click(object sender, EventArgs e)	// #21281
+		private void ubMinimize_Click(object sender, EventArgs e)
 		{
-			Shrinking = true;	// #21268
+			Shrinking = true;
 		}
 
 		/// <summary>
 		/// A left double-click on usTopMax collapses to the summary. Other buttons are ignored.
 		/// </summary>
-		private void usTopMax_MouseDoubleClick(object sender, MouseEventArgs e)	// #21281
+		private void usTopMax_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			if (e.Button == MouseButtons.Left) Shrinking = true;	// #21268
+			if (e.Button == MouseButtons.Left) Shrinking = true;
 		}
 
-		private void usTopMin_MouseDoubleClick(object sender, MouseEventArgs e)	// #21281
+		private void usTopMin_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
 			// A left double-click on usTopMin goes back to the full view.
-			if (e.Button == MouseButtons.Left) Shrinking = false;	// #21268
+			if (e.Button == MouseButtons.Left) Shrinking = false;
 		}
 
-		private void usAlterV1_Click(object sender, EventArgs e)	// #20230, 20443, 20483, #20885
+		private void usAlterV1_Click(object sender, EventArgs e)
 		{
 			// The L-N and L-L choice is flipped, and the max or min side stays as it is.
 			_isVoltageLN = !_isVoltageLN;
 			AlterBindingSummaryVoltage(_isVoltageLN, _isVoltageMax);
 		}
 
-		private void usAlterV2_Click(object sender, EventArgs e)	// #20230, 20443, 20483, #20885
+		private void usAlterV2_Click(object sender, EventArgs e)
 		{
 			_isVoltageMax = !_isVoltageMax;
 			AlterBindingSummaryVoltage(_isVoltageLN, _isVoltageMax);
 		}
 
-		private void usAlterFreq_Click(object sender, EventArgs e)	// #20230, 20443, 20483, #20885
+		private void usAlterFreq_Click(object sender, EventArgs e)
 		{
 			_isFreqMax = !_isFreqMax;
 			AlterBindingSummaryFreq(_isFreqMax);
 		}
 
-		private void usAlterI_Click(object sender, EventArgs e)	// #20230, 20443, 20483, #20885
+		private void usAlterI_Click(object sender, EventArgs e)
 		{
 			// Only the current summary is rebound. The other quantities keep their state.
 			_isMaxI = !_isMaxI;
 			AlterBindingSummaryCurrent(_isMaxI);
 		}
 
-		private void usAlterP_Click(object sender, EventArgs e)	// #20230, 20443, 20483, #20885
+		private void usAlterP_Click(object sender, EventArgs e)
 		{
 			_isMaxP = !_isMaxP;
 			AlterBindingSummaryPower(_isMaxP);
