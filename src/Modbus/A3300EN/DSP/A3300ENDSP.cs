@@ -129,7 +129,7 @@ namespace LanvoNix.Modbus.A3300EN.DSP
 			{
 				// Register 50100 with 125 registers: 4 header registers, then 121 for text. The
 				// loop below replaces this read before it is used.
-				_rLogData = new ModbusRegisterRead(50100, 121 + 4);
+				_rLogData = new ModbusRegisterRead(50100, MAXLENGTH + 4);
 			}
 
 			public void GetBlocksRead(IModbus client)
@@ -139,7 +139,7 @@ namespace LanvoNix.Modbus.A3300EN.DSP
 				{
 					// A fresh read object is made for each page, so each buffer holds only that
 					// page.
-					_rLogData = new ModbusRegisterRead(50100, 121 + 4);
+					_rLogData = new ModbusRegisterRead(50100, MAXLENGTH + 4);
 					_rLogData.ReadData(client);
 					var stuff = new StuffDSPPrintLog();
 					stuff.Count = _rLogData.Buffer[0];
