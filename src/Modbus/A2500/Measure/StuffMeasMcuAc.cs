@@ -276,8 +276,8 @@ namespace LanvoNix.Modbus.A2500.Measure
             // The count of valid cycles comes after the three arrays (322 + 24 = 346). It is
             // clamped to 12 so it can never index past the end of a MaxOfCycle-sized array.
             stuff.NumberOfCycle = buffer[346];
-            if (stuff.NumberOfCycle > 12)
-                stuff.NumberOfCycle = 12;
+            if (stuff.NumberOfCycle > MaxOfCycle)
+                stuff.NumberOfCycle = MaxOfCycle;
 
             // Angles are derived, not read, so they must be computed after the phasor components
             // are set. The Y component is passed first and X second; swapping them gives a

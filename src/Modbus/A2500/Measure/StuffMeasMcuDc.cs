@@ -135,14 +135,14 @@ namespace LanvoNix.Modbus.A2500.Measure
 
             // The per-channel counts are clamped to 12 so they stay within the bounds of their
             // subframe arrays.
-            if (stuff.NumberOfCycle1 > 12)
-                stuff.NumberOfCycle1 = 12;
+            if (stuff.NumberOfCycle1 > MaxOfCycle)
+                stuff.NumberOfCycle1 = MaxOfCycle;
 
-            if (stuff.NumberOfCycle2 > 12)
-                stuff.NumberOfCycle2 = 12;
+            if (stuff.NumberOfCycle2 > MaxOfCycle)
+                stuff.NumberOfCycle2 = MaxOfCycle;
 
-            if (stuff.NumberOfCycle3 > 12)
-                stuff.NumberOfCycle3 = 12;
+            if (stuff.NumberOfCycle3 > MaxOfCycle)
+                stuff.NumberOfCycle3 = MaxOfCycle;
 
             return stuff;
         }
