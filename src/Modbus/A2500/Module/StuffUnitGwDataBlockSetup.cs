@@ -297,7 +297,7 @@ namespace LanvoNix.Modbus.A2500.Module
             {
                 // Channel N starts at 4511 + (N-1)*5, which is 4509 plus the two header words. For
                 // example, channel 1 is at 4511 and channel 60 is at 4806.
-                var blk = new ModbusBlockWrite(0, (uint)(4511 + ((it.ChannelID - 1) * 5)), StuffUnitGwDataBlockSetup.BLOCK_SIZE);
+                var blk = new ModbusBlockWrite(0, (uint)(4511 + ((it.ChannelID - 1) * StuffUnitGwDataBlockSetup.BLOCK_SIZE)), StuffUnitGwDataBlockSetup.BLOCK_SIZE);
                 
                 blk.Buffer[0] = (ushort)(((ushort)it.Enable << 8) | it.DeviceAddress);
                 blk.Buffer[1] = (ushort)it.FuncCode;
