@@ -5,9 +5,9 @@ namespace LanvoNix.Modbus.A2300.Waveform
         public float PhaseA_ScaleFactor { get; set; }
         public float PhaseB_ScaleFactor { get; set; }
         public float PhaseC_ScaleFactor { get; set; }
-        public short[] PhaseA_Waveform { get; } = new short[64];
-        public short[] PhaseB_Waveform { get; } = new short[64];
-        public short[] PhaseC_Waveform { get; } = new short[64];
+        public short[] PhaseA_Waveform { get; } = new short[SIZE];
+        public short[] PhaseB_Waveform { get; } = new short[SIZE];
+        public short[] PhaseC_Waveform { get; } = new short[SIZE];
         public static readonly int SIZE = 64;
     }
 }
