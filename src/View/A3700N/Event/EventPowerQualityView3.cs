@@ -1215,7 +1215,7 @@ namespace LanvoNix.View.A3700N.Event
                 coArea.AxisY.MajorGrid.LineColor = Color.Silver;
                 coArea.AxisY.MajorTickMark.LineColor = Color.White;
                 coArea.AxisY.MajorTickMark.Size = 0.5f;
-                coArea.AxisY.Maximum = 100;
+                coArea.AxisY.Maximum = MAXIMUM_PERCENT_UNDER;
                 coArea.AxisY.MinorGrid.Interval = 10;
                 coArea.AxisY.MinorGrid.Enabled = true;
                 coArea.AxisY.MinorGrid.LineColor = Color.Gainsboro;
@@ -1300,7 +1300,7 @@ namespace LanvoNix.View.A3700N.Event
             {
                 // The Y range goes up to 250 % only when an over-voltage curve exists. Otherwise
                 // it stays at 100 %.
-                cht.ChartAreas[0].AxisY.Maximum = 250;
+                cht.ChartAreas[0].AxisY.Maximum = MAXIMUM_PERCENT_OVER;
                 var pqOver = setup.ListOver.Reverse().ToList();
                 foreach (var p in pqOver)
                 {
@@ -1312,7 +1312,7 @@ namespace LanvoNix.View.A3700N.Event
             }
             else
             {
-                cht.ChartAreas[0].AxisY.Maximum = 100;
+                cht.ChartAreas[0].AxisY.Maximum = MAXIMUM_PERCENT_UNDER;
             }
         }
         /// <summary>
