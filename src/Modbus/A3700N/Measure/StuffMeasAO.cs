@@ -41,7 +41,7 @@ namespace LanvoNix.Modbus.A3700N.Measure
 		/// </summary>
 		public static StuffMeasAO MakeStuff(ushort[] buffer)
 		{
-			if (buffer == null || buffer.Length < 600)
+			if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			StuffMeasAO stuff = new StuffMeasAO();

@@ -59,7 +59,7 @@ namespace LanvoNix.Modbus.A3700N.Measure
 		/// </summary>
 		public static StuffMeasDC MakeStuff(ushort[] buffer)
 		{
-			if (buffer == null || buffer.Length < 600)
+			if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			StuffMeasDC stuff = new StuffMeasDC();

@@ -89,7 +89,7 @@ namespace LanvoNix.Modbus.A3700N.Measure
 		/// </summary>
 		public static StuffMeasDI MakeStuff(ushort[] buffer)
 		{
-			if (buffer == null || buffer.Length < 600)
+			if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			StuffMeasDI stuff = new StuffMeasDI();

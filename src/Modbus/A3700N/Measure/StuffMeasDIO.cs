@@ -79,7 +79,7 @@ namespace LanvoNix.Modbus.A3700N.Measure
 		/// </summary>
 		public static StuffMeasDIO MakeStuff(ushort[] buffer)
 		{
-			if (buffer == null || buffer.Length < 600)
+			if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			StuffMeasDIO stuff = new StuffMeasDIO();

@@ -36,7 +36,7 @@ namespace LanvoNix.Modbus.A3700N.Measure
 		/// </summary>
 		public static StuffMeasELD MakeStuff(ushort[] buffer)
 		{
-			if (buffer == null || buffer.Length < 600)
+			if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			StuffMeasELD stuff = new StuffMeasELD();

@@ -130,7 +130,7 @@ namespace LanvoNix.Modbus.A3700N.Measure.Peak
 		{
 			// A null buffer or one shorter than 600 words returns null instead of a partial
 			// object. Callers must therefore handle null as "no data".
-			if (buffer == null || buffer.Length < 600)
+			if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			// Each 2-word value is read at block base + 2*n. For example, Temperature2_Max is at 0

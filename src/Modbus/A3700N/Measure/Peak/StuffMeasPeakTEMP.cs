@@ -128,7 +128,7 @@ namespace LanvoNix.Modbus.A3700N.Measure.Peak
 		public static StuffMeasPeakTEMP MakeStuff(UInt16[] buffer)
 		{
 			// A null or undersized buffer gives null rather than a partly filled object.
-			if (buffer == null || buffer.Length < 600)
+			if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			// Temperature n sits at base + 2*(n-1). For example, Temperature6_Min is at 200 + 10,
