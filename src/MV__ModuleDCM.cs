@@ -1,10 +1,10 @@
 namespace LanvoNix
 {
-    public class MV_DefatultValue_ModuleDCM : ModuleL
+    public class MV__ModuleDCM : ModuleL
     {
-        public MV_DefatultValue_ModuleDCM()
+        public MV__ModuleDCM()
         {
-            _ModuleTlyp = ModuleTYPE.DCM;
+            _ModuleType = ModuleTYPE.DCM;
 
             _ModuleName = "DCM";
             _ModuleDetail = "3-phase blower motor drive unit";
