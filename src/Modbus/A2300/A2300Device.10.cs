@@ -480,19 +480,19 @@ namespace LanvoNix.Modbus.A2300
             // there, because the block is written starting at 0xF411.
             ushort[] datas = new ushort[21];
             // The (ushort) casts keep only the low 16 bits of each value.
-            datas[0] = (ushort)r.BridgePriority;
-            datas[1] = (ushort)r.BridgeMaxAge;
-            datas[2] = (ushort)r.BridgeHelloTime;
-            datas[3] = (ushort)r.BridgeForwardDelay;
-            datas[4] = (ushort)r.BridgeAgingValue;
-            datas[5] = (ushort)r.BridgeDetectionTime;
-            datas[6] = (ushort)r.TransitionToForwardTime;
-            datas[7] = (ushort)r.TcTransmissionTime;
-            datas[8] = (ushort)r.RecentBackupDelayTime;
-            datas[9] = (ushort)r.TxHoldCount;
-            datas[10] = (ushort)r.BroadcastIntensiveInterval;
-            datas[11] = (ushort)r.BroadcastMaxPeriod;
-            datas[12] = (ushort)r.ConnectionPollPeriod;
+            datas[0] = r.BridgePriority;
+            datas[1] = r.BridgeMaxAge;
+            datas[2] = r.BridgeHelloTime;
+            datas[3] = r.BridgeForwardDelay;
+            datas[4] = r.BridgeAgingValue;
+            datas[5] = r.BridgeDetectionTime;
+            datas[6] = r.TransitionToForwardTime;
+            datas[7] = r.TcTransmissionTime;
+            datas[8] = r.RecentBackupDelayTime;
+            datas[9] = r.TxHoldCount;
+            datas[10] = r.BroadcastIntensiveInterval;
+            datas[11] = r.BroadcastMaxPeriod;
+            datas[12] = r.ConnectionPollPeriod;
             datas[13] = (ushort)r.SendBroadcastEnable;
             datas[14] = (ushort)r.RootPortMonitoringEnable;
             datas[15] = (ushort)r.SendTCEnable;
@@ -527,13 +527,13 @@ namespace LanvoNix.Modbus.A2300
         {
             ushort[] datas = new ushort[8];
             datas[0] = (ushort)r.StormDetectionEnable;
-            datas[1] = (ushort)r.ContiguousRxDetectionTimeInMsec;
+            datas[1] = r.ContiguousRxDetectionTimeInMsec;
             // The high word goes first. For example, 70000 (0x11170) becomes Hi 0x0001 and Low
             // 0x1170.
             datas[2] = (ushort)(r.ContiguousRxDetectionCount >> 16); // Hi
             datas[3] = (ushort)(r.ContiguousRxDetectionCount & 0xFFFF); // Low
-            datas[4] = (ushort)r.MaxContiguousRxTimeInMsec;
-            datas[5] = (ushort)r.AllowedViolationCount;
+            datas[4] = r.MaxContiguousRxTimeInMsec;
+            datas[5] = r.AllowedViolationCount;
             datas[6] = (ushort)(r.AllowedRxPer100msec >> 16); // Hi
             datas[7] = (ushort)(r.AllowedRxPer100msec & 0xFFFF); // Low
 

@@ -383,7 +383,7 @@ namespace LanvoNix.Modbus.A2300
       _client.WriteSingleRegister(unitIndex, unitID);
       // Register 3801 serves as the apply register, so the write starts at 3802 with
       // buffer[1..110]. Offsets therefore match the read layout.
-      _client.WriteMultipleRegisters(setAddr, (ushort)(size - 1 /* first empty */), buffer.Skip(1).ToArray());
+      _client.WriteMultipleRegisters(setAddr, size - 1 /* first empty */, buffer.Skip(1).ToArray());
       // Writing 1 to the base register comes last, after the unit is selected and the data
       // written, so that the settings take effect.
       _client.WriteSingleRegister(baseAddr, 1);

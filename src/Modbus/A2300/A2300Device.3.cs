@@ -22,7 +22,7 @@ namespace LanvoNix.Modbus.A2300
             // 40 or the type index runs past the 83-register buffer. An ID that appears more than
             // once is dropped entirely rather than kept once, which also keeps ToDictionary from
             // throwing on a duplicate key.
-            var dictUnit = Enumerable.Range(0, (int)(unitData[1] + unitData[2]))
+            var dictUnit = Enumerable.Range(0, unitData[1] + unitData[2])
                 .Select(f => new { UnitID = unitData[3 + f], UnitType = unitData[3 + 40 + f] })
                 .GroupBy(f => f.UnitID)
                 .Select(f => new { UnitID = f.Key, List = f.ToList() })
@@ -51,12 +51,12 @@ namespace LanvoNix.Modbus.A2300
             {
                 MeasuredDataIndex = measuredDataIndex,
                 StartFrameUtc = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddTicks(
-                 data.ToInt32(85) * (long)TimeSpan.TicksPerSecond +
-                        data[87] * (long)TimeSpan.TicksPerMillisecond),
+                 data.ToInt32(85) * TimeSpan.TicksPerSecond +
+                        data[87] * TimeSpan.TicksPerMillisecond),
 
                 EndFrameUtc = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddTicks(
-                 data.ToInt32(88) * (long)TimeSpan.TicksPerSecond +
-                        data[90] * (long)TimeSpan.TicksPerMillisecond),
+                 data.ToInt32(88) * TimeSpan.TicksPerSecond +
+                        data[90] * TimeSpan.TicksPerMillisecond),
                 AggregationSelection = type
             };
 

@@ -153,7 +153,7 @@ namespace LanvoNix.Modbus.A2300
                     case SubunitTypeInfo.DCM:
                         {
                             // DCM uses the overload that returns a new array of 137 registers.
-                            var dataRawSub = _client.ReadHoldingRegisters((ushort)(11201 + i * 150), (uint)137);
+                            var dataRawSub = _client.ReadHoldingRegisters((ushort)(11201 + i * 150), 137);
                             var dataSub = MakeDataDCM(dataRawSub);
                             dataSub.SubunitID = (ushort)i;
                             dataSub.SubunitType = type;

@@ -439,7 +439,7 @@ namespace LanvoNix.Modbus.A2300
             // The count goes in first, then the tables, then command 1 to 1111, the same command
             // register that UpdateManagedSubunitsAvailable writes 2 to.
             _client.WriteSingleRegister(1112, (ushort)count);
-            _client.WriteMultipleRegisters(1114, (ushort)80, buff);
+            _client.WriteMultipleRegisters(1114, 80, buff);
             _client.WriteSingleRegister(1111, 1);
         }
         #endregion

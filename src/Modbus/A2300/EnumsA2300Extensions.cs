@@ -20,7 +20,7 @@ namespace LanvoNix.Modbus.A2300
         /// </summary>
         public static string ToDisplayString(this EventType it, EventSourceType source)
         {
-            return string.Format("{0} ({1})", ToDisplayString((Enum)it), ToDisplayString((Enum)source));
+            return string.Format("{0} ({1})", ToDisplayString(it), ToDisplayString(source));
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace LanvoNix.Modbus.A2300
         public static string ToDisplayString(this EventSelectionTemp it, bool isSideA)
         {
             if (it == EventSelectionTemp.TSEN_Peak) return isSideA ? "TSEN Max" : "TSEN Min";
-            return ToDisplayString((Enum)it);
+            return ToDisplayString(it);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace LanvoNix.Modbus.A2300
                     case PhaseCT3P.C: return "CA";
                 }
             }
-            return ToDisplayString((Enum)it);
+            return ToDisplayString(it);
         }
 
         public static bool IsSupported(this VoltageReverseDCM it)

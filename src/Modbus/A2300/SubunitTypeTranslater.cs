@@ -17,7 +17,7 @@ namespace LanvoNix.Modbus.A2300
 
         public static string GetModelName(ushort unitType)
         {
-            return EnumsA2300Extensions.ToDisplayString((Enum)GetProductType(unitType));
+            return EnumsA2300Extensions.ToDisplayString(GetProductType(unitType));
         }
 
         /// <summary>

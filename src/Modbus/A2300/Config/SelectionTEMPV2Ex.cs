@@ -6,7 +6,7 @@ namespace LanvoNix.Modbus.A2300.Config
     {
         public static string ToDisplayString(SelectionTEMPV2 it)
         {
-            return EnumsA2300Extensions.ToDisplayString((Enum)it);
+            return EnumsA2300Extensions.ToDisplayString(it);
         }
 
         /// <summary>
