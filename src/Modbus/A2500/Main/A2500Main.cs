@@ -216,52 +216,52 @@ namespace LanvoNix.Modbus.A2500.Main
         /// </summary>
         public void SetModuleIDAuto()
         {
-            _client.WriteExpanded(0, 8052, (ushort) 1);
+            _client.WriteExpanded(0, 8052, 1);
         }
 
         public void ClearModuleID()
         {
-            _client.WriteExpanded(0, 8053, (ushort) 1);
+            _client.WriteExpanded(0, 8053, 1);
         }
 
         public void ResetDemand()
         {
-            _client.WriteExpanded(0, 8001, (ushort) 1);
+            _client.WriteExpanded(0, 8001, 1);
         }
 
         public void ResetPeakDemand()
         {
-            _client.WriteExpanded(0, 8002, (ushort) 1);
+            _client.WriteExpanded(0, 8002, 1);
         }
 
         public void ResetDisplayPeak()
         {
-            _client.WriteExpanded(0, 8003, (ushort) 1);
+            _client.WriteExpanded(0, 8003, 1);
         }
 
         public void ResetEnergyReset()
         {
-            _client.WriteExpanded(0, 8004, (ushort) 1);
+            _client.WriteExpanded(0, 8004, 1);
         }
 
         public void ResetMeasurementEvent()
         {
-            _client.WriteExpanded(0, 8005, (ushort) 1);
+            _client.WriteExpanded(0, 8005, 1);
         }
 
         public void ResetSystemLog()
         {
-            _client.WriteExpanded(0, 8006, (ushort) 1);
+            _client.WriteExpanded(0, 8006, 1);
         }
 
         public void ResetCapacitance()
         {
-            _client.WriteExpanded(0, 8007, (ushort) 1);
+            _client.WriteExpanded(0, 8007, 1);
         }
 
         public void SetSyncDemand()
         {
-            _client.WriteExpanded(0, 8008, (ushort) 1);
+            _client.WriteExpanded(0, 8008, 1);
         }
 
         public StuffMainTimeData GetMainTimeData()

@@ -147,7 +147,7 @@ namespace LanvoNix.Modbus.A2500.Measure
         {
             var readBasicVoltage = new ModbusBlockRead(0, 4201, 2);
             var brick1 = new ModbusBrickUnitReadWrite(0, 4501, 3, 100, 2);
-            var write3 = new ModbusBlockWrite(0, 9901, 4, new ushort[] { (ushort)aggr, (ushort)2, 0, (ushort)indexStart });
+            var write3 = new ModbusBlockWrite(0, 9901, 4, new ushort[] { (ushort)aggr, 2, 0, indexStart });
             var read3 = new ModbusBlockRead(0, 9901, 6);
             var readBlocks = new List<IModbusBlock>()
             {

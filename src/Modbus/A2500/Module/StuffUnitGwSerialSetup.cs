@@ -155,8 +155,8 @@ namespace LanvoNix.Modbus.A2500.Module
             _rwSerial.BlockWrite.Buffer[1] = (ushort)data.Parity;
             _rwSerial.BlockWrite.Buffer[2] = (ushort)data.DataBits;
             _rwSerial.BlockWrite.Buffer[3] = (ushort)data.StopBits;
-            _rwSerial.BlockWrite.Buffer[4] = (ushort)data.ResponseTimeout;
-            _rwSerial.BlockWrite.Buffer[5] = (ushort)data.RequestDelay;
+            _rwSerial.BlockWrite.Buffer[4] = data.ResponseTimeout;
+            _rwSerial.BlockWrite.Buffer[5] = data.RequestDelay;
         }
 
         public IEnumerable<ModbusBlockRead> GetBlockBackup() { yield return _rwSerial.BlockRead; }

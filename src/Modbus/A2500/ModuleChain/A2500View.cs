@@ -189,7 +189,7 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
 
         public void SaveModuleChainInfo()
         {
-            var br = new ModbusBlockWrite(ushort.MaxValue, (uint)0xEC55, 1);
+            var br = new ModbusBlockWrite(ushort.MaxValue, 0xEC55, 1);
             _client.ReadWriteExpandedMultiblockRegisters(new IModbusBlock[] { br });
         }
 

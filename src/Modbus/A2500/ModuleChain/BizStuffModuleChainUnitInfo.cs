@@ -24,8 +24,8 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
             _id = id;
             // Writing group then position selects the module whose data the following read
             // returns.
-            _rWrite = new ModbusBlockWrite(ushort.MaxValue, (uint)0xFA1, new ushort[] { group, position });
-            _rInfo = new ModbusBlockRead(ushort.MaxValue, (uint)0xFA3, 32);
+            _rWrite = new ModbusBlockWrite(ushort.MaxValue, 0xFA1, new ushort[] { group, position });
+            _rInfo = new ModbusBlockRead(ushort.MaxValue, 0xFA3, 32);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
             r.ModuleID = _id;
 
             r.OperState = (ModuleOperState)_rInfo.Buffer[0];
-            r.GroupPositionID = (ushort)_rInfo.Buffer[1];
+            r.GroupPositionID = _rInfo.Buffer[1];
             r.ModuleType = (ModuleType)_rInfo.Buffer[0x10];
             // The serial number starts at register 0x12 of the 32-register info block.
             r.SerialNumber = _rInfo.Buffer.ToSerialNumber(0x12);

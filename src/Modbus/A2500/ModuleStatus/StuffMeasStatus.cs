@@ -59,8 +59,8 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             var stuff = new StuffMeasStatus1P2F
             {
                 ZctValidity = validity,
-                Z1 = !(validity) ? (float?)null : (float?)buffer.ToFloat(32),
-                Z2 = !(validity) ? (float?)null : (float?)buffer.ToFloat(172),
+                Z1 = !(validity) ? (float?)null : buffer.ToFloat(32),
+                Z2 = !(validity) ? (float?)null : buffer.ToFloat(172),
                 MccbState1 = (MccbState)buffer[125],
                 MccbState2 = (MccbState)buffer[265],
             };
@@ -99,7 +99,7 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             var stuff = new StuffMeasStatus3P4W
             {
                 ZctValidity = validity,
-                Z = !(validity) ? (float?)null : (float?)buffer.ToFloat(100),
+                Z = !(validity) ? (float?)null : buffer.ToFloat(100),
                 MccbState = (MccbState)buffer[111],
             };
             return stuff;
@@ -180,9 +180,9 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             var stuff = new StuffMeasStatus1P3F
             {
                 ZctValidity = validity,
-                Z1 = !(validity) ? (float?)null : (float?)buffer.ToFloat(32),
-                Z2 = !(validity) ? (float?)null : (float?)buffer.ToFloat(172),
-                Z3 = !(validity) ? (float?)null : (float?)buffer.ToFloat(312),
+                Z1 = !(validity) ? (float?)null : buffer.ToFloat(32),
+                Z2 = !(validity) ? (float?)null : buffer.ToFloat(172),
+                Z3 = !(validity) ? (float?)null : buffer.ToFloat(312),
                 MccbState1 = (MccbState)buffer[125],
                 MccbState2 = (MccbState)buffer[265],
                 MccbState3 = (MccbState)buffer[405],
