@@ -151,7 +151,7 @@ namespace LanvoNix.Modbus.A3300EN.DSP
 						var buf = _rLogData.Buffer.ToStringWithAsciiEncoding_LittleEndian(4, MAXLENGTH) ?? "";
 						// Text is cut to Count characters. A Count larger than the decoded string
 						// makes Substring throw.
-						buf = buf.Substring(0, (int)stuff.Count);
+						buf = buf.Substring(0, stuff.Count);
 						// The device's bare "\n" is turned into the platform line break so the
 						// text displays in Windows controls.
 						buf = buf.Replace("\n", Environment.NewLine);
