@@ -93,7 +93,7 @@ namespace LanvoNix.Modbus.A3500E.Main
                         case SectionType.Main_MapEthSub: return _rwMapEthSub.GetWriteBlocks();
                         case SectionType.Main_MapSerial: return _rwMapSerial.GetWriteBlocks();
                     }
-                    return (IEnumerable<IModbusBlock>)null;
+                    return null;
                 }).
                 Where(f => f != null).
                 ToList();
