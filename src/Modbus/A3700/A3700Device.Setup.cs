@@ -335,7 +335,7 @@ namespace LanvoNix.Modbus.A3700
 
         private static object ToIdentity(Type type, int number)
         {
-            return type.IsEnum ? Enum.ToObject(type, number) : (object)(ushort)number;
+            return type.IsEnum ? Enum.ToObject(type, number) : (ushort)number;
         }
 
         private static int Decode(object record, ushort[] data, int index)
