@@ -304,44 +304,44 @@ namespace LanvoNix.Modbus.A3700N
         /// </summary>
         public void ResetDemand()
         {
-            IModbusEx.WriteExpanded(_client, 0, 8001, (ushort)0x0001);
+            IModbusEx.WriteExpanded(_client, 0, 8001, 0x0001);
         }
 
         public void ResetPeakDemand()
         {
-            IModbusEx.WriteExpanded(_client, 0, 8002, (ushort)0x0001);
+            IModbusEx.WriteExpanded(_client, 0, 8002, 0x0001);
         }
 
         public void ResetPeak()
         {
-            IModbusEx.WriteExpanded(_client, 0, 8003, (ushort)0x0001);
+            IModbusEx.WriteExpanded(_client, 0, 8003, 0x0001);
         }
 
         public void ResetEnergy()
         {
-            IModbusEx.WriteExpanded(_client, 0, 8004, (ushort)0x0001);
+            IModbusEx.WriteExpanded(_client, 0, 8004, 0x0001);
         }
 
         public void ResetPQEvent()
         {
-            IModbusEx.WriteExpanded(_client, 0, 8005, (ushort)0x0001);
+            IModbusEx.WriteExpanded(_client, 0, 8005, 0x0001);
         }
 
         public void ResetSystemLog()
         {
-            IModbusEx.WriteExpanded(_client, 0, 8006, (ushort)0x0001);
+            IModbusEx.WriteExpanded(_client, 0, 8006, 0x0001);
         }
 
         public void ResetMeasurementEvent()
         {
-            IModbusEx.WriteExpanded(_client, 0, 8007, (ushort)0x0001);
+            IModbusEx.WriteExpanded(_client, 0, 8007, 0x0001);
         }
         #endregion Reset
 
         public void SetSyncDemand()
         {
             // Uses the next register after the reset range (8008) with the same 0x0001 value.
-            IModbusEx.WriteExpanded(_client, 0, 8008, (ushort)0x0001);
+            IModbusEx.WriteExpanded(_client, 0, 8008, 0x0001);
         }
 
         public void InitializeEventSetup()

@@ -79,19 +79,19 @@ namespace LanvoNix.Modbus.A3700N.Main
             r.DefaultAggr = (AggregationType)(_rwAggregation.BlockRead.Buffer[0 + 0]);
             r.Aggr11Enable = (EnableState)(_rwAggregation.BlockRead.Buffer[0 + 1]);
             r.Aggr11Interval = _rwAggregation.BlockRead.Buffer.ToUInt32(0 + 2);
-            r.Aggr11Offset = (ushort)_rwAggregation.BlockRead.Buffer[0 + 4];
+            r.Aggr11Offset = _rwAggregation.BlockRead.Buffer[0 + 4];
             r.Aggr12Enable = (EnableState)(_rwAggregation.BlockRead.Buffer[0 + 5]);
             r.Aggr12Interval = _rwAggregation.BlockRead.Buffer.ToUInt32(0 + 6);
-            r.Aggr12Offset = (ushort)_rwAggregation.BlockRead.Buffer[0 + 8];
+            r.Aggr12Offset = _rwAggregation.BlockRead.Buffer[0 + 8];
             r.Aggr13Enable = (EnableState)(_rwAggregation.BlockRead.Buffer[0 + 9]);
             r.Aggr13Interval = _rwAggregation.BlockRead.Buffer.ToUInt32(0 + 10);
-            r.Aggr13Offset = (ushort)_rwAggregation.BlockRead.Buffer[0 + 12];
+            r.Aggr13Offset = _rwAggregation.BlockRead.Buffer[0 + 12];
             r.Aggr14Enable = (EnableState)(_rwAggregation.BlockRead.Buffer[0 + 13]);
             r.Aggr14Interval = _rwAggregation.BlockRead.Buffer.ToUInt32(0 + 14);
-            r.Aggr14Offset = (ushort)_rwAggregation.BlockRead.Buffer[0 + 16];
+            r.Aggr14Offset = _rwAggregation.BlockRead.Buffer[0 + 16];
             r.Aggr15Enable = (EnableState)(_rwAggregation.BlockRead.Buffer[0 + 17]);
             r.Aggr15Interval = _rwAggregation.BlockRead.Buffer.ToUInt32(0 + 18);
-            r.Aggr15Offset = (ushort)_rwAggregation.BlockRead.Buffer[0 + 20];
+            r.Aggr15Offset = _rwAggregation.BlockRead.Buffer[0 + 20];
 
             return r;
         }

@@ -200,22 +200,22 @@ namespace LanvoNix.Modbus.A3700N.Main
             // Index 3 of the dip and swell blocks is skipped both here and in FillDataInner, so
             // whatever the write buffer holds there is sent unchanged.
             r.DipDetection = (EnableState)_rwDip.BlockRead.Buffer[0];
-            r.DipThreshold = (ushort)_rwDip.BlockRead.Buffer[1];
-            r.DipHysteresis = (ushort)_rwDip.BlockRead.Buffer[2];
+            r.DipThreshold = _rwDip.BlockRead.Buffer[1];
+            r.DipHysteresis = _rwDip.BlockRead.Buffer[2];
             r.DipDo = (NotificationDO)_rwDip.BlockRead.Buffer[4];
             // The DO type goes through short before the enum cast, so a register such as 0xFFFF
             // reads as -1 rather than 65535.
             r.DipDoType = (NotificationModuleType)((short)_rwDip.BlockRead.Buffer[5]);
 
             r.Dip3Detection = (EnableState)_rwDip3.BlockRead.Buffer[0];
-            r.Dip3Ratio = (ushort)_rwDip3.BlockRead.Buffer[1];
-            r.Dip3DelayTime = (ushort)_rwDip3.BlockRead.Buffer[2];
+            r.Dip3Ratio = _rwDip3.BlockRead.Buffer[1];
+            r.Dip3DelayTime = _rwDip3.BlockRead.Buffer[2];
             r.Dip3Do = (NotificationDO)_rwDip3.BlockRead.Buffer[3];
             r.Dip3DoType = (NotificationModuleType)((short)_rwDip3.BlockRead.Buffer[4]);
 
             r.SwellDetection = (EnableState)_rwSwell.BlockRead.Buffer[0];
-            r.SwellThreshold = (ushort)_rwSwell.BlockRead.Buffer[1];
-            r.SwellHysteresis = (ushort)_rwSwell.BlockRead.Buffer[2];
+            r.SwellThreshold = _rwSwell.BlockRead.Buffer[1];
+            r.SwellHysteresis = _rwSwell.BlockRead.Buffer[2];
             r.SwellDo = (NotificationDO)_rwSwell.BlockRead.Buffer[4];
             r.SwellDoType = (NotificationModuleType)((short)_rwSwell.BlockRead.Buffer[5]);
 
@@ -271,14 +271,14 @@ namespace LanvoNix.Modbus.A3700N.Main
                                 refVoltageMode = RefVoltageMode.LN;
                                 break;
                             case RefVoltageMode.LN:
-                                refVoltage = (float)_refVoltageValue;
+                                refVoltage = _refVoltageValue;
                                 refVoltageMode = RefVoltageMode.LN;
                                 break;
                         }
                         break;
                     case WiringMode.Wiring1P2W:
                         if (_refVoltageMode == RefVoltageMode.LN) {
-                            refVoltage = (float)_refVoltageValue;
+                            refVoltage = _refVoltageValue;
                             refVoltageMode = RefVoltageMode.LN;
                         }
                         break;
@@ -291,7 +291,7 @@ namespace LanvoNix.Modbus.A3700N.Main
                                 refVoltageMode = RefVoltageMode.LN;
                                 break;
                             case RefVoltageMode.LN:
-                                refVoltage = (float)_refVoltageValue;
+                                refVoltage = _refVoltageValue;
                                 refVoltageMode = RefVoltageMode.LN;
                                 break;
                         }
@@ -299,7 +299,7 @@ namespace LanvoNix.Modbus.A3700N.Main
                     // 3P3W has no neutral, so only an LL reference is accepted and it stays LL.
                     case WiringMode.Wiring3P3W:
                         if (_refVoltageMode == RefVoltageMode.LL) {
-                            refVoltage = (float)_refVoltageValue;
+                            refVoltage = _refVoltageValue;
                             refVoltageMode = RefVoltageMode.LL;
                         }
                         break;
@@ -336,18 +336,18 @@ namespace LanvoNix.Modbus.A3700N.Main
         private void FillDataInner(StuffMainEventSetup r)
         {
             _rwDip.BlockWrite.Buffer[0] = (ushort)r.DipDetection;
-            _rwDip.BlockWrite.Buffer[1] = (ushort)r.DipThreshold;
-            _rwDip.BlockWrite.Buffer[2] = (ushort)r.DipHysteresis;
+            _rwDip.BlockWrite.Buffer[1] = r.DipThreshold;
+            _rwDip.BlockWrite.Buffer[2] = r.DipHysteresis;
             _rwDip.BlockWrite.Buffer[4] = (ushort)r.DipDo;
 
             _rwDip3.BlockWrite.Buffer[0] = (ushort)r.Dip3Detection;
-            _rwDip3.BlockWrite.Buffer[1] = (ushort)r.Dip3Ratio;
-            _rwDip3.BlockWrite.Buffer[2] = (ushort)r.Dip3DelayTime;
+            _rwDip3.BlockWrite.Buffer[1] = r.Dip3Ratio;
+            _rwDip3.BlockWrite.Buffer[2] = r.Dip3DelayTime;
             _rwDip3.BlockWrite.Buffer[3] = (ushort)r.Dip3Do;
 
             _rwSwell.BlockWrite.Buffer[0] = (ushort)r.SwellDetection;
-            _rwSwell.BlockWrite.Buffer[1] = (ushort)r.SwellThreshold;
-            _rwSwell.BlockWrite.Buffer[2] = (ushort)r.SwellHysteresis;
+            _rwSwell.BlockWrite.Buffer[1] = r.SwellThreshold;
+            _rwSwell.BlockWrite.Buffer[2] = r.SwellHysteresis;
             _rwSwell.BlockWrite.Buffer[4] = (ushort)r.SwellDo;
 
             _rwFuseFail.BlockWrite.Buffer[0] = (ushort)r.FuseFailDetection;
