@@ -123,7 +123,7 @@ namespace LanvoNix.Tests.A3700
                 var edited = device.GetDISetup(2);
                 edited.Channels[0].InputPolarity = Polarity.Standard;
                 var changes = WatchableExA3700.GetChangesBetween(di.Channels[0], edited.Channels[0], (ushort)1, di.ModuleID, "DI Chnl 1", 0,
-                    (WatchableExA3700.OnParseDelegate<ChannelDI>)((setup, name, value) => value)).ToList();
+                    (setup, name, value) => value).ToList();
                 Assert.Equal("<DI Chnl 1> Polarity", changes.Single().Name);
 
                 device.SetDISetup(edited);

@@ -37,7 +37,7 @@ namespace LanvoNix.Tests.Glue
             watch.Mac.Parameter = "00:22";
 
             var device = new Setup { Threshold = 90, Delay = 5, Mac = "00:11" };
-            var changes = watch.GetChangesFrom(new[] { device }, (IEnumerable<IParseProvider>)null).ToList();
+            var changes = watch.GetChangesFrom(new[] { device }, null).ToList();
 
             // Delay is unchanged and Mac is display-only, so only the threshold is listed, under
             // its Watch caption.
@@ -47,7 +47,7 @@ namespace LanvoNix.Tests.Glue
             Assert.Equal((ushort)80, change.Curr);
 
             // Against another device whose delay differs, the delay shows up too.
-            Assert.Equal(2, watch.GetChangesFrom(new[] { new Setup { Threshold = 90, Delay = 7 } }, (IEnumerable<IParseProvider>)null).Count());
+            Assert.Equal(2, watch.GetChangesFrom(new[] { new Setup { Threshold = 90, Delay = 7 } }, null).Count());
         }
     }
 }
