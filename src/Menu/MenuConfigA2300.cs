@@ -86,7 +86,7 @@ namespace LanvoNix.Menu
 
         public override bool IsMenuTitle(MenuTypeA2300 type)
         {
-            return (type == (MenuTypeA2300)0 || ((type & MenuTypeA2300.TopMenuMask) == MenuTypeA2300.TopMenuMask));
+            return (type == 0 || ((type & MenuTypeA2300.TopMenuMask) == MenuTypeA2300.TopMenuMask));
         }
         #endregion
     }

@@ -68,7 +68,7 @@ namespace LanvoNix.Menu
 
         public override bool IsMenuTitle(MenuTypeA2500 type)
         {
-            return (type == (MenuTypeA2500)0 || ((type & MenuTypeA2500.TopMenuMask) == MenuTypeA2500.TopMenuMask));
+            return (type == 0 || ((type & MenuTypeA2500.TopMenuMask) == MenuTypeA2500.TopMenuMask));
         }
         #endregion
     }

@@ -82,7 +82,7 @@ namespace LanvoNix.Menu
 
         public override bool IsMenuTitle(MenuTypeA2700 type)
         {
-            return (type == (MenuTypeA2700)0 || ((type & MenuTypeA2700.TopMenuMask) == MenuTypeA2700.TopMenuMask));
+            return (type == 0 || ((type & MenuTypeA2700.TopMenuMask) == MenuTypeA2700.TopMenuMask));
         }
         #endregion
     }

@@ -63,7 +63,7 @@ namespace LanvoNix.Menu
 
         public override bool IsMenuTitle(MenuTypeA3700 type)
         {
-            return (type == (MenuTypeA3700)0 || ((type & MenuTypeA3700.TopMenuMask) == MenuTypeA3700.TopMenuMask));
+            return (type == 0 || ((type & MenuTypeA3700.TopMenuMask) == MenuTypeA3700.TopMenuMask));
         }
         #endregion
     }

@@ -25,7 +25,7 @@ namespace LanvoNix.Menu
         {
             // A value of zero, the None entry, also counts as a title. The mask test needs all
             // TopMenuMask bits set; sharing only some of them is not enough.
-            return (type == (MenuTypeA2700)0 || ((type & MenuTypeA2700.TopMenuMask) == MenuTypeA2700.TopMenuMask));
+            return (type == 0 || ((type & MenuTypeA2700.TopMenuMask) == MenuTypeA2700.TopMenuMask));
         }
         #endregion
     }
@@ -42,7 +42,7 @@ namespace LanvoNix.Menu
         public override List<MenuConfigA3300EN> GetListMenu() => MenuConfigA3300EN.GetA3300ENMenu().ToList();
         public override bool IsMenuTitle(MenuTypeA3300EN type)
         {
-            return (type == (MenuTypeA3300EN)0 || ((type & MenuTypeA3300EN.TopMenuMask) == MenuTypeA3300EN.TopMenuMask));
+            return (type == 0 || ((type & MenuTypeA3300EN.TopMenuMask) == MenuTypeA3300EN.TopMenuMask));
         }
         #endregion
     }
@@ -62,7 +62,7 @@ namespace LanvoNix.Menu
         {
             // A3500E and A3700N name their title mask TopMask, while the other models use
             // TopMenuMask.
-            return (type == (MenuTypeA3500E)0 || ((type & MenuTypeA3500E.TopMask) == MenuTypeA3500E.TopMask));
+            return (type == 0 || ((type & MenuTypeA3500E.TopMask) == MenuTypeA3500E.TopMask));
         }
         #endregion
     }
@@ -80,7 +80,7 @@ namespace LanvoNix.Menu
 
         public override bool IsMenuTitle(MenuTypeA3700N type)
         {
-            return (type == (MenuTypeA3700N)0 || ((type & MenuTypeA3700N.TopMask) == MenuTypeA3700N.TopMask));
+            return (type == 0 || ((type & MenuTypeA3700N.TopMask) == MenuTypeA3700N.TopMask));
         }
         #endregion
     }
