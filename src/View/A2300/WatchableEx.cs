@@ -1135,8 +1135,8 @@ namespace LanvoNix.View.A2300
                     if (iter.GetSetMethod(false) == null) continue;
                 }
 
-                var srcValue = src == null ? String.Empty : iter.GetValue(src, null) as object;
-                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null) as object;
+                var srcValue = src == null ? String.Empty : iter.GetValue(src, null);
+                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null);
                 foreach (var provider in providersList)
                 {
                     srcValue = provider.FormatHandler(srcValue);
@@ -1186,8 +1186,8 @@ namespace LanvoNix.View.A2300
                     if (iter.GetSetMethod(false) == null) continue;
                 }
 
-                var srcValue = src == null ? String.Empty : iter.GetValue(src, null) as object;
-                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null) as object;
+                var srcValue = src == null ? String.Empty : iter.GetValue(src, null);
+                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null);
                 if (parseLambda != null)
                 {
                     // The callback receives src or dst even when that side is null.
@@ -1236,8 +1236,8 @@ namespace LanvoNix.View.A2300
                     if (iter.GetSetMethod(false) == null) continue;
                 }
 
-                var srcValue = src == null ? String.Empty : iter.GetValue(src, null) as object;
-                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null) as object;
+                var srcValue = src == null ? String.Empty : iter.GetValue(src, null);
+                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null);
                 if (parseSrc != null) srcValue = parseSrc(src, iter.Name, srcValue);
                 if (parseDst != null) dstValue = parseDst(dst, iter.Name, dstValue);
                 if (object.Equals(srcValue, dstValue)) continue;

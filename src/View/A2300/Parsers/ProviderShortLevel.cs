@@ -43,7 +43,7 @@ namespace LanvoNix.View.Parsers
         public object FormatHandler(object value)
         {
             if (value is short)
-                return ((decimal)(short)value * (decimal)this.Unit).ToString(this.Format);
+                return ((short)value * (decimal)this.Unit).ToString(this.Format);
             return string.Empty;
         }
 
@@ -51,7 +51,7 @@ namespace LanvoNix.View.Parsers
         {
             var newValue = value as short?;
             if (newValue != null)
-                return (short)Math.Min(Math.Max(newValue.Value, this.Minimum), this.Maximum);
+                return Math.Min(Math.Max(newValue.Value, this.Minimum), this.Maximum);
             return this.Default ?? this.Minimum;
         }
 

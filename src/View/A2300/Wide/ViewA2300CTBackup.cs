@@ -535,7 +535,7 @@ namespace LanvoNix.View.A2300.Wide
             if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
             if (!(sender is DataGridView dv)) return;
 
-            var cell = dv[e.ColumnIndex, e.RowIndex] as DataGridViewCell;
+            var cell = dv[e.ColumnIndex, e.RowIndex];
             // Each cell keeps this style until the grid is rebound. Setting Value from the
             // same-value menu raises this event as well, so those cells are marked too.
             cell.Style.ApplyStyle(this._styleChanged);

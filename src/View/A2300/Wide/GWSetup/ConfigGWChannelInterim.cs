@@ -54,7 +54,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
         public ConfigGWChannel ToConfig()
         {
             byte value = IsBitCode(FuncCode)
-                ? (byte)(BitLength ?? 1)
+                ? (BitLength ?? 1)
                 : (byte)((((int)(EndianType ?? GatewayEndianType.ByteBigWordBig) & 0x03) << 3) | ((int)(DataType ?? GatewayDataType.INT16) & 0x07));
             return new ConfigGWChannel()
             {

@@ -83,7 +83,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup {
 		/// providers both parse edits and supply the ranges shown in the tooltip.
 		/// </summary>
 		private static Parsers.ProviderUshort _convDeviceID = new Parsers.ProviderUshort(0, 247);
-		private static Parsers.ProviderByte _convBitLength = new Parsers.ProviderByte((Byte)1, (Byte)16);
+		private static Parsers.ProviderByte _convBitLength = new Parsers.ProviderByte(1, 16);
 		private static Parsers.ProviderUshort _convUniqueNumber = new Parsers.ProviderUshort();
 		private static Parsers.ProviderUshort _convDelay = new Parsers.ProviderUshort(0, 200);
 		private static Parsers.ProviderUshortLevel _convTimeout;
