@@ -178,7 +178,7 @@ namespace LanvoNix.View
             // occur, most common first.
             var indexes = (from f in NameValuePairs
                            group f by new { f.Name, f.Index } into g
-                           let items = (from h in g where h.Value != null group h by (object)h.Value into i orderby i.Count() descending select new { i.Key, Count = i.Count() }).ToList()
+                           let items = (from h in g where h.Value != null group h by h.Value into i orderby i.Count() descending select new { i.Key, Count = i.Count() }).ToList()
                            orderby g.Key.Index, g.Key.Name
                            select new { g.Key.Name, Items = items })
                           .Select((f, i) => new { f.Name, Index = i + _headersFrozen.Length, f.Items }).ToList();

@@ -592,7 +592,7 @@ namespace LanvoNix.View.A2500.Event
             var xo = dv[e.ColumnIndex, e.RowIndex].Value as XObject;
             // Cells whose converter marks them as not used cannot enter edit mode, even in an
             // editable column.
-            if (xo != null && (object)xo.Converter == (object)CustomEventSetupWatch.ConvNotUsed)
+            if (xo != null && xo.Converter == CustomEventSetupWatch.ConvNotUsed)
                 e.Cancel = true;
         }
 

@@ -178,7 +178,7 @@ namespace LanvoNix.View.A2500.Measure
             var dat = data as StuffMeasGw;
             // A null or non-gateway argument leaves 0xFFFF in both fields instead of the previous
             // module's values.
-            ModuleID = dat?.ModuleID ?? (ushort) 0xFFFF;
+            ModuleID = dat?.ModuleID ?? 0xFFFF;
             ModuleVoltage = dat?.ModuleVoltage ?? (VoltageType) 0xFFFF;
             var pTitle = _ConstantsMeas.GetTitle(data);
             // A blank title keeps the caption already shown, so both title bars always show the

@@ -167,7 +167,7 @@ namespace LanvoNix.View.A2500.Measure
 					return;
 				}
 
-				m_LastIndex = (uint)src.Info.FetchedIndex;
+				m_LastIndex = src.Info.FetchedIndex;
 				m_Watch.ApplyChanges(src.Info);
 				bool? hasDcm = list?.Any(f => f.Modules.Any(g => g.ModuleType == MeasModuleType.DCM));
 

@@ -44,7 +44,7 @@ namespace LanvoNix.View.A2500.Measure
     /// Null until the voltage type of the meter is known.
     /// </summary>
     private VoltageType? _moduleVoltage;
-    private IContainer components = (IContainer) null;
+    private IContainer components = null;
     private UserMenuTitle usTop;
     private UserSideDock usLeft;
     private UserSideDock usRight;
@@ -111,7 +111,7 @@ namespace LanvoNix.View.A2500.Measure
       this.cboSubunits.ValueMember = "Value";
       // Phasor labels show two lines: the magnitude, then the angle. A null item or an unknown
       // domain gets no label.
-      this.userPhasor1.FormatText = (Func<ValuePhasor, string>) (item =>
+      this.userPhasor1.FormatText = item =>
       {
         if (item == null)
           return string.Empty;
@@ -119,20 +119,20 @@ namespace LanvoNix.View.A2500.Measure
         switch (item.Domain)
         {
           case ValuePhasor.DomainType.Voltage:
-            FromConv = (object) TrendPhasorView.ConvVoltForPhasor.FormatHandler(item.LineLength);
+            FromConv = TrendPhasorView.ConvVoltForPhasor.FormatHandler(item.LineLength);
             break;
           case ValuePhasor.DomainType.Current:
-            FromConv = (object) TrendPhasorView.ConvCurrForPhasor.FormatHandler(item.LineLength);
+            FromConv = TrendPhasorView.ConvCurrForPhasor.FormatHandler(item.LineLength);
             break;
           case ValuePhasor.DomainType.ZCurrent:
-            FromConv = (object) TrendPhasorView.ConvZCurrForPhasor.FormatHandler(item.LineLength);
+            FromConv = TrendPhasorView.ConvZCurrForPhasor.FormatHandler(item.LineLength);
             break;
           default:
             return string.Empty;
         }
-        object FromConv1 = (object) TrendPhasorView.ConvAngleForPhasor.FormatHandler(item.Angle);
+        object FromConv1 = TrendPhasorView.ConvAngleForPhasor.FormatHandler(item.Angle);
         return string.Format("{0}\r\n{1}", FromConv, FromConv1);
-      });
+      };
     }
 
     /// <summary>
@@ -145,7 +145,7 @@ namespace LanvoNix.View.A2500.Measure
         return false;
       this._ipSelected = singleAddress;
       this.usCurrIPAddr.Text = singleAddress ?? string.Empty;
-      this.AssignSubunits((Action) null);
+      this.AssignSubunits(null);
       this.RenewControlInner();
       return true;
     }
@@ -168,7 +168,7 @@ namespace LanvoNix.View.A2500.Measure
       {
         // RunSynchronously runs the lambda on the calling thread. The button stays disabled until
         // the completion callback re-enables it in its finally block.
-        new Task((Action) (() => this.ubReset.Enabled = false)).RunSynchronously();
+        new Task(() => this.ubReset.Enabled = false).RunSynchronously();
         WatchableHandler.From(this.Alias).Refresh<StuffPhasor>(list, new OnGetData<StuffPhasor>(this.GetLambda), new Handler.OnComplete<StuffPhasor>((ts, xlist) =>
         {
           bool flag = false;
@@ -179,8 +179,8 @@ namespace LanvoNix.View.A2500.Measure
             // and FillLegend into empty labels.
             if (!(xlist.Count > 0))
             {
-              this.FillPhasor((StuffPhasor) null);
-              this.FillLegend((StuffPhasor) null);
+              this.FillPhasor(null);
+              this.FillLegend(null);
             }
             else
             {
@@ -217,8 +217,8 @@ namespace LanvoNix.View.A2500.Measure
             {
               // The total is the fetch time reported in ts plus the time spent drawing; for
               // example, 120 ms plus 15 ms shows "135 ms".
-              double num = (double) stopwatch.ElapsedMilliseconds + ts.TotalMilliseconds;
-              this.usBottom.Text = string.Format("Refresh | #{0} | {1:HH:mm:ss} | {2:f0} ms", (object) this._count, (object) DateTime.Now, (object) num);
+              double num = stopwatch.ElapsedMilliseconds + ts.TotalMilliseconds;
+              this.usBottom.Text = string.Format("Refresh | #{0} | {1:HH:mm:ss} | {2:f0} ms", this._count, DateTime.Now, num);
             }
             this.ubReset.Enabled = true;
             this.ubReset.Focus();
@@ -268,7 +268,7 @@ namespace LanvoNix.View.A2500.Measure
     private List<StuffUnitInfoCm> GetLambdaSubunitStates(ModbusTcpClient d)
     {
       // Modules still in the bootloader (warming up) are left out of the selection list.
-      return ((A2500Measure) new TamperedModbus(this.Alias, d)).GetUnitInfo().OfType<StuffUnitInfoCm>().Where<StuffUnitInfoCm>((Func<StuffUnitInfoCm, bool>) (f => f.OperState != ModuleOperState.Bootloader)).ToList<StuffUnitInfoCm>();
+      return ((A2500Measure) new TamperedModbus(this.Alias, d)).GetUnitInfo().OfType<StuffUnitInfoCm>().Where<StuffUnitInfoCm>(f => f.OperState != ModuleOperState.Bootloader).ToList<StuffUnitInfoCm>();
     }
 
     private void AssignSubunits(Action additional = null)
@@ -287,7 +287,7 @@ namespace LanvoNix.View.A2500.Measure
           try
           {
             this._suspendEvent = true;
-            InnerModule innerModule1 = new InnerModule() { ModuleID = (ushort) 100, ModuleType = ModuleType.MCU, CMProperty = new ModuleCmType?(), ModuleDescription = "Main", ModuleOption = MeasDisplayOption.None };
+            InnerModule innerModule1 = new InnerModule() { ModuleID = 100, ModuleType = ModuleType.MCU, CMProperty = new ModuleCmType?(), ModuleDescription = "Main", ModuleOption = MeasDisplayOption.None };
             var lambdaL1 = new { Display = " \tA2500 Main", Value = (object) innerModule1, ModuleID = (ushort) 100 };
             var array1 = Enumerable.Repeat(lambdaL1, 1).ToArray();
             List<StuffUnitInfoCm> list1 = xlist.ElementAtOrDefault<List<StuffUnitInfoCm>>(0);
@@ -295,7 +295,7 @@ namespace LanvoNix.View.A2500.Measure
             // to it.
             if (list1 == null)
             {
-              this.cboSubunits.DataSource = (object) array1;
+              this.cboSubunits.DataSource = array1;
               this.cboSubunits.SelectedValue = array1.Select(f => f.Value).FirstOrDefault<object>();
               this._moduleSelected = this.cboSubunits.SelectedValue as InnerModule;
               return;
@@ -303,34 +303,34 @@ namespace LanvoNix.View.A2500.Measure
             else
             {
               // Only module IDs up to 39 are listed; the main unit is added separately as ID 100.
-              var list2 = list1.Where<StuffUnitInfoCm>((Func<StuffUnitInfoCm, bool>) (f =>
+              var list2 = list1.Where<StuffUnitInfoCm>(f =>
               {
-                if (0 <= (int) f.ModuleID)
-                  return (int) f.ModuleID <= 39;
+                if (0 <= f.ModuleID)
+                  return f.ModuleID <= 39;
                 return false;
-              })).OrderBy<StuffUnitInfoCm, bool>((Func<StuffUnitInfoCm, bool>) (f => (int) f.ModuleID != 100)).ThenBy<StuffUnitInfoCm, ushort>((Func<StuffUnitInfoCm, ushort>) (f => f.ModuleID)).Select(f => new { Display = string.Format("[{0:D2}]\tA2550-{1}", (object) f.ModuleID, (object) f.Model), Value = (object) new InnerModule() { ModuleID = f.ModuleID, ModuleType = f.ModuleType, CMProperty = new ModuleCmType?(f.CMProperty), ModuleDescription = f.Model, ModuleOption = MeasDisplayOptionEx.MakeOption(f) }, ModuleID = f.ModuleID }).ToList();
+              }).OrderBy<StuffUnitInfoCm, bool>(f => f.ModuleID != 100).ThenBy<StuffUnitInfoCm, ushort>(f => f.ModuleID).Select(f => new { Display = string.Format("[{0:D2}]\tA2550-{1}", (object) f.ModuleID, (object) f.Model), Value = (object) new InnerModule() { ModuleID = f.ModuleID, ModuleType = f.ModuleType, CMProperty = new ModuleCmType?(f.CMProperty), ModuleDescription = f.Model, ModuleOption = MeasDisplayOptionEx.MakeOption(f) }, ModuleID = f.ModuleID }).ToList();
               // A previously chosen module that is no longer reported stays in the list as
               // "Invalid Module", so the selection does not jump elsewhere; for example, a missing
               // ID 5 appears as "[05]\tInvalid Module".
-              if (this._moduleSelected != null && (int) this._moduleSelected.ModuleID != (int) innerModule1.ModuleID && list2.All(f => (int) f.ModuleID != (int) this._moduleSelected.ModuleID))
+              if (this._moduleSelected != null && this._moduleSelected.ModuleID != innerModule1.ModuleID && list2.All(f => f.ModuleID != this._moduleSelected.ModuleID))
                 list2.Add(new { Display = string.Format("[{0:D2}]\tInvalid Module", (object) this._moduleSelected.ModuleID), Value = (object) this._moduleSelected, ModuleID = this._moduleSelected.ModuleID });
               // Main is always first, because false sorts before true; the rest follow in
               // ascending ID order. The entries from array1 and list2 must share one anonymous
               // type shape (Display, Value, ModuleID) for Concat and Add to compile.
-              var array2 = array1.Concat(list2).OrderBy(f => (int) f.ModuleID != 100).ThenBy(f => f.ModuleID).ToArray();
+              var array2 = array1.Concat(list2).OrderBy(f => f.ModuleID != 100).ThenBy(f => f.ModuleID).ToArray();
               // The matching entry is looked up before DataSource is replaced, because assigning a
               // new DataSource resets SelectedValue; doing it after would always fall back to the
               // first entry.
-              InnerModule innerModule2 = array2.Select(f => f.Value as InnerModule).FirstOrDefault<InnerModule>((Func<InnerModule, bool>) (f =>
+              InnerModule innerModule2 = array2.Select(f => f.Value as InnerModule).FirstOrDefault<InnerModule>(f =>
               {
                 InnerModule selectedValue = this.cboSubunits.SelectedValue as InnerModule;
                 if (selectedValue != null && f != null)
-                  return (int) selectedValue.ModuleID == (int) f.ModuleID;
+                  return selectedValue.ModuleID == f.ModuleID;
                 return false;
-              }));
-              this.cboSubunits.DataSource = (object) array2;
+              });
+              this.cboSubunits.DataSource = array2;
               ComboBox cboSubunits = this.cboSubunits;
-              object selected = (object) innerModule2;
+              object selected = innerModule2;
               // If the old selection is not in the new list, the first entry (main) is selected.
               if (innerModule2 == null)
                 selected = array2.Select(f => f.Value).FirstOrDefault<object>();
@@ -547,7 +547,7 @@ namespace LanvoNix.View.A2500.Measure
               Color = _ConstantsMeas.ColorListAll[itemInfo.IndexColor],
               BorderWidth = 3,
               ImageStyle = LegendImageStyle.Line,
-              Tag = (object) itemInfo.Tag
+              Tag = itemInfo.Tag
             };
             legendItem.Cells.Add(new LegendCell()
             {
@@ -681,15 +681,15 @@ namespace LanvoNix.View.A2500.Measure
         // Calculate has to run before LineLength and Angle are read below.
         valuePhasor.Calculate();
         this.chtLegend.Legends[legendRow.IdxLegend].CustomItems[legendRow.IdxOrder].Enabled = legendRow.Enabled;
-        this.chtLegend.Legends[legendRow.IdxLegend].CustomItems[legendRow.IdxOrder].Cells[2].Text = string.Format("{0}", (object) legendRow.Conv?.FormatHandler(valuePhasor.LineLength));
-        this.chtLegend.Legends[legendRow.IdxLegend].CustomItems[legendRow.IdxOrder].Cells[3].Text = string.Format("{0}", (object) _ConstantsMeas.ConvDigit1.FormatHandler(valuePhasor.Angle));
+        this.chtLegend.Legends[legendRow.IdxLegend].CustomItems[legendRow.IdxOrder].Cells[2].Text = string.Format("{0}", legendRow.Conv?.FormatHandler(valuePhasor.LineLength));
+        this.chtLegend.Legends[legendRow.IdxLegend].CustomItems[legendRow.IdxOrder].Cells[3].Text = string.Format("{0}", _ConstantsMeas.ConvDigit1.FormatHandler(valuePhasor.Angle));
       }
       this.userPhasor1.Invalidate();
       string title;
       // ID 100 is the main unit. A module without a description falls back to the display name of
       // its type.
-      if (data.ModuleID != (ushort) 100)
-        title = string.Format("[{0:D2}] A2550-{1}", (object) data.ModuleID, (object) (data.ModuleDescription ?? MeasModuleTypeEx.ToDisplayString(data.ModuleType)));
+      if (data.ModuleID != 100)
+        title = string.Format("[{0:D2}] A2550-{1}", data.ModuleID, (data.ModuleDescription ?? MeasModuleTypeEx.ToDisplayString(data.ModuleType)));
       else
         title = "A2500 Main";
       this.chtLegend.Titles[0].Text = title;
@@ -739,7 +739,7 @@ namespace LanvoNix.View.A2500.Measure
           checkBox.Text = text;
           checkBox.Enabled = phase != 0;
         }
-        LegendCell legendCell = this.chtLegend?.Legends?.SelectMany<Legend, LegendItem>((Func<Legend, IEnumerable<LegendItem>>) (f => f.CustomItems))?.FirstOrDefault<LegendItem>((Func<LegendItem, bool>) (f => f.Tag is string tag && tag == legendAlias))?.Cells.FirstOrDefault<LegendCell>((Func<LegendCell, bool>) (f => f.CellType == LegendCellType.Text));
+        LegendCell legendCell = this.chtLegend?.Legends?.SelectMany<Legend, LegendItem>(f => f.CustomItems)?.FirstOrDefault<LegendItem>(f => f.Tag is string tag && tag == legendAlias)?.Cells.FirstOrDefault<LegendCell>(f => f.CellType == LegendCellType.Text);
         if (legendCell != null)
           legendCell.Text = text;
       }
@@ -770,7 +770,7 @@ namespace LanvoNix.View.A2500.Measure
         switch (this.Parent)
         {
           case Panel parent:
-            parent.Controls.Remove((Control) this);
+            parent.Controls.Remove(this);
             this.Dispose();
             break;
         }
@@ -1558,7 +1558,7 @@ namespace LanvoNix.View.A2500.Measure
     /// ZCT magnitudes arrive in amperes and are shown as whole milliamperes; for example, 0.0234
     /// becomes "23".
     /// </summary>
-    private static readonly Provider<float, string> ConvZCurrForLegend = new Provider<float, string>((Func<float, string>) (f => string.Format("{0:f0}", (object) (f * 1000f))));
+    private static readonly Provider<float, string> ConvZCurrForLegend = new Provider<float, string>(f => string.Format("{0:f0}", (f * 1000f)));
     private static readonly ProviderSingleAssociated ConvVoltForPhasor = new ProviderSingleAssociated()
     {
       DisplayType = ProviderDisplayType.Digits_Prefix_Unit_Brackets,
@@ -1573,7 +1573,7 @@ namespace LanvoNix.View.A2500.Measure
     /// The unit is separated from the value by a thin space (U+2009); for example, 0.0125 becomes
     /// "13 [mA]".
     /// </summary>
-    private static readonly Provider<float, string> ConvZCurrForPhasor = new Provider<float, string>((Func<float, string>) (f => string.Format("{0:f0}\u2009[mA]", (object) (f * 1000f))));
-    private static readonly Provider<float, string> ConvAngleForPhasor = new Provider<float, string>((Func<float, string>) (f => string.Format("{0:f1}\u2009[deg]", (object) f)));
+    private static readonly Provider<float, string> ConvZCurrForPhasor = new Provider<float, string>(f => string.Format("{0:f0}\u2009[mA]", (f * 1000f)));
+    private static readonly Provider<float, string> ConvAngleForPhasor = new Provider<float, string>(f => string.Format("{0:f1}\u2009[deg]", f));
   }
 }

@@ -175,7 +175,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                 }
 
                 // Passed back to GetMeasuredPeak on later polls.
-                _lastIndex = (uint)src.Info.FetchedIndex;
+                _lastIndex = src.Info.FetchedIndex;
                 _watch.ApplyChanges(src.Info);
 
                 var hasDcm = list?.Any(f => f.Modules.Any(g => g.ModuleType == MeasModuleType.DCM));
