@@ -172,7 +172,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			{
 				// SubunitID is only taken when exactly one item arrives. With several, the
 				// previous ID stays.
-				if (data.Count == 1) SubunitID = (ushort)data[0].SubunitID;
+				if (data.Count == 1) SubunitID = data[0].SubunitID;
 				_viewSource.MergeChanges(data, null);
 				_lastConfigItem = data;
 			}

@@ -192,7 +192,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
         {
             if (src == null)
             {
-                Apply((List<StuffUnitMotorControlSetup>)null);
+                Apply(null);
                 return;
             }
 

@@ -350,7 +350,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             var nameR = string.Format(TEXT_TIMER + " {0}", order + 1);
             if (!string.IsNullOrWhiteSpace(xoRef.Alias)) nameR = string.Format("{0} ― {1}", xoRef.Alias, nameR);
             // Without a converter the value is formatted by ProviderUshortExponent with 1.
-            var temp = xoRef.Converter ?? new ProviderUshortExponent((ushort)1);
+            var temp = xoRef.Converter ?? new ProviderUshortExponent(1);
             var r = temp.FormatHandler(ref1.Value);
             // A named value shows as "name = value".
             if (!string.IsNullOrWhiteSpace(ref1.ValueName))

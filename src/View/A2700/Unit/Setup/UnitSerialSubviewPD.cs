@@ -38,8 +38,8 @@ namespace LanvoNix.View.A2700.Unit.Setup {
 			  false, _ConstantsSetup.TEXT_UNIT_ID, -1, false);
 
 			List<ExpressionPair<UserTextBox>> textBoxSource = new List<ExpressionPair<UserTextBox>>() {
-				new ExpressionPair<UserTextBox>((Expression<Func<UserTextBox, object>>)(c => c.Text), (Expression<Func<XObject, object>>)(i => i.Parameter), true, true),
-				new ExpressionPair<UserTextBox>((Expression<Func<UserTextBox, object>>)(c => c.BackColor), (Expression<Func<XObject, object>>)(i => i.BackColor), false, false),
+				new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true),
+				new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, false, false),
 			};
 			// Serial numbers are bounded to 0–999999 and shown with six digits, so 42 reads as
 			// 000042.
@@ -53,7 +53,7 @@ namespace LanvoNix.View.A2700.Unit.Setup {
 			BizBinding.AddBindings(userTextBox7, _viewSource.PcbVersionPD, textBoxSource, ushortFormat, false, null, -1);
 
 			List<ExpressionPair<UserLabel>> labelSource = new List<ExpressionPair<UserLabel>> {
-				new ExpressionPair<UserLabel>((Expression<Func<UserLabel, object>>)(c => c.BackColor), (Expression<Func<XObject, object>>)(i => i.BackColor), false, false),
+				new ExpressionPair<UserLabel>(c => c.BackColor, i => i.BackColor, false, false),
 			};
 			// Each header label binds only BackColor, so it is highlighted together with the field
 			// below it.
