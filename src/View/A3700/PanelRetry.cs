@@ -95,7 +95,7 @@ namespace LanvoNix.View.A3700
 			// list.
 			var text = BatchResult.Fail.Aggregate((f, g) => f + Environment.NewLine + g);
 			Clipboard.SetText(text);
-			MessageBox2.Show("Successfully copied to clipboard.", "Copy to clipboard", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, (string[])null);
+			MessageBox2.Show("Successfully copied to clipboard.", "Copy to clipboard", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1, null);
 		}
 
 		/////////////////////////////////////////////////////////////////////////

@@ -38,13 +38,13 @@ namespace LanvoNix.View.A3500E.Main
                     // Celsius limits for the threshold run 0 to 100, and the Fahrenheit case below
                     // maps them by F = C × 1.8 + 32: 0→32, 100→212, 50→122.
                     OverTemperatureThreshold.Converter = new ProviderSingle(0, 100, 0, 50);
-                    OverTemperatureHysteresis.Converter = new ProviderSingle((float)0.1, (float)20, 1, (float)2);
+                    OverTemperatureHysteresis.Converter = new ProviderSingle((float)0.1, 20, 1, 2);
                     break;
                 case TempUnit.Fahrenheit:
                     OverTemperatureThreshold.Converter = new ProviderSingle(32, 212, 0, 122);
                     // Hysteresis is a temperature difference, so only the 1.8 factor applies and
                     // the +32 offset does not: 0.1→0.18, 20→36.
-                    OverTemperatureHysteresis.Converter = new ProviderSingle((float)0.18, (float)36, 2, (float)3.56);
+                    OverTemperatureHysteresis.Converter = new ProviderSingle((float)0.18, 36, 2, (float)3.56);
                     break;
             }
         }

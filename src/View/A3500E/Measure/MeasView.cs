@@ -145,7 +145,7 @@ namespace LanvoNix.View.A3500E.Measure
 
                 // The fetched index is kept so the next poll asks the meter relative to the frame
                 // just shown.
-                _lastIndex = (uint)res.Info.FetchedIndex;
+                _lastIndex = res.Info.FetchedIndex;
                 _watch.ApplyChanges(res.Info);
 
                 var shared = SharedAlias.GetData(Alias, _ipSelected) as SharedDataA3700N;

@@ -700,7 +700,7 @@ namespace LanvoNix.View.A3700.DataBackup
                     var test = control as IPropertyDictionary;
                     if (test != null)
                     {
-                        var setupDict = (IPropertyDictionary)test;
+                        var setupDict = test;
                         dictionary = setupDict.GetDictionary();
                     }
                 }

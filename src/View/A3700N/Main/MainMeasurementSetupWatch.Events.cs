@@ -31,7 +31,7 @@ namespace LanvoNix.View.A3700N.Main
                 ProviderUint converter = (ProviderUint)this.CurrentReference.Converter;
                 // The limit is rated current scaled by the ratio. For example, rated 5 with a
                 // ratio of 1000/5 gives 5*1000/5 = 1000.
-                converter.Maximum = (UInt32)( ratedCurrent * primaryAmps ) / secondaryAmps;
+                converter.Maximum = ( ratedCurrent * primaryAmps ) / secondaryAmps;
                 // Keeps the range valid when the computed limit falls below the minimum.
                 if ( converter.Maximum < converter.Minimum ) converter.Maximum = converter.Minimum;
                 // Brings the current value back inside the new range.

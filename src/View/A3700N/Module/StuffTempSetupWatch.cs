@@ -23,7 +23,7 @@ namespace LanvoNix.View.A3700N.Module
 
 			// Each change to the period makes it the new upper limit for the on time, so a period
 			// of 20 caps the on time at 20.
-			LedPeriod.PropertyChanged += (ss, ee) => SetUpperLimit(LedPeriod, LedOnTime, f => (ushort)(f));
+			LedPeriod.PropertyChanged += (ss, ee) => SetUpperLimit(LedPeriod, LedOnTime, f => f);
 		}
 
 		private static void SetUpperLimit(XObject xoSrc, XObject xoDst, Func<ushort, ushort> getMaxValue)

@@ -50,7 +50,7 @@ namespace LanvoNix.View.A3700.Measured.Graph
 
         public static readonly ProviderSingleStdPrefix ConvStdUnitCommon = new ProviderSingleStdPrefix();
 
-        public static readonly ProviderSingle ConvPercent = new ProviderSingle((ushort)1);
+        public static readonly ProviderSingle ConvPercent = new ProviderSingle(1);
 
         public static readonly Provider<float, string> ConvVoltForPhasor     = new Provider<float, string>(FormatVoltForPhasor);
         public static readonly Provider<float, string> ConvCurrForPhasor     = new Provider<float, string>(FormatCurrForPhasor);

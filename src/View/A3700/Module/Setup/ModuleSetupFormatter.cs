@@ -358,7 +358,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 float.TryParse(src.ToString(), out inValue);
                 if (inValue < Min) inValue = Min;
                 if (inValue > Max) inValue = Max;
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
             else if (propName == BizBinding.GetPropertyName<ChannelAO>(f => f.LowValue))
@@ -384,7 +384,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 float.TryParse(src.ToString(), out inValue);
                 if (inValue < Min) inValue = Min;
                 if (inValue > Max) inValue = Max;
-                dest = (float)inValue;
+                dest = inValue;
 
                 return true;
             }
@@ -495,16 +495,16 @@ namespace LanvoNix.View.A3700.Module.Setup
                 // PF allows 2 decimals (for example -0.85). Frequency and the other parameters
                 // allow 1 (for example 59.9).
                 if(setup.AnalogOutputParam == AnalogOutputParam.PF)
-                return new ProviderSingle(Min, Max, (ushort) 2);
+                return new ProviderSingle(Min, Max, 2);
                 else
-                return new ProviderSingle(Min, Max, (ushort) 1);
+                return new ProviderSingle(Min, Max, 1);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelAO>(f => f.LowValue))
             {
                 if(setup.AnalogOutputParam == AnalogOutputParam.PF)
-                return new ProviderSingle(Min, Max, (ushort) 2);
+                return new ProviderSingle(Min, Max, 2);
                 else
-                return new ProviderSingle(Min, Max, (ushort) 1);
+                return new ProviderSingle(Min, Max, 1);
             }
 
             return null;
@@ -528,7 +528,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
 
                 return true;
             }
@@ -547,7 +547,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -565,7 +565,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
 
                 return true;
             }
@@ -584,7 +584,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
 
                 return true;
             }
@@ -735,7 +735,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -782,7 +782,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDC>(f => f.ShuntRatingCurrent))
@@ -801,7 +801,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -825,7 +825,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (Voltage > Max)
                     Voltage = Max;
 
-                dest = (float)Voltage;
+                dest = Voltage;
                 return true;
             }
 
@@ -845,7 +845,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1009,7 +1009,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1028,7 +1028,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1048,7 +1048,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1067,7 +1067,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1132,7 +1132,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1152,7 +1152,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
