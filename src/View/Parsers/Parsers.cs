@@ -135,7 +135,7 @@ namespace LanvoNix.View.Parsers
           // The value is already clamped to Minimum..Maximum, so the cast cannot overflow; any
           // fraction left after scaling is truncated, not rounded.
           UInt16 ushortValue = (UInt16)(newValue);
-          return (UInt16)(ushortValue);
+          return ushortValue;
         }
       }
       // Non-string input and text that is not a number both give DBNull.
@@ -154,7 +154,7 @@ namespace LanvoNix.View.Parsers
         return string.Empty;
 
       // Reverses the parse scaling; 1234 with Exponent 2 shows as "12.34" when DecimalPlaces is 2.
-      double ff = (double)((double)fulloffset * 1.0 / multiplier);
+      double ff = (double)(fulloffset * 1.0 / multiplier);
 
       return ff.ToString("F" + this.DecimalPlaces.ToString());
     }
@@ -290,14 +290,14 @@ namespace LanvoNix.View.Parsers
           else if (newValue > this.Maximum)
             newValue = this.Maximum;
           Int16 shortValue = (Int16)(newValue * 1);
-          return (Int16)(shortValue);
+          return shortValue;
         }
         // Reached for text Int16 rejects, such as "1.7" or "99999"; the decimal is clamped first,
         // then truncated by the cast.
         if (decimal.TryParse(text, out dvalue))
         {
-          if (dvalue < this.Minimum) dvalue = (Int16)this.Minimum;
-          else if (dvalue > this.Maximum) dvalue = (Int16)this.Maximum;
+          if (dvalue < this.Minimum) dvalue = this.Minimum;
+          else if (dvalue > this.Maximum) dvalue = this.Maximum;
           Int16 short1 = (Int16)dvalue;
           return short1;
         }

@@ -31,12 +31,12 @@ namespace LanvoNix.View.Parsers
             {
                 // The value is clamped to Minimum and Maximum; a missing limit means the long
                 // range.
-                return (long)_ExtensionsParsers.FitToRangeAlter((decimal)(Minimum ?? long.MinValue), curSource, (decimal)(Maximum ?? long.MaxValue));
+                return (long)_ExtensionsParsers.FitToRangeAlter((Minimum ?? long.MinValue), curSource, (Maximum ?? long.MaxValue));
             }
             else if (decimal.TryParse(source, out var decSource))
             {
                 // Decimal input is clamped first and then cast to long, dropping any fraction.
-                return (long)_ExtensionsParsers.FitToRangeAlter((decimal)(Minimum ?? long.MinValue), decSource, (decimal)(Maximum ?? long.MaxValue));
+                return (long)_ExtensionsParsers.FitToRangeAlter((Minimum ?? long.MinValue), decSource, (Maximum ?? long.MaxValue));
             }
             else
             {

@@ -42,7 +42,7 @@ namespace LanvoNix.View.Parsers
         public object FormatHandler(object value)
         {
             if (value is ushort)
-                return ((decimal)(ushort)value * (decimal)this.Unit).ToString(this.Format);
+                return ((ushort)value * (decimal)this.Unit).ToString(this.Format);
             return string.Empty;
         }
 
