@@ -15,8 +15,7 @@ namespace LanvoNix.Main.Biz
                 if (!IPAddress.TryParse(s, out addr))
                     return null;
                 var bs = addr.GetAddressBytes();
-                var addr2 = BitConverter.ToUInt32(bs, 0);
-                return addr2;
+                return BitConverter.ToUInt32(bs, 0);
             }
             catch
             {

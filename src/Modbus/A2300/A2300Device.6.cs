@@ -528,9 +528,7 @@ namespace LanvoNix.Modbus.A2300
                 }
             }
 
-            var returns = connected.Concat(disconnected).ToList();
-
-            return returns;
+            return connected.Concat(disconnected).ToList();
         }
 
         public List<ItemA2300SubunitGroupInfo> GetSubunitGroupInfoList()

@@ -138,9 +138,7 @@ namespace LanvoNix.Modbus.A2500.Main
             // ToList runs the section switch once, so later enumeration does not repeat it.
             // Duplicate sections in the list are not removed, so a section listed twice is written
             // twice.
-            var ret = ss.Where(f => f != null).ToList().SelectMany(f => f);
-
-            return ret;
+            return ss.Where(f => f != null).ToList().SelectMany(f => f);
         }
 
         /// <summary>

@@ -174,12 +174,10 @@ namespace LanvoNix.Modbus.A2500.Measure
                         return infoMcu;
 
                     case ModuleType.CM1P:
-                        InfoMeasCtorV2 infoCm1p = new InfoMeasCtorV2(StuffMeasCm1PDc.MakeWords, StuffMeasCm1PDc.MakeStuff);
-                        return infoCm1p;
+                        return new InfoMeasCtorV2(StuffMeasCm1PDc.MakeWords, StuffMeasCm1PDc.MakeStuff);
 
                     case ModuleType.CM3P:
-                        InfoMeasCtorV2 infoCm3p = new InfoMeasCtorV2(StuffMeasCm3PDc.MakeWords, StuffMeasCm3PDc.MakeStuff);
-                        return infoCm3p;
+                        return new InfoMeasCtorV2(StuffMeasCm3PDc.MakeWords, StuffMeasCm3PDc.MakeStuff);
 
                     case ModuleType.TEMP:
                         // TEMP uses the same decoder for both supplies.

@@ -145,9 +145,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // This is read after the module query because the block's buffer is filled by that
             // call.
             var moduleVoltage = (VoltageType)(byte)block.Buffer[1];
-            var result = _client.GetData(i => new BizUnitCmEnergySetupMerged(i.ModuleID, i.ModuleType, moduleVoltage, i.Model), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitCmEnergySetupMerged(i.ModuleID, i.ModuleType, moduleVoltage, i.Model), data);
         }
 
         public void SetUnitCmEnergySetup(List<StuffUnitCmEnergySetupMerged> list)
@@ -172,9 +170,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .Select(f => new { f.ModuleID, f.ModuleType, ModuleTypeCm = f.CMProperty, f.RatingCurrent, f.Model })
                 .ToList();
 
-            var result = _client.GetData(i => new BizUnitCmEventSetupMerged(i.ModuleID, i.ModuleType, i.ModuleTypeCm, i.RatingCurrent, i.Model), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitCmEventSetupMerged(i.ModuleID, i.ModuleType, i.ModuleTypeCm, i.RatingCurrent, i.Model), data);
         }
 
         public void SetUnitCmEventSetup(List<StuffUnitCmEventSetupMerged> list)
@@ -201,9 +197,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .ToList();
 
             var moduleVoltage = (VoltageType)(byte)block.Buffer[1];
-            var result = _client.GetData(i => new BizUnitCmMeasSetupMerged(i.ModuleID, i.ModuleType, i.ModuleTypeCm, moduleVoltage, i.RatingCurrent, i.Model), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitCmMeasSetupMerged(i.ModuleID, i.ModuleType, i.ModuleTypeCm, moduleVoltage, i.RatingCurrent, i.Model), data);
         }
 
         public void SetUnitCmMeasuSetup_Alter(List<StuffUnitCmMeasSetupMerged> list)
@@ -229,9 +223,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .ToList();
 
             var moduleVoltage = (VoltageType)(byte)block.Buffer[1];
-            var result = _client.GetData(i => new BizUnitCmSystemSetup(i.ModuleID, i.ModuleType, moduleVoltage), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitCmSystemSetup(i.ModuleID, i.ModuleType, moduleVoltage), data);
         }
 
         public void SetUnitCmSystemSetup(List<Applicable<StuffUnitCmSystemSetup>> list)
@@ -255,9 +247,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .Select(f => new { f.ModuleID, f.RatingVoltage, f.RatingCurrent, f.Model })
                 .ToList();
 
-            var result = _client.GetData(i => new BizUnitDcmMeasurementSetup(i.ModuleID, i.RatingVoltage, i.RatingCurrent, i.Model), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitDcmMeasurementSetup(i.ModuleID, i.RatingVoltage, i.RatingCurrent, i.Model), data);
         }
 
         public void SetUnitDcmMeasurementSetup(List<StuffUnitDcmMeasurementSetup> list)
@@ -273,9 +263,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .Select(f => new { f.ModuleID, f.Model })
                 .ToList();
 
-            var result = _client.GetData(i => new BizUnitDcmEnergySetup(i.ModuleID, i.Model), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitDcmEnergySetup(i.ModuleID, i.Model), data);
         }
 
         public void SetUnitDcmEnergySetup(List<StuffUnitDcmEnergySetup> list)
@@ -292,9 +280,7 @@ namespace LanvoNix.Modbus.A2500.Module
 
             // The full info entries are passed through, but only ModuleID and Model reach the
             // reader.
-            var result = _client.GetData(i => new BizUnitDcmDigitalOutputSetup(i.ModuleID, i.Model), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitDcmDigitalOutputSetup(i.ModuleID, i.Model), data);
         }
 
         public void SetUnitDcmDigitalOutputSetup(List<Applicable<StuffUnitDcmDigitalOutputSetup>> list)
@@ -312,9 +298,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .Select(f => new { f.ModuleID, f.RatingVoltage, f.RatingCurrent, f.Model })
                 .ToList();
 
-            var result = _client.GetData(i => new BizUnitDcmEventSetup(i.ModuleID, i.RatingVoltage, i.RatingCurrent, i.Model), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitDcmEventSetup(i.ModuleID, i.RatingVoltage, i.RatingCurrent, i.Model), data);
         }
 
         public void SetUnitDcmEventSetup(List<StuffUnitDcmEventSetup> list) 
@@ -334,9 +318,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .Select(f => new { f.ModuleID })
                 .ToList();
 
-            var result = _client.GetData(i => new BizUnitTempDigitalIOSetup(i.ModuleID), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitTempDigitalIOSetup(i.ModuleID), data);
         }
 
         public void SetUnitTempDigitalIOSetup(List<Applicable<StuffUnitTempDigitalIOSetup>> list)
@@ -352,9 +334,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .Select(f => new { f.ModuleID })
                 .ToList();
 
-            var result = _client.GetData(i => new BizUnitTempInterfaceSetup(i.ModuleID), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitTempInterfaceSetup(i.ModuleID), data);
         }
 
         public void SetUnitTempInterfaceSetup(List<StuffUnitTempInterfaceSetup> list)
@@ -370,9 +350,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .Select(f => new { f.ModuleID })
                 .ToList();
 
-            var result = _client.GetData(i => new BizUnitTempEventSetupMerged(i.ModuleID), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitTempEventSetupMerged(i.ModuleID), data);
         }
 
         public void SetUnitTempEventSetup(List<StuffUnitTempEventSetupMerged> list)
@@ -391,9 +369,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .Select(f => new { f.ModuleID })
                 .ToList();
 
-            var result = _client.GetData(i => new BizUnitGwSerialSetup(i.ModuleID), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitGwSerialSetup(i.ModuleID), data);
         }
 
         public void SetUnitGwSerialSetup(List<StuffUnitGwSerialSetup> data)
@@ -411,9 +387,7 @@ namespace LanvoNix.Modbus.A2500.Module
 
             // The false flag is passed for both reading and writing, so get and set use the same
             // layout.
-            var result = _client.GetData(i => new BizUnitGwDataBlockSetupMerged(i.ModuleID, false), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitGwDataBlockSetupMerged(i.ModuleID, false), data);
         }
 
         public void SetUnitGwDataBlockSetup(List<StuffUnitGwDataBlockSetupMerged> data)
@@ -437,9 +411,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 .Select(f => new { f.ModuleID, f.ModuleType, f.Model })
                 .ToList();
 
-            var result = _client.GetData(i => new BizUnitTypicalSystemSetupMerged(i.ModuleID, i.ModuleType, i.Model), data);
-
-            return result;
+            return _client.GetData(i => new BizUnitTypicalSystemSetupMerged(i.ModuleID, i.ModuleType, i.Model), data);
         }
 
         public void SetUnitTypicalSystemSetup(List<StuffUnitTypicalSystemSetupMerged> list)
