@@ -655,8 +655,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.ToList();
-            return ret;
+            return results.ToList();
         }
 
         /// <summary>
@@ -695,8 +694,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.ToList();
-            return ret;
+            return results.ToList();
         }
 
         /// <summary>
@@ -735,8 +733,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.ToList();
-            return ret;
+            return results.ToList();
         }
 
         /// <summary>
@@ -793,8 +790,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -851,8 +847,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -893,8 +888,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -947,8 +941,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -1001,8 +994,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -1054,8 +1046,7 @@ namespace LanvoNix.View.A2300
             }
             // Fail is every requested address not in Successful. Except also removes duplicates,
             // so an address listed twice appears at most once in Fail.
-            var ret = new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
-            return ret;
+            return new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
         }
 
         /// <summary>
@@ -1092,8 +1083,7 @@ namespace LanvoNix.View.A2300
             {
                 iter.Join();
             }
-            var ret = new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
-            return ret;
+            return new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
         }
 
         /// <summary>

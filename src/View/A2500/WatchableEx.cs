@@ -636,8 +636,7 @@ namespace LanvoNix.View.A2500
 
 			foreach (var thread in threads) thread.Join();
 
-			var temp = results.ToList();
-			return temp;
+			return results.ToList();
 		}
 
 		/// <summary>
@@ -673,8 +672,7 @@ namespace LanvoNix.View.A2500
 
 			foreach (var thread in threads) { thread.Join(); }
 
-			var temp = results.ToList();
-			return temp;
+			return results.ToList();
 		}
 
 		private static List<XNameValueForA2500> GetNameValues<T>(List<string> ipAddresses, Watchable<T> info, Func<ModbusTcpClient, T> getLambda)
@@ -723,8 +721,7 @@ namespace LanvoNix.View.A2500
 
 			foreach (var thread in threads) thread.Join();
 
-			var temp = results.SelectMany(f => f).ToList();
-			return temp;
+			return results.SelectMany(f => f).ToList();
 		}
 
 		private static List<XNameValueForA2500> GetNameValuesWithList(List<string> ipAddresses, Func<ModbusTcpClient, List<IParseProvider>, List<XNameValueForA2500>> getNameValueLambda)
@@ -757,9 +754,7 @@ namespace LanvoNix.View.A2500
 
 			foreach (var thread in threads) thread.Join();
 
-			var temp = results.SelectMany(f => f).ToList();
-
-			return temp;
+			return results.SelectMany(f => f).ToList();
 		}
 
 
@@ -807,8 +802,7 @@ namespace LanvoNix.View.A2500
 
 			foreach (var thread in threads) thread.Join();
 
-			var temp = results.SelectMany(f => f).ToList();
-			return temp;
+			return results.SelectMany(f => f).ToList();
 		}
 
 		private static List<XChangesForA2500> GetChanges<T>(List<string> ipAddresses, Watchable<T> info, Func<ModbusTcpClient, T> getLambda)
@@ -856,8 +850,7 @@ namespace LanvoNix.View.A2500
 
 			foreach (var thread in threads) thread.Join();
 
-			var temp = results.SelectMany(f => f).ToList();
-			return temp;
+			return results.SelectMany(f => f).ToList();
 		}
 
 		/// <summary>

@@ -32,9 +32,7 @@ namespace LanvoNix.View.A2500.DataBackup
             // Each restore range's Length counts 16-bit registers, so it is doubled to compare
             // with the byte count. Example: ranges of 10 and 4 registers need exactly 28 bytes of
             // backup data.
-            bool rett = biz.GetBlockRestore().Sum(f => f.Length * 2U) == blk.Data.Count;
-
-            return rett;
+            return biz.GetBlockRestore().Sum(f => f.Length * 2U) == blk.Data.Count;
         }
         #endregion
 
@@ -201,8 +199,7 @@ namespace LanvoNix.View.A2500.DataBackup
                 a.ApplyChanges(f);
                 return a;
             }).ToList();
-            var ret = make?.Invoke(ipCurr, listData, configs, null);
-            return ret;
+            return make?.Invoke(ipCurr, listData, configs, null);
         }
         private static List<XChangesCore> Make<TBiz, TWatch, TMerged, T>(ModbusTcpClient d, BackupBlock blk, TBiz biz, MethodSelector<TMerged, T> selector, MethodGetChanges<TWatch, T> make)
             where TBiz : IBizGetter<TMerged>, IBizBackup
@@ -222,8 +219,7 @@ namespace LanvoNix.View.A2500.DataBackup
                 a.ApplyChanges(f);
                 return a;
             }).ToList();
-            var ret = make?.Invoke(ipCurr, listData, configs, null);
-            return ret;
+            return make?.Invoke(ipCurr, listData, configs, null);
         }
         private static List<XChangesCore> MakeList<TBiz, TWatch, T>(ModbusTcpClient d, BackupBlock blk, TBiz biz, MethodGetChangesForList<TWatch, T> make)
             where TBiz : IBizGetter<List<T>>, IBizBackup

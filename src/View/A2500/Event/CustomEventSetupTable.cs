@@ -309,8 +309,7 @@ namespace LanvoNix.View.A2500.Event
             foreach (var item in vList)
                 foreach (var vSub in item.Changes)
                     vSub.Name = string.Format("<Index {0}> {1}", item.Index, vSub.Name);
-            var vListOut = vList.SelectMany(f => f.Changes).ToList();
-            return vListOut;
+            return vList.SelectMany(f => f.Changes).ToList();
         }
 
         private void SetLambda(ModbusTcpClient d)

@@ -310,8 +310,7 @@ namespace LanvoNix.View.A2500.Module
                     .ToList(),
               }).ToList();
 
-            var result = listCurr.SelectMany(f => f.Changes).ToList();
-            return result;
+            return listCurr.SelectMany(f => f.Changes).ToList();
         }
 
         void SetLambda(ModbusTcpClient d)

@@ -177,8 +177,7 @@ namespace LanvoNix.View.A2300.Measured.Other {
             var device = new A2300Device(d);
             // The base aggregation is selected on every poll, before the measured data is read.
             device.SetAggregationSelection(AggregationSelection.BaseAggregation);
-            var data = device.GetMeasuredVoltageRms(_lastMeasuredIndex);
-            return data;
+            return device.GetMeasuredVoltageRms(_lastMeasuredIndex);
         }
 
         /// <summary>

@@ -53,8 +53,7 @@ namespace LanvoNix.View.A2300.Measured.Recorder
         [Obsolete]
         protected static List<ExprTuple<T>> MakeExprAll<T>()
         {
-            var exprAll = typeof(T).GetProperties().Select(f => ExprTuple<T>.From(MakeExpr<T>(f.Name), null)).ToList();
-            return exprAll;
+            return typeof(T).GetProperties().Select(f => ExprTuple<T>.From(MakeExpr<T>(f.Name), null)).ToList();
         }
         protected static List<ExprTuple<T>> MakeExprAll<T>(List<Domain> allowance)
         {

@@ -454,9 +454,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
             // argument order when renaming.
             changes2 = ChangesLambda_Chnl(listDstChnl, listSrcChnl);
 
-            var changes = changes1.Concat(changes2).ToList();
-
-            return changes;
+            return changes1.Concat(changes2).ToList();
         }
 
         private List<XChangesForA2300> ChangesLambda_Base(List<ConfigGW> listSrc, List<ConfigGW> listDst)

@@ -59,8 +59,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
         [Obsolete]
         protected static List<ExprTuple<T>> MakeExprAll<T>()
         {
-            List<ExprTuple<T>> result = typeof(T).GetProperties().Select(f => ExprTuple<T>.From(MakeExpr<T>(f.Name), null)).ToList();
-            return result;
+            return typeof(T).GetProperties().Select(f => ExprTuple<T>.From(MakeExpr<T>(f.Name), null)).ToList();
         }
 
         protected static List<ExprTuple<T>> MakeExprAll<T>(List<Domain> allowance)
