@@ -413,8 +413,7 @@ namespace LanvoNix.View.A2700
                 // targets its own sub-unit.
                 foreach (var change in result.Changes) change.SubunitID = result.SubunitID;
             }
-            List<XChangesForA2700> items = results.SelectMany(f => f.Changes).ToList();
-            return items;
+            return results.SelectMany(f => f.Changes).ToList();
         }
 
         /// <summary>
@@ -439,8 +438,7 @@ namespace LanvoNix.View.A2700
             {
                 foreach (var change in result.Changes) change.SubunitID = result.SubunitID;
             }
-            List<XChangesForA2700> items = results.SelectMany(f => f.Changes).ToList();
-            return items;
+            return results.SelectMany(f => f.Changes).ToList();
         }
 
         /// <summary>
@@ -481,8 +479,7 @@ namespace LanvoNix.View.A2700
             {
                 foreach (var change in result.Changes) change.SubunitID = result.SubunitID;
             }
-            List<XChangesForA2700> items = results.SelectMany(f => f.Changes).ToList();
-            return items;
+            return results.SelectMany(f => f.Changes).ToList();
         }
         
         /// <summary>
@@ -673,8 +670,7 @@ namespace LanvoNix.View.A2700
             {
                 foreach (var change in result.Changes) change.SubunitID = result.SubunitID;
             }
-            List<XChangesForA2700> items = results.SelectMany(f => f.Changes).ToList();
-            return items;
+            return results.SelectMany(f => f.Changes).ToList();
         }
 
         /// <summary>
@@ -943,8 +939,7 @@ namespace LanvoNix.View.A2700
             {
                 foreach (var change in result.Changes) change.SubunitID = result.SubunitID;
             }
-            List<XChangesForA2700> items = results.SelectMany(f => f.Changes).ToList();
-            return items;
+            return results.SelectMany(f => f.Changes).ToList();
         }
 
         /// <summary>

@@ -784,8 +784,7 @@ namespace LanvoNix.View.A2700
                 handler.Join();
             }
 
-            List<T> lst = results.ToList();
-            return lst;
+            return results.ToList();
         }
 
         private static List<Wrapper<T>> GetItemsWrapped<T>(List<String> ipAddresses, Func<ModbusTcpClient, T> getLambda)
@@ -821,8 +820,7 @@ namespace LanvoNix.View.A2700
                 handler.Join();
             }
 
-            List<Wrapper<T>> lst = results.ToList();
-            return lst;
+            return results.ToList();
         }
 
         private static List<Wrapper<T>> GetItemsWrapped<T>(List<String> ipAddresses, Func<ModbusTcpClient, CancellationToken, T> getLambda, CancellationToken token)
@@ -854,8 +852,7 @@ namespace LanvoNix.View.A2700
                 handler.Join();
             }
 
-            List<Wrapper<T>> lst = results.ToList();
-            return lst;
+            return results.ToList();
         }
 
         private static List<XNameValue> GetNameValues<T>(List<String> ipAddresses, Watchable<T> info, Func<ModbusTcpClient, T> getLambda)
@@ -904,8 +901,7 @@ namespace LanvoNix.View.A2700
                 handler.Join();
             }
 
-            List<XNameValue> lst = results.SelectMany(f => f).ToList();
-            return lst;
+            return results.SelectMany(f => f).ToList();
         }
 
         private static List<XNameValue> GetNameValuesWithList<T>(List<String> ipAddresses, Watchable<T> info, Func<ModbusTcpClient, List<T>> getLambda)
@@ -957,8 +953,7 @@ namespace LanvoNix.View.A2700
                 handler.Join();
             }
 
-            List<XNameValue> lst = results.SelectMany(f => f).ToList();
-            return lst;
+            return results.SelectMany(f => f).ToList();
         }
 
         private static List<XNameValue> GetNameValuesWithList(List<String> ipAddresses, Func<ModbusTcpClient, List<IParseProvider>, List<XNameValue>> getNameValueLambda)
@@ -992,8 +987,7 @@ namespace LanvoNix.View.A2700
                 handler.Join();
             }
 
-            List<XNameValue> lst = results.SelectMany(f => f).ToList();
-            return lst;
+            return results.SelectMany(f => f).ToList();
         }
 
         private static List<XChangesForA2700> GetChangesWithList(List<String> ipAddresses, Func<ModbusTcpClient, List<IParseProvider>, List<XChangesForA2700>> getChangesLambda)
@@ -1038,8 +1032,7 @@ namespace LanvoNix.View.A2700
                 handler.Join();
             }
 
-            List<XChangesForA2700> lst = results.SelectMany(f => f).ToList();
-            return lst;
+            return results.SelectMany(f => f).ToList();
         }
 
         private static List<XChangesForA2700> GetChanges<T>(List<String> ipAddresses, Watchable<T> info, Func<ModbusTcpClient, T> getLambda)
@@ -1085,8 +1078,7 @@ namespace LanvoNix.View.A2700
                 handler.Join();
             }
 
-            List<XChangesForA2700> lst = results.SelectMany(f => f).ToList();
-            return lst;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -1135,8 +1127,7 @@ namespace LanvoNix.View.A2700
             // Fail is every requested address not in the successful set, including ones that could
             // not be reached. Except also removes duplicates, so an address listed twice appears
             // at most once in Fail.
-            XBatchResult result = new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
-            return result;
+            return new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
         }
 
         private static XBatchResult Set(List<String> ipAddresses, Action<ModbusTcpClient> setLambda)
@@ -1168,8 +1159,7 @@ namespace LanvoNix.View.A2700
                 handler.Join();
             }
 
-            XBatchResult result = new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
-            return result;
+            return new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
         }
 
         #endregion

@@ -645,8 +645,7 @@ namespace LanvoNix.View.A3300E
             foreach (var thread in threads)
                 thread.Join();
 
-            List<T> list = results.ToList();
-            return list;
+            return results.ToList();
         }
 
         /// <summary>
@@ -681,8 +680,7 @@ namespace LanvoNix.View.A3300E
             foreach (var thread in threads)
                 thread.Join();
 
-            List<Wrapper<T>> list = results.ToList();
-            return list;
+            return results.ToList();
         }
 
         private static List<Wrapper<T>> GetItemsWrapped<T>(List<string> deviceAddresses, Func<ModbusRtuClient, CancellationToken, T> getLambda, CancellationToken token)
@@ -715,8 +713,7 @@ namespace LanvoNix.View.A3300E
             foreach (var thread in threads)
                 thread.Join();
 
-            List<Wrapper<T>> list = results.ToList();
-            return list;
+            return results.ToList();
         }
 
         private static List<XNameValue> GetNameValues<T>(List<string> deviceAddresses, Watchable<T> info, Func<ModbusRtuClient, T> getLambda)
@@ -763,8 +760,7 @@ namespace LanvoNix.View.A3300E
             foreach (var thread in threads)
                 thread.Join();
 
-            List<XNameValue> list2 = results.SelectMany(f => f).ToList();
-            return list2;
+            return results.SelectMany(f => f).ToList();
         }
 
         private static List<XNameValue> GetNameValuesWithList<T>(List<string> deviceAddresses, Watchable<T> info, Func<ModbusRtuClient, List<T>> getLambda)
@@ -817,8 +813,7 @@ namespace LanvoNix.View.A3300E
             foreach (var thread in threads)
                 thread.Join();
 
-            List<XNameValue> list2 = results.SelectMany(f => f).ToList();
-            return list2;
+            return results.SelectMany(f => f).ToList();
         }
 
         private static List<XChangesForA3300E> GetChangesWithList(List<string> deviceAddresses, Func<ModbusRtuClient, List<IParseProvider>, List<XChangesForA3300E>> getChangesLambda)
@@ -863,8 +858,7 @@ namespace LanvoNix.View.A3300E
             foreach (var thread in threads)
                 thread.Join();
 
-            List<XChangesForA3300E> list2 = results.SelectMany(f => f).ToList();
-            return list2;
+            return results.SelectMany(f => f).ToList();
         }
 
         private static List<XChangesForA3300E> GetChanges<T>(List<string> deviceAddresses, Watchable<T> info, Func<ModbusRtuClient, T> getLambda)
@@ -918,8 +912,7 @@ namespace LanvoNix.View.A3300E
             foreach (var thread in threads)
                 thread.Join();
 
-            List<XChangesForA3300E> list2 = results.SelectMany(f => f).ToList();
-            return list2;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>

@@ -298,8 +298,7 @@ namespace LanvoNix.View.Parsers
         {
           if (dvalue < this.Minimum) dvalue = this.Minimum;
           else if (dvalue > this.Maximum) dvalue = this.Maximum;
-          Int16 short1 = (Int16)dvalue;
-          return short1;
+          return (Int16)dvalue;
         }
       }
       return DBNull.Value;

@@ -192,8 +192,7 @@ namespace LanvoNix.View.A3300EN.DSP
             if (result.Data.Fail.Count > 0) return CANT_WRITE_DATA;
             else
             {
-                var retstring = SUCCESSCODE;
-                return retstring;
+                return SUCCESSCODE;
             }
 
         }
@@ -238,8 +237,7 @@ namespace LanvoNix.View.A3300EN.DSP
             var list = StuffCommand.GetCommand().ToList();
             // No table entry is named "print_log", so this filter keeps every command and help
             // lists them all.
-            string helps = string.Join("", list.Where(f => (f != cmd || !f.Cmd.Equals("print_log"))).Select(f => "\t" + f.Usage + "\r\n"));
-            return helps;
+            return string.Join("", list.Where(f => (f != cmd || !f.Cmd.Equals("print_log"))).Select(f => "\t" + f.Usage + "\r\n"));
         }
         public string ProcClear(List<string> deviceAddresses, ACommand cmd, Array info, int prarmCnt, Action<string, int> option)
         {             return CLEARCODE;

@@ -24,8 +24,7 @@ namespace LanvoNix.View.A3300EN.DSP
         {
             if (Count == 0) return default(T);
             if (++_curIndex >= Count) _curIndex = Count - 1;
-            var ret =  _data[_curIndex];         
-            return ret;
+            return _data[_curIndex];
         }
         public T GetNext()
         {
@@ -37,8 +36,7 @@ namespace LanvoNix.View.A3300EN.DSP
                 _curIndex = -1;
                 return default(T);
             }
-            var ret = _data[_curIndex];            
-            return ret;
+            return _data[_curIndex];
         }
 
         private void GetCurrentIndex()

@@ -309,8 +309,7 @@ namespace LanvoNix.View.A3500E.Measure
             var tamper = new TamperedModbus(Alias, d);
             var anal = (A3700NMeasure)tamper;
 
-            var sres = anal.GetMeasuredData(_lastAggr, _lastIndex, IndexUpdateType.Newest, CancellationToken.None);
-            return sres;
+            return anal.GetMeasuredData(_lastAggr, _lastIndex, IndexUpdateType.Newest, CancellationToken.None);
         }
         #region Control Events
 

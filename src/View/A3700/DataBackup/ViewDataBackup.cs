@@ -823,9 +823,7 @@ namespace LanvoNix.View.A3700.DataBackup
             if (string.IsNullOrWhiteSpace(text)) return text;
 
             // 대문자 앞에 공백문자 추가
-            var result = Regex.Replace(text, "[_]*([A-Z]+)", " $1", RegexOptions.Compiled).Trim();
-
-            return result;
+            return Regex.Replace(text, "[_]*([A-Z]+)", " $1", RegexOptions.Compiled).Trim();
         }
     }
 }

@@ -161,9 +161,7 @@ namespace LanvoNix.View.A3700N.DataBackup
             }).ToList();
 
             // 比對結果
-            var result = make?.Invoke(ipCurr, listCurr, configs, null);
-
-            return result;
+            return make?.Invoke(ipCurr, listCurr, configs, null);
         }
 
         /// <summary>
@@ -194,9 +192,7 @@ namespace LanvoNix.View.A3700N.DataBackup
             }).ToList();
 
             // 比對結果
-            var result = make?.Invoke(ipCurr, listCurr, configs, null);
-
-            return result;
+            return make?.Invoke(ipCurr, listCurr, configs, null);
         }
 
         /// <summary>

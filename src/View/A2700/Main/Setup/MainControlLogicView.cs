@@ -148,8 +148,7 @@ namespace LanvoNix.View.A2700.Main.Setup
 
                 WatchableExA2700.ApplyChanges<StuffMainControlLogic>(ipAddrComplete, _info, d =>
                 {
-                    var result = new A2700Main(d).GetMainControlLogic();
-                    return result;
+                    return new A2700Main(d).GetMainControlLogic();
                 },
                 (d, r) =>
                 {
@@ -217,8 +216,7 @@ namespace LanvoNix.View.A2700.Main.Setup
                 // Reads back every address from the last AssignMany, never a retry subset.
                 WatchableExA2700.RefreshManually(_lastIPAddress, d =>
                 {
-                    StuffMainControlLogic result = new A2700Main(d).GetMainControlLogic();
-                    return result;
+                    return new A2700Main(d).GetMainControlLogic();
                 },
                 (ts, data) =>
                 {

@@ -228,35 +228,25 @@ namespace LanvoNix.View.A3700.Module.Setup
             if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.Period))
             {
                 // Must stay equal to the Period clamp (20..10000) in TryParse.
-                ProviderUshort Provider = new ProviderUshort(20, 10000);
-
-                return Provider;
+                return new ProviderUshort(20, 10000);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.OnTime))
             {
-                ProviderUshort Provider = new ProviderUshort(10, 10000);
-
-                return Provider;
+                return new ProviderUshort(10, 10000);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseValue))
             {
                 // Must stay equal to the CountablePulseValue clamp (1..9999) in TryParse, not the
                 // MCU one.
-                ProviderUint Provider = new ProviderUint(1, 9999);
-
-                return Provider;
+                return new ProviderUint(1, 9999);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.MaxPulseCommand))
             {
-                ProviderUshort Provider = new ProviderUshort(1, 10);
-
-                return Provider;
+                return new ProviderUshort(1, 10);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseLimit))
             {
-                ProviderUshort Provider = new ProviderUshort(1, 100);
-
-                return Provider;
+                return new ProviderUshort(1, 100);
             }
 
             return null;

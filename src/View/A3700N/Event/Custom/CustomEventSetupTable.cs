@@ -231,8 +231,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
                     b.Name = string.Format("<Index {0}> {1}", a.Index, b.Name);
             }
 
-            var ret = listFound.SelectMany(f => f.Changes).ToList();
-            return ret;
+            return listFound.SelectMany(f => f.Changes).ToList();
         }
 
 
@@ -459,8 +458,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
 
             string ipCurr = d.IpEndpoint.Address.ToString();
 
-            var ret = GetChangesFrom(ipCurr, listTablet, _configs.ToList(), provider, false);
-            return ret;
+            return GetChangesFrom(ipCurr, listTablet, _configs.ToList(), provider, false);
         }
         private void SetLambda(ModbusTcpClient d)
         {
