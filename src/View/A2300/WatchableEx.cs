@@ -655,8 +655,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.ToList();
-            return ret;
+            return results.ToList();
         }
 
         /// <summary>
@@ -695,8 +694,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.ToList();
-            return ret;
+            return results.ToList();
         }
 
         /// <summary>
@@ -735,8 +733,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.ToList();
-            return ret;
+            return results.ToList();
         }
 
         /// <summary>
@@ -793,8 +790,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -851,8 +847,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -893,8 +888,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -947,8 +941,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -1001,8 +994,7 @@ namespace LanvoNix.View.A2300
                 iter.Join();
             }
 
-            var ret = results.SelectMany(f => f).ToList();
-            return ret;
+            return results.SelectMany(f => f).ToList();
         }
 
         /// <summary>
@@ -1054,8 +1046,7 @@ namespace LanvoNix.View.A2300
             }
             // Fail is every requested address not in Successful. Except also removes duplicates,
             // so an address listed twice appears at most once in Fail.
-            var ret = new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
-            return ret;
+            return new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
         }
 
         /// <summary>
@@ -1092,8 +1083,7 @@ namespace LanvoNix.View.A2300
             {
                 iter.Join();
             }
-            var ret = new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
-            return ret;
+            return new XBatchResult { Successful = successful.ToList(), Fail = ipAddresses.Except(successful).ToList() };
         }
 
         /// <summary>
@@ -1135,8 +1125,8 @@ namespace LanvoNix.View.A2300
                     if (iter.GetSetMethod(false) == null) continue;
                 }
 
-                var srcValue = src == null ? String.Empty : iter.GetValue(src, null) as object;
-                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null) as object;
+                var srcValue = src == null ? String.Empty : iter.GetValue(src, null);
+                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null);
                 foreach (var provider in providersList)
                 {
                     srcValue = provider.FormatHandler(srcValue);
@@ -1186,8 +1176,8 @@ namespace LanvoNix.View.A2300
                     if (iter.GetSetMethod(false) == null) continue;
                 }
 
-                var srcValue = src == null ? String.Empty : iter.GetValue(src, null) as object;
-                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null) as object;
+                var srcValue = src == null ? String.Empty : iter.GetValue(src, null);
+                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null);
                 if (parseLambda != null)
                 {
                     // The callback receives src or dst even when that side is null.
@@ -1236,8 +1226,8 @@ namespace LanvoNix.View.A2300
                     if (iter.GetSetMethod(false) == null) continue;
                 }
 
-                var srcValue = src == null ? String.Empty : iter.GetValue(src, null) as object;
-                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null) as object;
+                var srcValue = src == null ? String.Empty : iter.GetValue(src, null);
+                var dstValue = dst == null ? String.Empty : iter.GetValue(dst, null);
                 if (parseSrc != null) srcValue = parseSrc(src, iter.Name, srcValue);
                 if (parseDst != null) dstValue = parseDst(dst, iter.Name, dstValue);
                 if (object.Equals(srcValue, dstValue)) continue;

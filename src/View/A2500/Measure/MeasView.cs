@@ -167,7 +167,7 @@ namespace LanvoNix.View.A2500.Measure
 					return;
 				}
 
-				m_LastIndex = (uint)src.Info.FetchedIndex;
+				m_LastIndex = src.Info.FetchedIndex;
 				m_Watch.ApplyChanges(src.Info);
 				bool? hasDcm = list?.Any(f => f.Modules.Any(g => g.ModuleType == MeasModuleType.DCM));
 
@@ -472,8 +472,7 @@ namespace LanvoNix.View.A2500.Measure
 			A2500Measure model = new TamperedModbus(Alias, d);
 			// Uses the last fetched index with Newest so each poll asks for data after what is
 			// already shown.
-			var source = model.GetMeasuredData(m_LastAggr, m_LastIndex, IndexUpdateType.Newest, CancellationToken.None);
-			return source;
+			return model.GetMeasuredData(m_LastAggr, m_LastIndex, IndexUpdateType.Newest, CancellationToken.None);
 		}
 
 		private void Timer_Elapsed(object sender, EventArgs e)

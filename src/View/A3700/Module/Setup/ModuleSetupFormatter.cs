@@ -228,35 +228,25 @@ namespace LanvoNix.View.A3700.Module.Setup
             if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.Period))
             {
                 // Must stay equal to the Period clamp (20..10000) in TryParse.
-                ProviderUshort Provider = new ProviderUshort(20, 10000);
-
-                return Provider;
+                return new ProviderUshort(20, 10000);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.OnTime))
             {
-                ProviderUshort Provider = new ProviderUshort(10, 10000);
-
-                return Provider;
+                return new ProviderUshort(10, 10000);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseValue))
             {
                 // Must stay equal to the CountablePulseValue clamp (1..9999) in TryParse, not the
                 // MCU one.
-                ProviderUint Provider = new ProviderUint(1, 9999);
-
-                return Provider;
+                return new ProviderUint(1, 9999);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.MaxPulseCommand))
             {
-                ProviderUshort Provider = new ProviderUshort(1, 10);
-
-                return Provider;
+                return new ProviderUshort(1, 10);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseLimit))
             {
-                ProviderUshort Provider = new ProviderUshort(1, 100);
-
-                return Provider;
+                return new ProviderUshort(1, 100);
             }
 
             return null;
@@ -358,7 +348,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 float.TryParse(src.ToString(), out inValue);
                 if (inValue < Min) inValue = Min;
                 if (inValue > Max) inValue = Max;
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
             else if (propName == BizBinding.GetPropertyName<ChannelAO>(f => f.LowValue))
@@ -384,7 +374,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 float.TryParse(src.ToString(), out inValue);
                 if (inValue < Min) inValue = Min;
                 if (inValue > Max) inValue = Max;
-                dest = (float)inValue;
+                dest = inValue;
 
                 return true;
             }
@@ -495,16 +485,16 @@ namespace LanvoNix.View.A3700.Module.Setup
                 // PF allows 2 decimals (for example -0.85). Frequency and the other parameters
                 // allow 1 (for example 59.9).
                 if(setup.AnalogOutputParam == AnalogOutputParam.PF)
-                return new ProviderSingle(Min, Max, (ushort) 2);
+                return new ProviderSingle(Min, Max, 2);
                 else
-                return new ProviderSingle(Min, Max, (ushort) 1);
+                return new ProviderSingle(Min, Max, 1);
             }
             else if (propName == BizBinding.GetPropertyName<ChannelAO>(f => f.LowValue))
             {
                 if(setup.AnalogOutputParam == AnalogOutputParam.PF)
-                return new ProviderSingle(Min, Max, (ushort) 2);
+                return new ProviderSingle(Min, Max, 2);
                 else
-                return new ProviderSingle(Min, Max, (ushort) 1);
+                return new ProviderSingle(Min, Max, 1);
             }
 
             return null;
@@ -528,7 +518,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
 
                 return true;
             }
@@ -547,7 +537,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -565,7 +555,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
 
                 return true;
             }
@@ -584,7 +574,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
 
                 return true;
             }
@@ -735,7 +725,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -782,7 +772,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
             else if (propName == BizBinding.GetPropertyName<ChannelDC>(f => f.ShuntRatingCurrent))
@@ -801,7 +791,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -825,7 +815,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (Voltage > Max)
                     Voltage = Max;
 
-                dest = (float)Voltage;
+                dest = Voltage;
                 return true;
             }
 
@@ -845,7 +835,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1009,7 +999,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1028,7 +1018,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1048,7 +1038,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1067,7 +1057,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1132,7 +1122,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
@@ -1152,7 +1142,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (inValue > Max)
                     inValue = Max;
 
-                dest = (float)inValue;
+                dest = inValue;
                 return true;
             }
 
