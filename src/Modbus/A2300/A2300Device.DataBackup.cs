@@ -479,7 +479,6 @@ namespace LanvoNix.Modbus.A2300
             // The layout is shifted by one against GetRstpConfig: datas[i] here is datas[i + 1]
             // there, because the block is written starting at 0xF411.
             ushort[] datas = new ushort[21];
-            // The (ushort) casts keep only the low 16 bits of each value.
             datas[0] = r.BridgePriority;
             datas[1] = r.BridgeMaxAge;
             datas[2] = r.BridgeHelloTime;
