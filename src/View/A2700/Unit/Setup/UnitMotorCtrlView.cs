@@ -463,7 +463,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     foreach (StuffUnitMotorControlSetup v in setups)
                         temp3.Add(v.Update(_alterations));
                     //
-                    Func<StuffUnitMotorControlSetup, ViewMethods.ViewCtor<StuffUnitMotorControlSetup>> as4 = stuff =>
+                    Func<StuffUnitMotorControlSetup, ViewMethods.ViewCtor<StuffUnitMotorControlSetup>> ctorFor = stuff =>
                     {
                         if (stuff == null) return null;
                         if (stuff.ModuleTypeLC == ModuleTypeLC.A2750LCNew && stuff.LCCheckFunc == EnableState.Enable)
@@ -472,7 +472,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                             return ViewMethods.ViewCtor.From<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewDCH>();
                         return ViewMethods.ViewCtor.From<StuffUnitMotorControlSetup, UnitMotorCtrlSubviewLC>();
                     };
-                    ViewMethods.UpdatePanelPagingMany(flpSubunits, flpMinimized, setups, temp3, as4, ref _currentPage,
+                    ViewMethods.UpdatePanelPagingMany(flpSubunits, flpMinimized, setups, temp3, ctorFor, ref _currentPage,
                         cbCommon_CheckedChanged, 5);
                 }
             }
@@ -550,7 +550,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                         // --------------------
                         _alterations.AddRange(temp2);
                     }
-                    Func<StuffUnitMotorControlSetup, ViewMethods.ViewCtor<StuffUnitMotorControlSetup>> as4 = stuff =>
+                    Func<StuffUnitMotorControlSetup, ViewMethods.ViewCtor<StuffUnitMotorControlSetup>> ctorFor = stuff =>
                     {
                         if (stuff == null) return null;
                         if (stuff.ModuleTypeLC == ModuleTypeLC.A2750LCNew && stuff.LCCheckFunc == EnableState.Enable)
@@ -561,7 +561,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     };
                     // dest is passed where the other overload passes the updated device values, so
                     // the pages show the file content.
-                    ViewMethods.UpdatePanelPagingMany(flpSubunits, flpMinimized, setups, dest, as4, ref _currentPage,
+                    ViewMethods.UpdatePanelPagingMany(flpSubunits, flpMinimized, setups, dest, ctorFor, ref _currentPage,
                         cbCommon_CheckedChanged, 5);
                 }
             }
@@ -581,19 +581,19 @@ namespace LanvoNix.View.A2700.Unit.Setup
             addedProvider.Add(new ProviderViaMethod(null, FormatCheckStateCustom)); // add
             if (providers != null) addedProvider.AddRange(providers);
             //
-            var ass1 = GetLambda(d);
+            var setups = GetLambda(d);
 
 
             if (urSingle.Checked)
             {
                 List<XChangesForA2700> result = new List<XChangesForA2700>();
-                var ass2 = ass1.ToList();
-                var as1 = ass2.Where(f => f.ModuleTypeLC == ModuleTypeLC.A2750LCNew && f.LCCheckFunc == EnableState.Enable).ToList();
-                var as2 = ass2.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Except(as1).ToList();
-                var as3 = ass2.Except(as1).Except(as2).ToList();
+                var setupList = setups.ToList();
+                var lcNew = setupList.Where(f => f.ModuleTypeLC == ModuleTypeLC.A2750LCNew && f.LCCheckFunc == EnableState.Enable).ToList();
+                var dch = setupList.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Except(lcNew).ToList();
+                var lc = setupList.Except(lcNew).Except(dch).ToList();
                 // In merged mode each subunit is compared on its own, so its own starter names
                 // apply.
-                foreach (var v in as1)
+                foreach (var v in lcNew)
                 {
                     List<IParseProvider> temp4 = new List<IParseProvider>();
                     temp4.Add(new ProviderViaMethod(null, FormatHandlerStarterFunc(v.ListStarterFunc)));
@@ -601,7 +601,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     var q1 = flpSubunits.GetChangesMerged<StuffUnitMotorControlSetup, UnitMotorCtrlWatch, UnitMotorCtrlSubviewLCNew>(temp4, ToList(v), false);
                     if (q1.Count > 0) result.AddRange(q1);
                 }
-                foreach (var v in as2)
+                foreach (var v in dch)
                 {
                     List<IParseProvider> temp4 = new List<IParseProvider>();
                     temp4.Add(new ProviderViaMethod(null, FormatHandlerStarterFunc(v.ListStarterFunc)));
@@ -609,7 +609,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     var q1 = flpSubunits.GetChangesMerged<StuffUnitMotorControlSetup, UnitMotorCtrlWatch, UnitMotorCtrlSubviewDCH>(temp4, ToList(v), false);
                     if (q1.Count > 0) result.AddRange(q1);
                 }
-                foreach (var v in as3)
+                foreach (var v in lc)
                 {
                     List<IParseProvider> temp4 = new List<IParseProvider>();
                     temp4.Add(new ProviderViaMethod(null, FormatHandlerStarterFunc(v.ListStarterFunc)));
@@ -624,19 +624,19 @@ namespace LanvoNix.View.A2700.Unit.Setup
             {
                 List<XChangesForA2700> result = new List<XChangesForA2700>();
                 List<StuffUnitMotorControlSetup> changed = new List<StuffUnitMotorControlSetup>();
-                foreach (var v in ass1) changed.Add(v.Update(_alterations));
+                foreach (var v in setups) changed.Add(v.Update(_alterations));
                 // Raw and updated lists are grouped separately. The ids come from the updated
                 // groups, so ref1 always exists. ref2 is null when an edit put the subunit in
                 // another group, and it is then passed as a list holding null.
-                var thereLC = ass1.Where(f => f.ModuleTypeLC == ModuleTypeLC.A2750LCNew && f.LCCheckFunc == EnableState.Enable).ToList();
+                var thereLC = setups.Where(f => f.ModuleTypeLC == ModuleTypeLC.A2750LCNew && f.LCCheckFunc == EnableState.Enable).ToList();
                 var thereLCUpdated = changed.Where(f => f.ModuleTypeLC == ModuleTypeLC.A2750LCNew && f.LCCheckFunc == EnableState.Enable).ToList();
-                var thereD = ass1.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Except(thereLC).ToList();
+                var thereD = setups.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Except(thereLC).ToList();
                 var thereDUpdated = changed.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Except(thereLCUpdated).ToList();
-                var thereC = ass1.Except(thereLC).Except(thereD).ToList();
+                var thereC = setups.Except(thereLC).Except(thereD).ToList();
                 var thereCUpdated = changed.Except(thereLCUpdated).Except(thereDUpdated).ToList();
                 // --------------------
-                var ass3 = thereLCUpdated.Select(o => o.SubunitID).ToList().OrderBy(f => f).ToList();
-                foreach (var id in ass3)
+                var idsLCNew = thereLCUpdated.Select(o => o.SubunitID).ToList().OrderBy(f => f).ToList();
+                foreach (var id in idsLCNew)
                 {
                     var ref1 = thereLCUpdated.First(g => g.SubunitID == id);
                     var ref2 = thereLC.FirstOrDefault(g => g.SubunitID == id);
@@ -646,8 +646,8 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     List<XChangesForA2700> list2 = flpSubunits.GetChangesPaging<StuffUnitMotorControlSetup, UnitMotorCtrlWatch, UnitMotorCtrlSubviewLCNew>(temp2, ToList(ref2), ToList(ref1));
                     if (list2.Count > 0) result.AddRange(list2);
                 }
-                var ass4 = thereDUpdated.Select(o => o.SubunitID).ToList().OrderBy(f => f).ToList();
-                foreach (var id in ass4)
+                var idsDCH = thereDUpdated.Select(o => o.SubunitID).ToList().OrderBy(f => f).ToList();
+                foreach (var id in idsDCH)
                 {
                     var ref1 = thereDUpdated.First(g => g.SubunitID == id);
                     var ref2 = thereD.FirstOrDefault(g => g.SubunitID == id);
@@ -657,8 +657,8 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     List<XChangesForA2700> list2 = flpSubunits.GetChangesPaging<StuffUnitMotorControlSetup, UnitMotorCtrlWatch, UnitMotorCtrlSubviewDCH>(temp2, ToList(ref2), ToList(ref1));
                     if (list2.Count > 0) result.AddRange(list2);
                 }
-                var ass5 = thereCUpdated.Select(o => o.SubunitID).ToList().OrderBy(f => f).ToList();
-                foreach (var id in ass5)
+                var idsLC = thereCUpdated.Select(o => o.SubunitID).ToList().OrderBy(f => f).ToList();
+                foreach (var id in idsLC)
                 {
                     var ref1 = thereCUpdated.First(g => g.SubunitID == id);
                     var ref2 = thereC.FirstOrDefault(g => g.SubunitID == id);
@@ -789,12 +789,12 @@ namespace LanvoNix.View.A2700.Unit.Setup
                         // with every pending edit applied: a full setting, not a list of changes.
                         UpdateReservedConfigs();
                         // -**- ---------------
-                        List<StuffUnitMotorControlSetup> ass2 = new List<StuffUnitMotorControlSetup>();
+                        List<StuffUnitMotorControlSetup> setups = new List<StuffUnitMotorControlSetup>();
                         // With no data from the device an empty list is saved.
                         if (list != null && list.Count > 0)
-                            ass2 = list.ElementAtOrDefault(0);
+                            setups = list.ElementAtOrDefault(0);
                         List<StuffUnitMotorControlSetup> temp2 = new List<StuffUnitMotorControlSetup>();
-                        foreach (StuffUnitMotorControlSetup v in ass2)
+                        foreach (StuffUnitMotorControlSetup v in setups)
                         {
                             temp2.Add(v.Update(_alterations)); // add
                         }
