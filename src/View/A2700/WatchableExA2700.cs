@@ -681,7 +681,8 @@ namespace LanvoNix.View.A2700
                 IParseProvider parser = (xMain.Converter ?? xSub.Converter);
                 // Converters marked IParseSkipComparer are not applied in comparison views, so the
                 // raw value is shown.
-                if (parser is IParseSkipComparer) parser = null;
+                bool skipComparer = parser is IParseSkipComparer;
+                if (skipComparer) parser = null;
 
                 String alias = (xMain.Alias ?? xSub.Alias);
                 if (parser != null)
@@ -692,7 +693,7 @@ namespace LanvoNix.View.A2700
 
                 foreach (IParseProvider pp in pps)
                 {
-                    if (parser is IParseSkipComparer)
+                    if (skipComparer)
                     {
                         continue;
                     }
