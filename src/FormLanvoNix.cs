@@ -124,10 +124,10 @@ namespace LanvoNix
                     }
                 case WindowMessages.WM_SETTEXT:
                     {
-                        // This keeps the drawn title in step with Text. DefWndProc still stores
-                        // the text, but base.WndProc is skipped.
-                        this.usTitle.Text = this.Text;
+                        // This keeps the drawn title in step with Text. DefWndProc stores the
+                        // text first, so Text reads the new one; base.WndProc is skipped.
                         this.DefWndProc(ref m);
+                        this.usTitle.Text = this.Text;
                         return;
                     }
                 case WindowMessages.WM_NCACTIVATE:
