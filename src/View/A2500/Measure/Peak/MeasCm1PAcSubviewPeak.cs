@@ -152,18 +152,6 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     break;
             }
 
-            // Resize height per visible controls
-            if (pMain.Visible)
-            {
-                // The group visibility used here comes from the module-type switch above; the
-                // option switch below runs after it. With leakage shown, the lowest group ends at
-                // 270 + 119 + 5 = 394, so _hMain = 399. Without the leakage groups it is 241 + 69
-                // + 5 + 5 = 320. While shrunk, pMain.Visible is false and _hMain keeps its last
-                // value.
-                int hMain = pMain.Controls.OfType<UserGroupPanel>().Where(f => f.Visible).Max(f => f.Bottom + f.Margin.Bottom);
-                _hMain = hMain + pMain.Padding.Bottom;
-            }
-
             // The mask keeps only the ShowLeakage bit, so other option flags never reach the
             // default branch. This switch decides the final leakage visibility, overriding the one
             // above.
@@ -184,6 +172,17 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     usTitleLeakage_Max.Visible = false;
                     usTitleLeakage_Min.Visible = false;
                     break;
+            }
+
+            // Resize height per visible controls
+            if (pMain.Visible)
+            {
+                // The group visibility used here is the one the option switch above left, as it
+                // runs last. With leakage shown, the lowest group ends at 270 + 119 + 5 = 394, so
+                // _hMain = 399. Without the leakage groups it is 241 + 69 + 5 + 5 = 320. While
+                // shrunk, pMain.Visible is false and _hMain keeps its last value.
+                int hMain = pMain.Controls.OfType<UserGroupPanel>().Where(f => f.Visible).Max(f => f.Bottom + f.Margin.Bottom);
+                _hMain = hMain + pMain.Padding.Bottom;
             }
 
             // While shrunk, the summary height stays; DoShrink applies _hMain when the panel
