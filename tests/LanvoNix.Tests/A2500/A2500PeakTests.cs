@@ -43,5 +43,29 @@ namespace LanvoNix.Tests.A2500
                 Assert.Equal("25.5", Row(panels[1], "Outside").Text1);
             }
         }
+
+        // Measured Data [Peak] with a CM1P in slot 0 (9915 = 0x0302) whose module info says CMZ
+        // (word 28 of its block at 133, so 161 = 1): the panel shows the leakage groups, and its
+        // height reaches down to them instead of clipping them.
+        [Fact]
+        public void Cm1PPeakPanelMakesRoomForTheLeakageItShows()
+        {
+            using (var slave = new ModbusSlaveProcess("9904=7", "9906=1", "9915=0x0302", "133=3", "149=3", "161=1"))
+            using (var form = new Form())
+            using (var view = new MeasViewPeak { Alias = DaldadexType.A2500 })
+            {
+                form.Controls.Add(view);
+                form.Show();
+                view.AssignMany("127.0.0.1:" + slave.TcpPort, null);
+                view.RefreshMany();
+                var bottom = Field<Control>(view, "usBottom");
+                WaitFor(() => bottom.Text.StartsWith("Refresh"));
+
+                var panel = Field<Control>(view, "flpSubunits").Controls.OfType<MeasCm1PAcSubviewPeak>().Single();
+                var leakage = Field<Control>(panel, "usTitleLeakage_Max");
+                Assert.True(leakage.Visible);
+                Assert.InRange(leakage.Bottom, 0, leakage.Parent.Height);
+            }
+        }
     }
 }
