@@ -16,6 +16,7 @@ namespace LanvoNix.Modbus.A3700.Module.Setup
   [XmlInclude(typeof(SetupDC))]
   [XmlInclude(typeof(SetupRTD))]
   [XmlInclude(typeof(SetupELD))]
+  [XmlInclude(typeof(SetupModuleBase))]
   #endregion
   public abstract class SetupModule
   {
