@@ -8,8 +8,10 @@ using LanvoNix.Main;
 using LanvoNix.Menu;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700;
+using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Module.Ctrl;
 using LanvoNix.Tests.Modbus;
+using LanvoNix.Util;
 using LanvoNix.View;
 using LanvoNix.View.A3700;
 using LanvoNix.View.A3700.DataBackup;
@@ -125,6 +127,49 @@ namespace LanvoNix.Tests.A3700
                 finally
                 {
                     ManagerTcpClientWithPort.Stop();
+                }
+            }
+        }
+
+        // Setup Data Backup, opened from the window: a Module backup of a device whose slot 1
+        // holds a module it cannot use (type word 0xFF) keeps that slot as INVALID next to the DI
+        // module of slot 2, and no error box is shown.
+        [Fact]
+        public void ModuleBackupKeepsAnInvalidSlotWithoutError()
+        {
+            var file = System.IO.Path.GetTempFileName();
+            using (var slave = new ModbusSlaveProcess("62020=0xFF", "62035=0x12"))
+            using (var form = new FormA3700())
+            {
+                try
+                {
+                    form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
+                    form.Show();
+                    var view = (ViewDataBackup)form.OpenView(MenuConfigA3700.GetA3700Menu().Single(f => f.Menu == MenuTypeA3700.DataBackup));
+
+                    var shown = new List<string>();
+                    var timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f != form && f.Visible && f.Modal);
+                        if (box == null) return;
+                        shown.Add(box.Text);
+                        box.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    typeof(ViewDataBackup).GetMethod("SaveBackupData", Private).Invoke(view, new object[] { SetupType.Module, file });
+                    WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Backup"));
+                    timer.Dispose();
+
+                    DataBackupCollection loaded;
+                    Assert.True(XmlSerializer<DataBackupCollection>.TryLoadData(file, out loaded));
+                    Assert.Equal(new List<ModuleTypeInfo> { ModuleTypeInfo.INVALID, ModuleTypeInfo.DI }, loaded.Data.Single().Module.Select(f => f.ModuleType).ToList());
+                    Assert.Empty(shown);
+                }
+                finally
+                {
+                    ManagerTcpClientWithPort.Stop();
+                    System.IO.File.Delete(file);
                 }
             }
         }
