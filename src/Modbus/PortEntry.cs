@@ -27,5 +27,10 @@ namespace LanvoNix.Modbus
             IPAddress = string.Empty;
             PortNumber = 502;
         }
+
+        public PortEntry Clone()
+        {
+            return (PortEntry)MemberwiseClone();
+        }
     }
 }

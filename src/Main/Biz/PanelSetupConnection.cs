@@ -16,8 +16,8 @@ namespace LanvoNix.Main.Biz {
     public class PanelSetupConnection : UserControl, IPopupSupport {
 
         /// <summary>
-        /// Working copy that every add, edit and delete changes; PortList gets it only on OK, so
-        /// Cancel leaves the caller's list membership as it was.
+        /// Working copy, holding copies of the caller's entries, that every add, edit and delete
+        /// changes; PortList gets it only on OK, so Cancel leaves the caller's list as it was.
         /// </summary>
         private readonly List<PortEntry> _portList;
 
@@ -51,8 +51,8 @@ namespace LanvoNix.Main.Biz {
         private DataGridViewTextBoxColumn colComAlias;
 
         /// <summary>
-        /// Input before DoPrerequisites runs, and output after OK, when it is set to the working
-        /// list itself rather than a copy.
+        /// Input before DoPrerequisites runs, which copies its entries, and output after OK, when it
+        /// is set to the working list itself, holding those copies.
         /// </summary>
         public List<PortEntry> PortList { get; set; }
 
@@ -274,7 +274,7 @@ namespace LanvoNix.Main.Biz {
             foreach (DataGridViewColumn col in dvEthernet.Columns) col.CellTemplate.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             
             if (PortList != null && PortList.Count > 0) {
-                foreach (var port in PortList) _portList.Add(port);
+                foreach (var port in PortList) _portList.Add(port.Clone());
             }
             btnYes.Focus();
             FillComPort();

@@ -135,7 +135,7 @@ namespace LanvoNix.Main.Biz
             if (PortList != null && PortList.Count > 0)
             {
                 foreach (var port in PortList)
-                    _portList.Add(port);
+                    _portList.Add(port.Clone());
             }
 
             btnYes.Focus();
