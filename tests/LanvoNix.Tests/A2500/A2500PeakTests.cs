@@ -18,6 +18,18 @@ namespace LanvoNix.Tests.A2500
         // The first row with this caption (the Max group's).
         private static UserLabelQuintupleMulti Row(object panel, string caption) => All((Control)panel).OfType<UserLabelQuintupleMulti>().First(f => f.Text == caption);
 
+        // The screen shown on the form and refreshed once from the stand-in; its subunit panels.
+        private static Control.ControlCollection ShowRefreshed(Form form, MeasViewPeak view, ModbusSlaveProcess slave)
+        {
+            form.Controls.Add(view);
+            form.Show();
+            view.AssignMany("127.0.0.1:" + slave.TcpPort, null);
+            view.RefreshMany();
+            var bottom = Field<Control>(view, "usBottom");
+            WaitFor(() => bottom.Text.StartsWith("Refresh"));
+            return Field<Control>(view, "flpSubunits").Controls;
+        }
+
         // Measured Data [Peak] with the wiring at 4503 left 3P4W (0): the main unit's panel shows
         // the peak phase voltages of its window at 32001 (A, B, C at offsets 0, 2, 4), and the
         // TEMP module in slot 0 its outside maximum (offset 2 of its window at 32501).
@@ -29,14 +41,8 @@ namespace LanvoNix.Tests.A2500
             using (var form = new Form())
             using (var view = new MeasViewPeak { Alias = DaldadexType.A2500 })
             {
-                form.Controls.Add(view);
-                form.Show();
-                view.AssignMany("127.0.0.1:" + slave.TcpPort, null);
-                view.RefreshMany();
-                var bottom = Field<Control>(view, "usBottom");
-                WaitFor(() => bottom.Text.StartsWith("Refresh"));
-
-                var panels = Field<Control>(view, "flpSubunits").Controls.OfType<IMeasSubviewPeak>().ToList();
+                var subunits = ShowRefreshed(form, view, slave);
+                var panels = subunits.OfType<IMeasSubviewPeak>().ToList();
                 Assert.Equal(new[] { MeasModuleType.MCU, MeasModuleType.TEMP }, panels.Select(f => f.ModuleType).ToArray());
                 var voltage = Row(panels[0], "Voltage [V]");
                 Assert.Equal(new[] { "230.5", "231.0", "232.0" }, new[] { voltage.Text1, voltage.Text2, voltage.Text3 });
@@ -54,14 +60,8 @@ namespace LanvoNix.Tests.A2500
             using (var form = new Form())
             using (var view = new MeasViewPeak { Alias = DaldadexType.A2500 })
             {
-                form.Controls.Add(view);
-                form.Show();
-                view.AssignMany("127.0.0.1:" + slave.TcpPort, null);
-                view.RefreshMany();
-                var bottom = Field<Control>(view, "usBottom");
-                WaitFor(() => bottom.Text.StartsWith("Refresh"));
-
-                var panel = Field<Control>(view, "flpSubunits").Controls.OfType<MeasCm1PAcSubviewPeak>().Single();
+                var subunits = ShowRefreshed(form, view, slave);
+                var panel = subunits.OfType<MeasCm1PAcSubviewPeak>().Single();
                 var leakage = Field<Control>(panel, "usTitleLeakage_Max");
                 Assert.True(leakage.Visible);
                 Assert.InRange(leakage.Bottom, 0, leakage.Parent.Height);

@@ -26,6 +26,32 @@ namespace LanvoNix.Tests.A3700
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
+        /// <summary>
+        /// Opens Setup Data Backup from the window and backs up the given setup to the file; the
+        /// returned list gets the caption of each box shown meanwhile, each answered with OK.
+        /// </summary>
+        private static List<string> BackupFromWindow(FormA3700 form, ModbusSlaveProcess slave, SetupType type, string file)
+        {
+            form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
+            form.Show();
+            var view = (ViewDataBackup)form.OpenView(MenuConfigA3700.GetA3700Menu().Single(f => f.Menu == MenuTypeA3700.DataBackup));
+
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f != form && f.Visible && f.Modal);
+                if (box == null) return;
+                shown.Add(box.Text);
+                box.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            typeof(ViewDataBackup).GetMethod("SaveBackupData", Private).Invoke(view, new object[] { type, file });
+            WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Backup"));
+            timer.Dispose();
+            return shown;
+        }
+
         // Module Control: the DO module of slot 1 and the DIO module of slot 2 each get a panel of
         // their channels; a value typed into a channel goes through the view's apply path (the
         // one behind the panel's password gate) and reads back from the device.
@@ -102,24 +128,8 @@ namespace LanvoNix.Tests.A3700
             {
                 try
                 {
-                    form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
-                    form.Show();
-                    var view = (ViewDataBackup)form.OpenView(MenuConfigA3700.GetA3700Menu().Single(f => f.Menu == MenuTypeA3700.DataBackup));
-
-                    var shown = new List<string>();
-                    var timer = new Timer { Interval = 50 };
-                    timer.Tick += (s, e) =>
-                    {
-                        var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f != form && f.Visible && f.Modal);
-                        if (box == null) return;
-                        shown.Add(box.Text);
-                        box.DialogResult = DialogResult.OK;
-                    };
-                    timer.Start();
                     var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"), "backup.xml");
-                    typeof(ViewDataBackup).GetMethod("SaveBackupData", Private).Invoke(view, new object[] { SetupType.Measurement, file });
-                    WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Backup"));
-                    timer.Dispose();
+                    var shown = BackupFromWindow(form, slave, SetupType.Measurement, file);
 
                     Assert.False(System.IO.File.Exists(file));
                     Assert.Equal(new[] { ViewDataBackup.CAPTION_HAS_ERROR }, shown);
@@ -143,23 +153,7 @@ namespace LanvoNix.Tests.A3700
             {
                 try
                 {
-                    form.SubstituteAddresses(new List<string> { "127.0.0.1:" + slave.TcpPort });
-                    form.Show();
-                    var view = (ViewDataBackup)form.OpenView(MenuConfigA3700.GetA3700Menu().Single(f => f.Menu == MenuTypeA3700.DataBackup));
-
-                    var shown = new List<string>();
-                    var timer = new Timer { Interval = 50 };
-                    timer.Tick += (s, e) =>
-                    {
-                        var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f != form && f.Visible && f.Modal);
-                        if (box == null) return;
-                        shown.Add(box.Text);
-                        box.DialogResult = DialogResult.OK;
-                    };
-                    timer.Start();
-                    typeof(ViewDataBackup).GetMethod("SaveBackupData", Private).Invoke(view, new object[] { SetupType.Module, file });
-                    WaitFor(() => Field<Control>(view, "usBottom").Text.StartsWith("Backup"));
-                    timer.Dispose();
+                    var shown = BackupFromWindow(form, slave, SetupType.Module, file);
 
                     DataBackupCollection loaded;
                     Assert.True(XmlSerializer<DataBackupCollection>.TryLoadData(file, out loaded));
